@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Transactions;
+
+using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+using BELVAVO.WebSecurity.Data.Controllers.Interfaces;
+
+namespace BELVAVO.WebSecurity.Business.Commands
+{
+	/// <summary>
+	/// Routes one log change to the data layer according to the Action value carried by the record.
+	/// </summary>
+	public class Log_Command
+	{
+
+		public IDictionary<string, int> Execute(ILog_biz _param)
+		{
+			IDictionary<string, int> result = new Dictionary<string, int>();
+			ILogController local_control = new Data.Controllers.LogController();
+			// Only "Add", "Update" and "Remove" reach the data layer; any other Action returns an
+			// empty dictionary.
+			switch (_param.Action.ToString())
+			{
+				case "Add":
+					result = local_control.Log_Add(Translators.LogTranslator.TranslateToDataLayer(_param)); 
+					break;
+				case "Update":
+					result = local_control.Log_Modify(Translators.LogTranslator.TranslateToDataLayer(_param));
+					break;
+				case "Remove":
+					result = local_control.Log_Remove(Translators.LogTranslator.TranslateToDataLayer(_param));
+					break;
+				default:
+					//do nothing
+					break;
+			}
+            return result;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+namespace BELVAVO.WebSecurity.Business.Directors.Interface
+{
+    using System;
+    using System.Collections.Generic;
+    using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Common.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Common.Enums.Interfaces;
+    using BELVAVO.WebSecurity.Data;
+    using BELVAVO.WebSecurity.Data.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Data.Interface;
+    using BELVAVO.WebSecurity.Data.Repositories;
+    using BELVAVO.WebSecurity.Data.Repositories.Interface;
+    using BELVAVO.WebSecurity.Business.Builders.Interface;
+    using BELVAVO.WebSecurity.Common.Enums;
+    using BELVAVO.WebSecurity.Business;
+    using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
+    using System.Workflow.Activities;
+    using System.Workflow.Runtime;
+    using BELVAVO.Library.Common.Exceptions;
+
+    /// <summary>
+    /// This interface declares methods for constructing complex IApplicationRoles objects.
+    /// </summary>
+    public interface IApplicationRoles_director_biz
+    {
+        /// <summary>
+        /// BuildUp and BuildDown are independent flags chosen by the caller for each call, and the
+        /// director decides what each one adds. Either or both may be set, and the result is a list
+        /// even for a single role.
+        /// </summary>
+        List<IApplicationRoles_biz> Construct(IApplicationRoles_biz _param, Boolean BuildUp, Boolean BuildDown);
+
+        /// <summary>
+        /// Search form of Construct: the same two flags apply, and the result may hold any number
+        /// of roles, including none.
+        /// </summary>
+        List<IApplicationRoles_biz> Construct(IApplicationRolesSearch_biz _param, Boolean BuildUp, Boolean BuildDown);
+    }
+}

@@ -1,0 +1,6 @@
+namespace BELVAVO.WebSecurity.Business.Workflows
+{
+    public partial class UserProfileCreateCheckActivity
+    {
+    }
+}

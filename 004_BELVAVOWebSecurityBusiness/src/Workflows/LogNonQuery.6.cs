@@ -1,0 +1,491 @@
+namespace BELVAVO.WebSecurity.Business.Workflows
+{
+    using System;
+    using System.Activities;
+    using System.Activities.Statements;
+    using System.Activities.Expressions;
+    using System.Activities.Validation;
+    using System.Activities.XamlIntegration;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Linq.Expressions;
+    using System.ComponentModel;
+    using System.Activities.Debugger;
+    using System.Windows.Markup;
+    using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Data;
+    using BELVAVO.WebSecurity.Data.Interface;
+    using BELVAVO.WebSecurity.Data.Repositories;
+    using BELVAVO.WebSecurity.Data.Repositories.Interface;
+    using BELVAVO.WebSecurity.Common.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Data.Entities.Interfaces;
+    using BELVAVO.WebSecurity.Business.Builders.Interface;
+    using BELVAVO.WebSecurity.Common.Enums.Interfaces;
+    using System.Workflow.Activities;
+    using System.Workflow.Runtime;
+    using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
+    using BELVAVO.WebSecurity.Common.Enums;
+    using BELVAVO.Library.Common.Exceptions;
+
+    public partial class LogNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
+    {
+        private partial class LogNonQuery_TypedDataContext8 : LogNonQuery.LogNonQuery_TypedDataContext2
+        {
+
+            public LogNonQuery_TypedDataContext8(System.Collections.Generic.IList<System.Activities.LocationReference> locations, System.Activities.ActivityContext activityContext, bool computelocationsOffset) : 
+                    base(locations, activityContext, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext8(System.Collections.Generic.IList<System.Activities.Location> locations, bool computelocationsOffset) : 
+                    base(locations, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext8(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences) : 
+                    base(locationReferences)
+            {
+            }
+
+            protected BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz item
+            {
+                get
+                {
+                    return ((BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz)(this.GetVariableValue((10 + this.locationsOffset))));
+                }
+                set
+                {
+                    this.SetVariableValue((10 + this.locationsOffset), ((object)(value)));
+                }
+            }
+
+            internal static System.Activities.XamlIntegration.CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, System.Activities.Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
+            {
+                return System.Activities.XamlIntegration.CompiledDataContext.GetCompiledDataContextCache(dataContextActivities, activityContext, compiledRoot, forImplementation, compiledDataContextCount);
+            }
+
+            public virtual void SetLocationsOffset(int locationsOffsetValue)
+            {
+                this.locationsOffset = locationsOffsetValue;
+                base.SetLocationsOffset(this.locationsOffset);
+            }
+
+            internal System.Linq.Expressions.Expression __Expr47GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<string>> e = () => this.item.Action;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public string __Expr47Get()
+            {
+                return this.item.Action;
+            }
+
+            public string ValueType___Expr47Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr47Get();
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public void __Expr47Set(string value)
+            {
+                this.item.Action = value;
+            }
+
+            public void ValueType___Expr47Set(string value)
+            {
+                this.GetValueTypeValues();
+                this.__Expr47Set(value);
+                this.SetValueTypeValues();
+            }
+
+            public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
+            {
+                if ((validateLocationCount && (locationReferences.Count < 11)))
+                {
+                    return false;
+                }
+                if (validateLocationCount)
+                {
+                    offset = (locationReferences.Count - 11);
+                }
+                expectedLocationsCount = 11;
+                if (((locationReferences[(offset + 10)].Name != "item") 
+                            || (locationReferences[(offset + 10)].Type != typeof(global::BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz))))
+                {
+                    return false;
+                }
+                return LogNonQuery.LogNonQuery_TypedDataContext2.Validate(locationReferences, false, offset);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.BrowsableAttribute(false)]
+        private class LogNonQuery_TypedDataContext8_ForReadOnly : LogNonQuery.LogNonQuery_TypedDataContext2_ForReadOnly
+        {
+
+            private int locationsOffset;
+
+            private static int expectedLocationsCount;
+
+            public LogNonQuery_TypedDataContext8_ForReadOnly(System.Collections.Generic.IList<System.Activities.LocationReference> locations, System.Activities.ActivityContext activityContext, bool computelocationsOffset) : 
+                    base(locations, activityContext, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext8_ForReadOnly(System.Collections.Generic.IList<System.Activities.Location> locations, bool computelocationsOffset) : 
+                    base(locations, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext8_ForReadOnly(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences) : 
+                    base(locationReferences)
+            {
+            }
+
+            protected BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz item
+            {
+                get
+                {
+                    return ((BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz)(this.GetVariableValue((10 + this.locationsOffset))));
+                }
+            }
+
+            internal static System.Activities.XamlIntegration.CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, System.Activities.Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
+            {
+                return System.Activities.XamlIntegration.CompiledDataContext.GetCompiledDataContextCache(dataContextActivities, activityContext, compiledRoot, forImplementation, compiledDataContextCount);
+            }
+
+            public virtual void SetLocationsOffset(int locationsOffsetValue)
+            {
+                this.locationsOffset = locationsOffsetValue;
+                base.SetLocationsOffset(this.locationsOffset);
+            }
+
+            internal System.Linq.Expressions.Expression __Expr46GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => this.item != null;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public bool __Expr46Get()
+            {
+                return (this.item != null);
+            }
+
+            public bool ValueType___Expr46Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr46Get();
+            }
+
+            internal System.Linq.Expressions.Expression __Expr48GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>> e = () => this.BusinessService;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public global::BELVAVO.WebSecurity.Business.IBusinessService __Expr48Get()
+            {
+                return this.BusinessService;
+            }
+
+            public global::BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr48Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr48Get();
+            }
+
+            internal System.Linq.Expressions.Expression __Expr49GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz>> e = () => this.item;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz __Expr49Get()
+            {
+                return this.item;
+            }
+
+            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz ValueType___Expr49Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr49Get();
+            }
+
+            public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
+            {
+                if ((validateLocationCount && (locationReferences.Count < 11)))
+                {
+                    return false;
+                }
+                if (validateLocationCount)
+                {
+                    offset = (locationReferences.Count - 11);
+                }
+                expectedLocationsCount = 11;
+                if (((locationReferences[(offset + 10)].Name != "item") 
+                            || (locationReferences[(offset + 10)].Type != typeof(global::BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz))))
+                {
+                    return false;
+                }
+                return LogNonQuery.LogNonQuery_TypedDataContext2_ForReadOnly.Validate(locationReferences, false, offset);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.BrowsableAttribute(false)]
+        private class LogNonQuery_TypedDataContext9 : LogNonQuery.LogNonQuery_TypedDataContext2
+        {
+
+            private int locationsOffset;
+
+            private static int expectedLocationsCount;
+
+            public LogNonQuery_TypedDataContext9(System.Collections.Generic.IList<System.Activities.LocationReference> locations, System.Activities.ActivityContext activityContext, bool computelocationsOffset) : 
+                    base(locations, activityContext, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext9(System.Collections.Generic.IList<System.Activities.Location> locations, bool computelocationsOffset) : 
+                    base(locations, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext9(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences) : 
+                    base(locationReferences)
+            {
+            }
+
+            protected BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz item
+            {
+                get
+                {
+                    return ((BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz)(this.GetVariableValue((10 + this.locationsOffset))));
+                }
+                set
+                {
+                    this.SetVariableValue((10 + this.locationsOffset), ((object)(value)));
+                }
+            }
+
+            internal static System.Activities.XamlIntegration.CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, System.Activities.Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
+            {
+                return System.Activities.XamlIntegration.CompiledDataContext.GetCompiledDataContextCache(dataContextActivities, activityContext, compiledRoot, forImplementation, compiledDataContextCount);
+            }
+
+            public virtual void SetLocationsOffset(int locationsOffsetValue)
+            {
+                this.locationsOffset = locationsOffsetValue;
+                base.SetLocationsOffset(this.locationsOffset);
+            }
+
+            internal System.Linq.Expressions.Expression __Expr56GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<string>> e = () => this.item.Action;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public string __Expr56Get()
+            {
+                return this.item.Action;
+            }
+
+            public string ValueType___Expr56Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr56Get();
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public void __Expr56Set(string value)
+            {
+                this.item.Action = value;
+            }
+
+            public void ValueType___Expr56Set(string value)
+            {
+                this.GetValueTypeValues();
+                this.__Expr56Set(value);
+                this.SetValueTypeValues();
+            }
+
+            public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
+            {
+                if ((validateLocationCount && (locationReferences.Count < 11)))
+                {
+                    return false;
+                }
+                if (validateLocationCount)
+                {
+                    offset = (locationReferences.Count - 11);
+                }
+                expectedLocationsCount = 11;
+                if (((locationReferences[(offset + 10)].Name != "item") 
+                            || (locationReferences[(offset + 10)].Type != typeof(global::BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz))))
+                {
+                    return false;
+                }
+                return LogNonQuery.LogNonQuery_TypedDataContext2.Validate(locationReferences, false, offset);
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.BrowsableAttribute(false)]
+        private class LogNonQuery_TypedDataContext9_ForReadOnly : LogNonQuery.LogNonQuery_TypedDataContext2_ForReadOnly
+        {
+
+            private int locationsOffset;
+
+            private static int expectedLocationsCount;
+
+            public LogNonQuery_TypedDataContext9_ForReadOnly(System.Collections.Generic.IList<System.Activities.LocationReference> locations, System.Activities.ActivityContext activityContext, bool computelocationsOffset) : 
+                    base(locations, activityContext, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext9_ForReadOnly(System.Collections.Generic.IList<System.Activities.Location> locations, bool computelocationsOffset) : 
+                    base(locations, false)
+            {
+                if (computelocationsOffset)
+                {
+                    this.SetLocationsOffset((locations.Count - expectedLocationsCount));
+                }
+            }
+
+            public LogNonQuery_TypedDataContext9_ForReadOnly(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences) : 
+                    base(locationReferences)
+            {
+            }
+
+            protected BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz item
+            {
+                get
+                {
+                    return ((BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz)(this.GetVariableValue((10 + this.locationsOffset))));
+                }
+            }
+
+            internal static System.Activities.XamlIntegration.CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, System.Activities.Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
+            {
+                return System.Activities.XamlIntegration.CompiledDataContext.GetCompiledDataContextCache(dataContextActivities, activityContext, compiledRoot, forImplementation, compiledDataContextCount);
+            }
+
+            public virtual void SetLocationsOffset(int locationsOffsetValue)
+            {
+                this.locationsOffset = locationsOffsetValue;
+                base.SetLocationsOffset(this.locationsOffset);
+            }
+
+            internal System.Linq.Expressions.Expression __Expr55GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => this.item != null;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public bool __Expr55Get()
+            {
+                return (this.item != null);
+            }
+
+            public bool ValueType___Expr55Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr55Get();
+            }
+
+            internal System.Linq.Expressions.Expression __Expr57GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>> e = () => this.BusinessService;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public global::BELVAVO.WebSecurity.Business.IBusinessService __Expr57Get()
+            {
+                return this.BusinessService;
+            }
+
+            public global::BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr57Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr57Get();
+            }
+
+            internal System.Linq.Expressions.Expression __Expr58GetTree()
+            {
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz>> e = () => this.item;
+                return this.RewriteExpressionTree(e);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz __Expr58Get()
+            {
+                return this.item;
+            }
+
+            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz ValueType___Expr58Get()
+            {
+                this.GetValueTypeValues();
+                return this.__Expr58Get();
+            }
+
+            public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
+            {
+                if ((validateLocationCount && (locationReferences.Count < 11)))
+                {
+                    return false;
+                }
+                if (validateLocationCount)
+                {
+                    offset = (locationReferences.Count - 11);
+                }
+                expectedLocationsCount = 11;
+                if (((locationReferences[(offset + 10)].Name != "item") 
+                            || (locationReferences[(offset + 10)].Type != typeof(global::BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationProfileData_biz))))
+                {
+                    return false;
+                }
+                return LogNonQuery.LogNonQuery_TypedDataContext2_ForReadOnly.Validate(locationReferences, false, offset);
+            }
+        }
+    }
+}

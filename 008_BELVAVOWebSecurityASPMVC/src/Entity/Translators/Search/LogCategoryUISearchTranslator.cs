@@ -1,0 +1,33 @@
+using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
+using BELVAVO.WebSecurity.Business.Entities.Search;
+using BELVAVO.WebSecurity.ASPMVC.Entity.Search.Interface;
+using BELVAVO.WebSecurity.ASPMVC.Entity.Search;
+using System.Linq;
+
+namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
+{
+    /// <summary>
+    /// Carries only the category-name filter from the search screen to the business search object.
+    /// </summary>
+    public class LogCategoryUISearchTranslator
+    {
+        /// <summary>
+        /// Translate from interface to a business object.
+        /// </summary>
+        /// <param name="_translateFrom">the interface object</param>
+        public ILogCategorySearch_biz TranslateToBusinessLayer(ILogCategorySearch_ui _translateFrom)
+        {
+            ILogCategorySearch_biz tranlate = new LogCategorySearch_biz();
+            // A null search input gives a business search with no criteria set.
+            if (_translateFrom != null)
+            {
+                // Copied as is, with no blanking, so a null name stays null here, unlike the
+                // entity translators.
+                tranlate.LogCategoryName = _translateFrom.LogCategoryName;
+            }
+
+            return tranlate;
+        }
+
+    }
+}
