@@ -43,6 +43,10 @@ namespace BELVAVO.WebSecurity.Common
         {
             Error,
             LogToDb,
+            Unknown,
+            General,
+            ExceptionHandle,
+            Exception,
         }
         public MyEnum()
         {

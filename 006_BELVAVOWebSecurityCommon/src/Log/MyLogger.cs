@@ -38,5 +38,13 @@ namespace BELVAVO.WebSecurity.Common.Log
 
             Microsoft.Practices.EnterpriseLibrary.Logging.Logger.Write(lgEntry.Message, Category.ToString(), Priority, EventID, TraceType, Title);
         }
+
+        /// <summary>
+        /// The form the MVC controllers call: the application and layer lead the message.
+        /// </summary>
+        public static void MyLog(string Application, string Layer, string Message, MyEnum.LogCategories Category, int Priority, int EventID, System.Diagnostics.TraceEventType TraceType, string Title)
+        {
+            MyLog(Title, EventID, Priority, Application + " " + Layer + ": " + Message, Category, TraceType);
+        }
     }
 }
