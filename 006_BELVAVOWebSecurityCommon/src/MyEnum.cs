@@ -11,7 +11,14 @@ namespace BELVAVO.WebSecurity.Common
             GetOne,
             GetMany,
             Search,
-            None
+            None,
+            Unselected,
+            Nothing,
+            Delete,
+            List,
+            NA,
+            Execute,
+            Reset
         }
         public enum DataActionTypes
         {

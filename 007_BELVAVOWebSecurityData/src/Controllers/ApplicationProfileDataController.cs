@@ -140,7 +140,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
 				// The size set here governs how long the value sent to the procedure can be, so it
 				// has to match the procedure's parameter definition.
-				SqlParameter _ApplicationProfileDataValue = DataHelpers.GetParameter("ApplicationProfileDataValue", SqlDbType.NVarChar, ParameterDirection.Input, 4);
+				SqlParameter _ApplicationProfileDataValue = DataHelpers.GetParameter("ApplicationProfileDataValue", SqlDbType.NVarChar, ParameterDirection.Input, 100);
 				_ApplicationProfileDataValue.Value = _applicationprofiledata.ApplicationProfileDataValue;
 				_sqlComm.Parameters.Add(_ApplicationProfileDataValue);
 
@@ -226,7 +226,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				_ApplicationProfileDataKey.Value = _applicationprofiledata.ApplicationProfileDataKey;
 				_sqlComm.Parameters.Add(_ApplicationProfileDataKey);
 
-				SqlParameter _ApplicationProfileDataValue = DataHelpers.GetParameter("ApplicationProfileDataValue", SqlDbType.NVarChar, ParameterDirection.Input, 4);
+				SqlParameter _ApplicationProfileDataValue = DataHelpers.GetParameter("ApplicationProfileDataValue", SqlDbType.NVarChar, ParameterDirection.Input, 100);
 				_ApplicationProfileDataValue.Value = _applicationprofiledata.ApplicationProfileDataValue;
 				_sqlComm.Parameters.Add(_ApplicationProfileDataValue);
 

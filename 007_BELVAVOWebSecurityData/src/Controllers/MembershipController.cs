@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Configuration;
 
 using BELVAVO.WebSecurity.Common;
-using BELVAVO.WebSecurity.Data.Extentions.Dictionary;
 using BELVAVO.WebSecurity.Data.Controllers.Interfaces;
 using BELVAVO.WebSecurity.Data.Entities.Interfaces;
 using BELVAVO.WebSecurity.Data.Entities;

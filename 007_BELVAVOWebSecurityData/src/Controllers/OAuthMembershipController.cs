@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using BELVAVO.WebSecurity.Common;
-using BELVAVO.WebSecurity.Common.MyEnum;
+using static BELVAVO.WebSecurity.Common.MyEnum;
 using BELVAVO.WebSecurity.Data.Controllers.Interfaces;
 using BELVAVO.WebSecurity.Data.Entities;
 using BELVAVO.WebSecurity.Data.Entities.Interfaces;

@@ -11,7 +11,6 @@ using BELVAVO.WebSecurity.Data.Entities.Interfaces;
 using BELVAVO.WebSecurity.Data.Controllers.Interfaces;
 using BELVAVO.WebSecurity.Data.Entities.Search;
 using BELVAVO.WebSecurity.Data.Entities.Search.Interfaces;
-using BELVAVO.WebSecurity.Data.Lookups;
 
 namespace BELVAVO.WebSecurity.Data.Controllers
 {
