@@ -1,7 +1,7 @@
 namespace BELVAVO.WebSecurity.Business.Entities.Search
 {
     using System;
-    using Business.Entities.Search.Interfaces;
+    using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
     using Common;
 
     /// <summary>
