@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 
-using BELVAVO.WebSecurity.Business.Common;
 using BELVAVO.WebSecurity.Common;
 using BELVAVO.WebSecurity.Data.Entities.Interfaces;
 using BELVAVO.WebSecurity.Data.Controllers.Interfaces;

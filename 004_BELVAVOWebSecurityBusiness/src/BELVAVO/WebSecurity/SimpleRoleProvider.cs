@@ -524,6 +524,7 @@ namespace BELVAVO.WebSecurity
         {
             // The search asks for page 1 of 10 rows sorted by UserProfileID ascending. Only the
             // first row is used, so the lowest id wins when several rows come back.
+            if (string.IsNullOrEmpty(username)) return null;
             IUserProfileSearch_biz scope = new UserProfileSearch_biz();
 
             scope.Action = "Search";

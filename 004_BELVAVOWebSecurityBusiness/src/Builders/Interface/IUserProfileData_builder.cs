@@ -2,19 +2,10 @@ namespace BELVAVO.WebSecurity.Business.Builders.Interface
 {
     using System.Collections.Generic;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Common.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Common.Enums.Interfaces;
     using BELVAVO.WebSecurity.Data;
     using BELVAVO.WebSecurity.Data.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Data.Interface;
-    using BELVAVO.WebSecurity.Data.Repositories;
-    using BELVAVO.WebSecurity.Data.Repositories.Interface;
     using BELVAVO.WebSecurity.Business;
     using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
-    using System.Workflow.Activities;
-    using System.Workflow.Runtime;
-    using BELVAVO.WebSecurity.Common.Enums;
-    using BELVAVO.Library.Common.Exceptions;
 
     /// <summary>
     /// Builds user-profile-data objects, either from a single item or from search criteria. Both
