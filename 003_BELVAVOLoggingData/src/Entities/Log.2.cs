@@ -9,7 +9,7 @@ namespace BELVAVO.Logging.Data.Entities
     /// its CLR default: 0 for the IDs and Priority, null for the strings and TS, and
     /// DateTime.MinValue for both dates.
     /// </summary>
-    public class Log : EntityBase, ILog
+    public partial class Log : EntityBase, ILog
     {
         private int _logID;
         private int _priority;
@@ -108,11 +108,12 @@ namespace BELVAVO.Logging.Data.Entities
 
         #region ILog Implementation
         /// <summary>
-        /// These explicit members are reachable only through an ILog reference. Each forwards to
-        /// the inherited EntityBase property, so a value set through ILog and one set on the class
-        /// share the same storage.
+        /// These explicit members are reachable only through an ILog reference. Action forwards to
+        /// this class's Action, so a write through ILog stamps the audit fields; the others forward
+        /// to the inherited EntityBase property, so a value set through ILog and one set on the
+        /// class share the same storage.
         /// </summary>
-        string ILog.Action { get { return base.Action; } set { base.Action = value; } }
+        string ILog.Action { get { return this.Action; } set { this.Action = value; } }
         string ILog.Caller { get { return base.Caller; } set { base.Caller = value; } }
         string ILog.Role { get { return base.Role; } set { base.Role = value; } }
 

@@ -9,36 +9,8 @@ namespace BELVAVO.Logging.Data.Entities
     /// Entity for one log entry. Action stamps the audit fields, and DataSource always reports the
     /// database.
     /// </summary>
-    public class Log : EntityBase, ILog
+    public partial class Log : EntityBase, ILog
     {
-        public int LogID { get; set; }
-
-        public int Priority { get; set; }
-
-        public string Severity { get; set; }
-
-        public string Title { get; set; }
-
-        public string MachineName { get; set; }
-
-        public string AppDomainName { get; set; }
-
-        public string Message { get; set; }
-
-        public byte[] TS { get; set; }
-
-        public string CreatedBy { get; set; }
-
-        public DateTime CreatedDt { get; set; }
-
-        public string ModifiedBy { get; set; }
-
-        public DateTime ModifiedDt { get; set; }
-
-        public int ApplicationID { get; set; }
-
-        public int LogCategoryID { get; set; }
-
         public MyEnum.DataSources DataSource
         {
             get
@@ -71,10 +43,6 @@ namespace BELVAVO.Logging.Data.Entities
                     ModifiedDt = DateTime.Now;
                 }
             }
-        }
-
-        public Log()
-        {
         }
 
     }
