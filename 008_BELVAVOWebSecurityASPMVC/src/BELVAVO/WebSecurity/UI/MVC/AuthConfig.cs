@@ -1,4 +1,3 @@
-using Microsoft.Web.WebPages.OAuth;
 using BELVAVO.WebSecurity.Business;
 using BELVAVO.WebSecurity.Business.Entities;
 using BELVAVO.WebSecurity.Common;

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="BELVAVO.WebSecurity.UI.MVC.MvcApplication" Language="C#" %>
