@@ -108,7 +108,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             try
             {
                 #region ViewModel
-                IApplication_ui paramvm = new Application_ui();
+                ApplicationSearch_ui paramvm = new ApplicationSearch_ui();
+                paramvm.ApplicationName = ApplicationName;
                 paramvm.Action = Action;
                 paramvm.Caller = Caller;
                 paramvm.SortColumn = SortColumn;
@@ -118,7 +119,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
                 paramvm.PageSize = PageSize;
 
                 ApplicationViewModel viewModel = new ApplicationViewModel(false);
-                var returnObject = viewModel.ModelList(paramvm);
+                var returnObject = viewModel.SearchList(paramvm);
                 #endregion
 
                 return returnObject;

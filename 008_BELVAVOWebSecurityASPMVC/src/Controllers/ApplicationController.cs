@@ -7,7 +7,7 @@ using BELVAVO.WebSecurity.ASPMVC.Entity;
 
 using BELVAVO.WebSecurity.Common;
 using BELVAVO.WebSecurity.Common.Log;
-using BELVAVO.WebSecurity.Common.MyEnum;
+using static BELVAVO.WebSecurity.Common.MyEnum;
 
 namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 {

@@ -86,7 +86,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         /// Gets ApplicationProfileData.
         /// </summary>
         /// <exception cref="HttpResponseException">Return server status message</exception>
-        public List<IApplicationProfileData_ui> GetApplicationProfileData(ApplicationProfileData_ui param)
+        public List<IApplicationProfileData_ui> GetApplicationProfileData([FromUri] ApplicationProfileData_ui param)
         {
             try
             {
@@ -110,7 +110,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
         }
 
-        public List<IApplicationProfileData_ui> GetApplicationProfileDataSearch(ApplicationProfileDataSearch_ui param)
+        public List<IApplicationProfileData_ui> GetApplicationProfileDataSearch([FromUri] ApplicationProfileDataSearch_ui param)
         {
             try
             {

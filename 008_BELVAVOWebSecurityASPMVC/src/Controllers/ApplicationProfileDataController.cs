@@ -4,7 +4,7 @@ using System.Web.Mvc;
 
 using BELVAVO.WebSecurity.Common;
 using BELVAVO.WebSecurity.Common.Log;
-using BELVAVO.WebSecurity.Common.MyEnum;
+using static BELVAVO.WebSecurity.Common.MyEnum;
 using BELVAVO.WebSecurity.ASPMVC.Entity;
 using BELVAVO.WebSecurity.ASPMVC.ViewModel;
 

@@ -25,7 +25,7 @@ using BELVAVO.WebSecurity.ASPMVC.Entity;
 using BELVAVO.WebSecurity.ASPMVC.Entity.Interface;
 using BELVAVO.WebSecurity.ASPMVC.Entity.Search;
 using BELVAVO.WebSecurity.ASPMVC.ViewModel;
-using BELVAVO.WebSecurity.Common.MyEnum;
+using static BELVAVO.WebSecurity.Common.MyEnum;
 
 namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 {
@@ -143,7 +143,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
         }
 
-        public List<IApplicationRoles_ui> GetApplicationRolesSearch(ApplicationRolesSearch_ui param)
+        public List<IApplicationRoles_ui> GetApplicationRolesSearch([FromUri] ApplicationRolesSearch_ui param)
         {
             try
             {

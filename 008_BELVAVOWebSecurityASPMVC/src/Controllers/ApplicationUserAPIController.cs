@@ -106,7 +106,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         /// </summary>
         /// <param name="param"></param>
         /// <returns></returns>
-        public List<IApplicationUser_ui> GetApplicationUserSearch(ApplicationUserSearch_ui param)
+        public List<IApplicationUser_ui> GetApplicationUserSearch([FromUri] ApplicationUserSearch_ui param)
         {
 
             try

@@ -50,7 +50,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         /// </summary>
         /// <param name="param"></param>
         /// <returns></returns>
-        public List<IDomainName_ui> GetDomainName(DomainName_ui param)
+        public List<IDomainName_ui> GetDomainName([FromUri] DomainName_ui param)
         {
             try
             {
@@ -65,7 +65,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             } //End try...catch...
         } //End GetDomainName method...
 
-        public List<IDomainName_ui> GetDomainNameSearch(DomainNameSearch_ui param)
+        public List<IDomainName_ui> GetDomainNameSearch([FromUri] DomainNameSearch_ui param)
         {
             try
             {

@@ -14,7 +14,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel();
+                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
                 var x = myMain.Set(param);
 
                 if (x == 1)
@@ -46,7 +46,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel();
+                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
                 var x = myMain.ModelList(param);
                 return x;
             }
@@ -61,7 +61,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel();
+                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
                 var x = myMain.SearchList(param);
                 return x;
             }

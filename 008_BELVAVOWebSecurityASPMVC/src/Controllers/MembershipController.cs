@@ -153,7 +153,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
       {
           try
           {
-              var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel();
+              var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
               ViewData.Model = myModel;
               Response.Cache.SetCacheability(HttpCacheability.NoCache);
               return View("MembershipGrid");

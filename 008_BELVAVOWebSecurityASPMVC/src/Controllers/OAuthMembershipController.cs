@@ -153,7 +153,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
       {
           try
           {
-              var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.OAuthMembershipViewModel();
+              var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.OAuthMembershipViewModel(false);
               ViewData.Model = myModel;
               Response.Cache.SetCacheability(HttpCacheability.NoCache);
               return View("OAuthMembershipGrid");

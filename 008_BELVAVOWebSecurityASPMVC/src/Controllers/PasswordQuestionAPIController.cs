@@ -14,7 +14,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel();
+                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
                 var x = myMain.Set(param);
 
                 if (x == 1)
@@ -49,7 +49,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
                 var myParam = new PasswordQuestion_ui();
                 myParam.Action = Action;
                 myParam.Caller = Caller; myParam.SortColumn = SortColumn; myParam.SortType = SortType; myParam.Role = Role; myParam.PageNumber = PageNumber; myParam.PageSize = PageSize;
-                var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel();
+                var myModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
                 var x = myModel.ModelList(myParam);
                 return x;
             }
@@ -64,7 +64,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel();
+                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
                 var x = myMain.SearchList(param);
                 return x;
             }

@@ -25,7 +25,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
                 string[] roles = Roles.GetRolesForUser();
                 param.Role = roles.Length > 0 ? roles[0] : "system";
 
-                if (param.Action.Equals(MyEnum.Actions.Edit.ToString()))
+                if (param.Action.Equals(MyEnum.Actions.Update.ToString()))
                 {
                     param.ModifiedBy = User.Identity.Name;
                     param.ModifiedDt = DateTime.Now;
@@ -120,7 +120,7 @@ param.UserId = UserId;
             }
         }
 
-        public List<IUserProfile_ui> GetUserProfileSearch(UserProfileSearch_ui param)
+        public List<IUserProfile_ui> GetUserProfileSearch([FromUri] UserProfileSearch_ui param)
         {
             try
             {

@@ -20,7 +20,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 
             if (User.IsInRole("admin"))
             {
-                if (param.Action.Equals("Edit") || param.Action.Equals("Delete") )
+                if (param.Action.Equals("Update") || param.Action.Equals("Remove") )
                 {
                     var rsp = new HttpResponseMessage();
                     rsp.ReasonPhrase = "Unauthorized for admins. Did not save";
@@ -62,7 +62,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         }
 
         [Authorize(Roles = "super admin, application admin, admin, user")]
-        public List<IUserProfileData_ui> GetUserProfileData(UserProfileData_ui param)
+        public List<IUserProfileData_ui> GetUserProfileData([FromUri] UserProfileData_ui param)
         {
             try
             {
@@ -81,7 +81,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         }
 
         [Authorize(Roles = "super admin, application admin, admin, user")]
-        public List<IUserProfileData_ui> GetUserProfileDataSearch(UserProfileDataSearch_ui param)
+        public List<IUserProfileData_ui> GetUserProfileDataSearch([FromUri] UserProfileDataSearch_ui param)
         {
             try
             {

@@ -5,13 +5,8 @@ using System.Net.Http;
 using System.Web;
 using System.Web.Http;
 using System.Web.Mvc;
-using BELVAVO.WebSecurity.Business.Procedures;
-using BELVAVO.WebSecurity.Business.Procedures.Entity;
-using BELVAVO.WebSecurity.Business.Validator;
 using BELVAVO.WebSecurity.Common;
-using BELVAVO.WebSecurity.DatabaseContext;
 using BELVAVO.WebSecurity.ASPMVC.Entity;
-using BELVAVO.WebSecurity.ASPMVC.Entity.Manager;
 using BELVAVO.WebSecurity.ASPMVC.Entity.Search;
 using BELVAVO.WebSecurity.ASPMVC.ViewModel;
 
@@ -32,7 +27,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -48,7 +43,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -64,7 +59,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -87,7 +82,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -110,7 +105,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -129,7 +124,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;
@@ -147,7 +142,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
             }
             catch (Exception)
             {
-                Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
+                BELVAVO.WebSecurity.Common.Log.MyLogger.MyLog("BELVAVO.WebSecurity", "Business", "Error occured in UserProfileDataController Workflow", MyEnum.LogCategories.Exception, 10, 7010, TraceEventType.Error, "Unknown Error Has Occured");
                 var resp = new HttpResponseMessage();
                 resp.ReasonPhrase = "Server error has occured in UserProfileData View Controller";
                 resp.StatusCode = HttpStatusCode.NotFound;

@@ -25,7 +25,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
                 string[] roles = Roles.GetRolesForUser();
                 param.Role = roles.Length > 0 ? roles[0] : "system";
 
-                if (param.Action.Equals(MyEnum.Actions.Edit.ToString()))
+                if (param.Action.Equals(MyEnum.Actions.Update.ToString()))
                 {
                     param.ModifiedBy = User.Identity.Name;
                     param.ModifiedDt = DateTime.Now;
@@ -92,7 +92,7 @@ param.PageSize = PageSize;
             }
         }
 
-        public List<IUsersInRoles_ui> GetUsersInRolesSearch(UsersInRolesSearch_ui param)
+        public List<IUsersInRoles_ui> GetUsersInRolesSearch([FromUri] UsersInRolesSearch_ui param)
         {
             try
             {

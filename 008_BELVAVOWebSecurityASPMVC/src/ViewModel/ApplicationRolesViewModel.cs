@@ -10,7 +10,6 @@ using BELVAVO.WebSecurity.Business.Entities;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
 using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
 using BELVAVO.WebSecurity.Business.Workflows;
-using BELVAVO.WebSecurity.Common.Logging;
 
 namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 {

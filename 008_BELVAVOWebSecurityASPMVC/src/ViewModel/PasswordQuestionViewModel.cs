@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 
-using BELVAVO.WebSecurity.Common.Models;
 
 using BELVAVO.WebSecurity.Business;
 

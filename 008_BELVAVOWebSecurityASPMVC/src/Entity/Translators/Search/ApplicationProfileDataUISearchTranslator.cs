@@ -7,16 +7,26 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
     public class ApplicationProfileDataUISearchTranslator
     {
         /// <summary>
-        /// Builds a business search object from a screen search filter. No filter field is copied
-        /// yet, so the result always has its default values. A null input gives the same result.
+        /// Builds a business search object from a screen search filter. Only the paging and sort
+        /// fields are copied; a null input gives a default search object.
         /// </summary>
         public IApplicationProfileDataSearch_biz TranslateToBusinessLayer(IApplicationProfileDataSearch_ui _translateFrom)
         {
             IApplicationProfileDataSearch_biz _translateTo = new ApplicationProfileDataSearch_biz();
 
-            // The branch is empty, so null and non-null input both give a fresh default object.
+            // Only the paging and sort fields are copied; a null input gives a fresh default object.
             if (_translateFrom != null)
             {
+                //base properties-------------------
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
+                //----------------------------------
             }
 
             return _translateTo;

@@ -21,6 +21,16 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
+                //base properties-------------------
+                tranlate.Action = _translateFrom.Action;
+                tranlate.Caller = _translateFrom.Caller;
+                tranlate.Role = _translateFrom.Role;
+                tranlate.PageSize = _translateFrom.PageSize;
+                tranlate.PageNumber = _translateFrom.PageNumber;
+                tranlate.SortColumn = _translateFrom.SortColumn;
+                tranlate.SortType = _translateFrom.SortType;
+                tranlate.TotalRows = _translateFrom.TotalRows;
+                //----------------------------------
                 // These four filters are copied as is; a null stays null, unlike the entity
                 // translators, which blank text.
                 tranlate.Title = _translateFrom.Title;

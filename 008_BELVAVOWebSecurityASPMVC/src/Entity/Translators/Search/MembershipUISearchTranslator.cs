@@ -22,6 +22,16 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
+                //base properties-------------------
+                tranlate.Action = _translateFrom.Action;
+                tranlate.Caller = _translateFrom.Caller;
+                tranlate.Role = _translateFrom.Role;
+                tranlate.PageSize = _translateFrom.PageSize;
+                tranlate.PageNumber = _translateFrom.PageNumber;
+                tranlate.SortColumn = _translateFrom.SortColumn;
+                tranlate.SortType = _translateFrom.SortType;
+                tranlate.TotalRows = _translateFrom.TotalRows;
+                //----------------------------------
                 tranlate.ConfirmationToken = _translateFrom.ConfirmationToken;
                 tranlate.Beg_LastPasswordFailureDate = _translateFrom.Beg_LastPasswordFailureDate;
                 tranlate.End_LastPasswordFailureDate = _translateFrom.End_LastPasswordFailureDate;

@@ -7,7 +7,7 @@ using System.Linq;
 namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
 {
     /// <summary>
-    /// Carries only the provider filter from the search screen to the business search object.
+    /// Carries the provider filter, with the paging and sort fields, from the search screen to the business search object.
     /// </summary>
     public class OAuthMembershipUISearchTranslator
     {
@@ -21,6 +21,16 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
+                //base properties-------------------
+                tranlate.Action = _translateFrom.Action;
+                tranlate.Caller = _translateFrom.Caller;
+                tranlate.Role = _translateFrom.Role;
+                tranlate.PageSize = _translateFrom.PageSize;
+                tranlate.PageNumber = _translateFrom.PageNumber;
+                tranlate.SortColumn = _translateFrom.SortColumn;
+                tranlate.SortType = _translateFrom.SortType;
+                tranlate.TotalRows = _translateFrom.TotalRows;
+                //----------------------------------
                 // Copied as is; a null provider stays null.
                 tranlate.Provider = _translateFrom.Provider;
             }

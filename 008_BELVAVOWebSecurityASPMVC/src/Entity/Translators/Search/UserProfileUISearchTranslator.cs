@@ -11,6 +11,16 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
 
             if (_translateFrom != null)
             {
+                //base properties-------------------
+                UserProfile_biz.Action = _translateFrom.Action;
+                UserProfile_biz.Caller = _translateFrom.Caller;
+                UserProfile_biz.Role = _translateFrom.Role;
+                UserProfile_biz.PageSize = _translateFrom.PageSize;
+                UserProfile_biz.PageNumber = _translateFrom.PageNumber;
+                UserProfile_biz.SortColumn = _translateFrom.SortColumn;
+                UserProfile_biz.SortType = _translateFrom.SortType;
+                UserProfile_biz.TotalRows = _translateFrom.TotalRows;
+                //----------------------------------
                 // Every criterion is copied unchanged, with nulls kept. Only the fields listed
                 // here take part in a search; IDs, audit fields and IsActive are not carried over.
                 UserProfile_biz.UserName = _translateFrom.UserName;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Web.Http;
-using BELVAVO.WebSecurity.Common.Interface.Business;
 using BELVAVO.WebSecurity.ASPMVC.ViewModel;
 using BELVAVO.WebSecurity.ASPMVC.Entity.Interface;
 using BELVAVO.WebSecurity.ASPMVC.Entity;
@@ -83,7 +82,7 @@ namespace BELVAVO.Logging.ASPMVC.Controllers
 
         }
 
-        public List<ILog_ui> GetLogSearch(LogSearch_ui param)
+        public List<ILog_ui> GetLogSearch([FromUri] LogSearch_ui param)
         {
             try
             {

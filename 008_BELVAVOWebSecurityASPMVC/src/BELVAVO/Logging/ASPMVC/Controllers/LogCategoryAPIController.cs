@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Web.Http;
-using BELVAVO.WebSecurity.Common.Interface.Business;
 using BELVAVO.WebSecurity.ASPMVC.ViewModel;
 using BELVAVO.WebSecurity.ASPMVC.Entity.Interface;
 using BELVAVO.WebSecurity.ASPMVC.Entity;
@@ -83,7 +82,7 @@ namespace BELVAVO.Logging.ASPMVC.Controllers
 
         }
 
-        public List<ILogCategory_ui> GetLogCategorySearch(LogCategorySearch_ui param)
+        public List<ILogCategory_ui> GetLogCategorySearch([FromUri] LogCategorySearch_ui param)
         {
             try
             {

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using BELVAVO.WebSecurity.ASPMVC.Entity.Interface;
+
+namespace BELVAVO.WebSecurity.ASPMVC.Entity
+{
+    /// <summary>
+    /// Screen record for one password question: the Web API binds it from JSON and the translators fill it
+    /// from the business record.
+    /// </summary>
+    public class PasswordQuestion_ui : IPasswordQuestion_ui
+    {
+        public string Action { get; set; }
+        public string Caller { get; set; }
+        public string Role { get; set; }
+        public int PageSize { get; set; }
+        public int PageNumber { get; set; }
+        public string SortColumn { get; set; }
+        public string SortType { get; set; }
+        public int TotalRows { get; set; }
+        public System.Int32 PasswordQuestionID { get; set; }
+        public System.String PasswordQuestionDesc { get; set; }
+        public System.String TS { get; set; }
+        public System.String CreatedBy { get; set; }
+        public System.DateTime CreatedDt { get; set; }
+        public System.String ModifiedBy { get; set; }
+        public System.DateTime ModifiedDt { get; set; }
+        public List<IMembership_ui> Membership { get; set; }
+    } // End Class
+}

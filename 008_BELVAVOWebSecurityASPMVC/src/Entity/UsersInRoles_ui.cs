@@ -1,0 +1,31 @@
+using System;
+using BELVAVO.WebSecurity.ASPMVC.Entity.Interface;
+
+namespace BELVAVO.WebSecurity.ASPMVC.Entity
+{
+    /// <summary>
+    /// Screen record for one user-to-role link: the Web API binds it from JSON and the translators fill it
+    /// from the business record.
+    /// </summary>
+    public class UsersInRoles_ui : IUsersInRoles_ui
+    {
+        public string Action { get; set; }
+        public string Caller { get; set; }
+        public string Role { get; set; }
+        public int PageSize { get; set; }
+        public int PageNumber { get; set; }
+        public string SortColumn { get; set; }
+        public string SortType { get; set; }
+        public int TotalRows { get; set; }
+        public System.Int32 UsersInRoleID { get; set; }
+        public System.String TS { get; set; }
+        public System.String CreatedBy { get; set; }
+        public System.DateTime CreatedDt { get; set; }
+        public System.String ModifiedBy { get; set; }
+        public System.DateTime ModifiedDt { get; set; }
+        public int UserId { get; set; }
+        public int ApplicationRoleId { get; set; }
+        public IUserProfile_ui UserProfile { get; set; }
+        public IApplicationRoles_ui ApplicationRoles { get; set; }
+    } // End Class
+}
