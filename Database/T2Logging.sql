@@ -79,7 +79,9 @@ CREATE TABLE `Log` (
   `ApplicationID` INT NULL,
   `LogCategoryID` INT NULL,
   PRIMARY KEY (`LogID`),
-  CONSTRAINT `FK_Log_Application_ApplicationID` FOREIGN KEY (`ApplicationID`) REFERENCES `Application` (`ApplicationID`),
+  -- No foreign key on ApplicationID: the site saves here the ApplicationID of a WebSecurity application
+  -- (its Log form lists those), which T2Logging's own Application table need not hold.
+  KEY `IX_Log_ApplicationID` (`ApplicationID`),
   CONSTRAINT `FK_Log_LogCategory_LogCategoryID` FOREIGN KEY (`LogCategoryID`) REFERENCES `LogCategory` (`LogCategoryID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
