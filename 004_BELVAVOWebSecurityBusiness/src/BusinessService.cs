@@ -249,6 +249,23 @@ namespace BELVAVO.WebSecurity.Business
 
 		//----------------------------------------------------------------------------------------
 		#region Workflow service calls
+		/// <summary>
+		/// The user of that name, or null (CreateUserProfileWF calls it before a user is added).
+		/// </summary>
+		public IUserProfile_biz GetUserProfile(string userName)
+		{
+			IUserProfileSearch_biz search = new Entities.Search.UserProfileSearch_biz();
+			search.Action = "Search";
+			search.UserName = userName;
+			search.LastName = search.FirstName = search.Address = search.City = search.Region = string.Empty;
+			search.PostalCode = search.CellPhone = search.OfficePhone = search.Title = string.Empty;
+			search.PageNumber = 1;
+			search.PageSize = 10;
+			search.SortColumn = "UserProfileID";
+			search.SortType = "asc";
+			List<IUserProfile_biz> found = UserProfileController_Search(search, false, false);
+			return found.Count > 0 ? found[0] : null;
+		}
 		#endregion
 	}
 }
