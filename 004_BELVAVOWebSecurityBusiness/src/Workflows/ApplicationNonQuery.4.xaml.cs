@@ -13,7 +13,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using BELVAVO.WebSecurity.Common;
     using BELVAVO.WebSecurity.Business.Entities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Business.Implementation;
     using WebMatrix.WebData;
     
     

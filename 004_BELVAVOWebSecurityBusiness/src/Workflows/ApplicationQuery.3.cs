@@ -132,7 +132,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal static CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
+            internal static CompiledDataContext[] GetCompiledDataContextCacheHelper(object dataContextActivities, System.Activities.ActivityContext activityContext, System.Activities.Activity compiledRoot, bool forImplementation, int compiledDataContextCount)
             {
                 return CompiledDataContext.GetCompiledDataContextCache(dataContextActivities, activityContext, compiledRoot, forImplementation, compiledDataContextCount);
             }

@@ -6,7 +6,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Activities.XamlIntegration;
     using System.ComponentModel;
     using System.Linq;
-    using BELVAVO.WebSecurity.Business.Entities.Implementations;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     
     
@@ -89,17 +88,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             {
                 // Passes the workflow's BusinessService to a child activity. The same value is
                 // read again further on, so both places must stay bound to one variable.
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>> tree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> tree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return this.RewriteExpressionTree(tree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService __Expr21Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr21Get()
             {
                 return this.BusinessService;
             }
 
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService ValueType___Expr21Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr21Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr21Get();
@@ -147,17 +146,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
 
             internal System.Linq.Expressions.Expression __Expr25GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>> tree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> tree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return this.RewriteExpressionTree(tree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService __Expr25Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr25Get()
             {
                 return this.BusinessService;
             }
 
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService ValueType___Expr25Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr25Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr25Get();

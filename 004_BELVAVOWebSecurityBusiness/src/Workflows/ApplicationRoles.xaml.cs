@@ -12,8 +12,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
     using System.Linq;
     using System.Collections;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Business.Entities.TableModel;
-    using BELVAVO.WebSecurity.Business.Managers;
     using BELVAVO.WebSecurity.Common;
     using System.Runtime.CompilerServices;
 

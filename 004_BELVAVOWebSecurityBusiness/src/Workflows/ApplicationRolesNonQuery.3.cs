@@ -18,9 +18,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     public partial class ApplicationRolesNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
         
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        [System.ComponentModel.BrowsableAttribute(false)]
         private partial class ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly : ApplicationRolesNonQuery.ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly
         {
             internal System.Linq.Expressions.Expression __Expr8GetTree()

@@ -14,37 +14,11 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// <summary>
             /// Builds the expression-tree form of the duplicate-role lookup. It must stay logically
             /// identical to __Expr25Get, because the tree and the compiled delegate describe the
-            /// same filter. Each Enumerable.Single call picks exactly one overload by reflection.
-            /// If zero or several overloads matched the signature test, Single would throw
-            /// InvalidOperationException.
+            /// same filter.
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr25GetTree()
             {
-                // The reflection test keeps only the single-parameter ToArray<T>(IEnumerable<T>)
-                // overload, closed over IApplicationRoles_biz.
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz[]>> e = System.Linq.Expressions.Expression.Lambda<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz[]>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "ToArray") 
-                                    && m.IsGenericMethodDefinition) 
-                                    && m.IsStatic) 
-                                    && (m.GetGenericArguments().Length == 1)) 
-                                    && (m.GetParameters().Length == 1)) 
-                                    && (m.ReturnType == m.GetGenericArguments()[0].MakeArrayType())) 
-                                    && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                            typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0])}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz)), new System.Linq.Expressions.Expression[] {
-                                System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                                | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Where") 
-                                                    && m.IsGenericMethodDefinition) 
-                                                    && m.IsStatic) 
-                                                    && (m.GetGenericArguments().Length == 1)) 
-                                                    && (m.GetParameters().Length == 2)) 
-                                                    && (m.ReturnType == typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]))) 
-                                                    && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                            typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                            typeof(System.Func<,>).MakeGenericType(m.GetGenericArguments()[0], typeof(bool))}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz)), new System.Linq.Expressions.Expression[] {
-                                        System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly).GetMethod("get_appRolesParams", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                        ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz, bool>>)(f => (f.RoleName.Equals(Param.RoleName) && (f.ApplicationID == Param.ApplicationID))))}))})))));
-                // Every tree returned by this class goes through RewriteExpressionTree. Only the
-                // resulting tree is handed back, not the raw lambda.
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz[]>> e = () => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(this.appRolesParams, ((System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz, bool>)((f) => (f.RoleName.Equals(Param.RoleName) && (f.ApplicationID == Param.ApplicationID))))));
                 return RewriteExpressionTree(e);
             }
             
@@ -82,16 +56,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr27GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.NotEqual(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                        | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Count") 
-                                            && m.IsGenericMethodDefinition) 
-                                            && m.IsStatic) 
-                                            && (m.GetGenericArguments().Length == 1)) 
-                                            && (m.GetParameters().Length == 1)) 
-                                            && (m.ReturnType == typeof(int))) 
-                                            && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                    typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0])}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz)), new System.Linq.Expressions.Expression[] {
-                                        System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly).GetMethod("get_appRolesParams", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null))})))), ((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Constant(0)))))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => (!(System.Linq.Enumerable.Count(this.appRolesParams) == 0));
                 return RewriteExpressionTree(e);
             }
             
@@ -140,24 +105,11 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             
             /// <summary>
             /// Tree form of the super admin check. Contains&lt;string&gt; is chosen as the overload
-            /// without an IEqualityComparer, which means default ordinal comparison. RoleNames is
-            /// declared on the base context, which is why its getter is looked up on
-            /// ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly.
+            /// without an IEqualityComparer, which means default ordinal comparison.
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr29GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Contains") 
-                                        && m.IsGenericMethodDefinition) 
-                                        && m.IsStatic) 
-                                        && (m.GetGenericArguments().Length == 1)) 
-                                        && (m.GetParameters().Length == 2)) 
-                                        && (m.ReturnType == typeof(bool))) 
-                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                m.GetGenericArguments()[0]}))))).MakeGenericMethod(typeof(string)), new System.Linq.Expressions.Expression[] {
-                                    System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly).GetMethod("get_RoleNames", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                    System.Linq.Expressions.Expression.Constant("super admin")})))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => System.Linq.Enumerable.Contains(this.RoleNames, "super admin");
                 return RewriteExpressionTree(e);
             }
             
@@ -182,19 +134,19 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr31GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(e);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService __Expr31Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr31Get()
             {
                 // Returns the reference as-is. Whether it is null depends on how the workflow
                 // argument was bound.
                 return this.BusinessService;
             }
 
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService ValueType___Expr31Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr31Get()
             {
                 this.GetValueTypeValues();
                 return __Expr31Get();
@@ -230,17 +182,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr34GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(e);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService __Expr34Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr34Get()
             {
                 return this.BusinessService;
             }
 
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService ValueType___Expr34Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr34Get()
             {
                 this.GetValueTypeValues();
                 return __Expr34Get();
@@ -252,28 +204,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr35GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz[]>> e = System.Linq.Expressions.Expression.Lambda<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz[]>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "ToArray") 
-                                        && m.IsGenericMethodDefinition) 
-                                        && m.IsStatic) 
-                                        && (m.GetGenericArguments().Length == 1)) 
-                                        && (m.GetParameters().Length == 1)) 
-                                        && (m.ReturnType == m.GetGenericArguments()[0].MakeArrayType())) 
-                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0])}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz)), new System.Linq.Expressions.Expression[] {
-                                    System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Where") 
-                                                        && m.IsGenericMethodDefinition) 
-                                                        && m.IsStatic) 
-                                                        && (m.GetGenericArguments().Length == 1)) 
-                                                        && (m.GetParameters().Length == 2)) 
-                                                        && (m.ReturnType == typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]))) 
-                                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                                typeof(System.Func<,>).MakeGenericType(m.GetGenericArguments()[0], typeof(bool))}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz)), new System.Linq.Expressions.Expression[] {
-                                            System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly).GetMethod("get_userApplications", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                            ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz, bool>>)(f => ((f.UserId == UserId) 
-                                                    && (f.ApplicationID == Param.ApplicationID))))}))})))));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz[]>> e = () => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(this.userApplications, ((System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz, bool>)((f) => ((f.UserId == UserId) && (f.ApplicationID == Param.ApplicationID))))));
                 return RewriteExpressionTree(e);
             }
             
@@ -299,16 +230,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr37GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.LessThanOrEqual(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                        | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Count") 
-                                            && m.IsGenericMethodDefinition) 
-                                            && m.IsStatic) 
-                                            && (m.GetGenericArguments().Length == 1)) 
-                                            && (m.GetParameters().Length == 1)) 
-                                            && (m.ReturnType == typeof(int))) 
-                                            && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                    typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0])}))))).MakeGenericMethod(typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz)), new System.Linq.Expressions.Expression[] {
-                                        System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly).GetMethod("get_userApplications", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null))})))), ((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Constant(0)))))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => (System.Linq.Enumerable.Count(this.userApplications) <= 0);
                 return RewriteExpressionTree(e);
             }
             
@@ -360,18 +282,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr39GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Contains") 
-                                        && m.IsGenericMethodDefinition) 
-                                        && m.IsStatic) 
-                                        && (m.GetGenericArguments().Length == 1)) 
-                                        && (m.GetParameters().Length == 2)) 
-                                        && (m.ReturnType == typeof(bool))) 
-                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                m.GetGenericArguments()[0]}))))).MakeGenericMethod(typeof(string)), new System.Linq.Expressions.Expression[] {
-                                    System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly).GetMethod("get_RoleNames", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                    System.Linq.Expressions.Expression.Constant("application admin")})))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => System.Linq.Enumerable.Contains(this.RoleNames, "application admin");
                 return RewriteExpressionTree(e);
             }
             
@@ -395,17 +306,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr41GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> e = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(e);
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService __Expr41Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr41Get()
             {
                 return this.BusinessService;
             }
 
-            public BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService ValueType___Expr41Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr41Get()
             {
                 this.GetValueTypeValues();
                 return __Expr41Get();
@@ -438,18 +349,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr43GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Contains") 
-                                        && m.IsGenericMethodDefinition) 
-                                        && m.IsStatic) 
-                                        && (m.GetGenericArguments().Length == 1)) 
-                                        && (m.GetParameters().Length == 2)) 
-                                        && (m.ReturnType == typeof(bool))) 
-                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                m.GetGenericArguments()[0]}))))).MakeGenericMethod(typeof(string)), new System.Linq.Expressions.Expression[] {
-                                    System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly).GetMethod("get_RoleNames", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                    System.Linq.Expressions.Expression.Constant("admin")})))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => System.Linq.Enumerable.Contains(this.RoleNames, "admin");
                 return RewriteExpressionTree(e);
             }
             
@@ -499,18 +399,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             /// </summary>
             internal System.Linq.Expressions.Expression __Expr45GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<bool>> e = System.Linq.Expressions.Expression.Lambda<System.Func<bool>>(((System.Linq.Expressions.Expression)(System.Linq.Expressions.Expression.Call(null, System.Linq.Enumerable.Single(typeof(System.Linq.Enumerable).GetMethods(((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static) 
-                                    | System.Reflection.BindingFlags.DeclaredOnly)), ((m) => (((((((((m.Name == "Contains") 
-                                        && m.IsGenericMethodDefinition) 
-                                        && m.IsStatic) 
-                                        && (m.GetGenericArguments().Length == 1)) 
-                                        && (m.GetParameters().Length == 2)) 
-                                        && (m.ReturnType == typeof(bool))) 
-                                        && System.Linq.Enumerable.SequenceEqual(System.Linq.Enumerable.Select(m.GetParameters(), ((p) => p.ParameterType)), new System.Type[] {
-                                                typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(m.GetGenericArguments()[0]),
-                                                m.GetGenericArguments()[0]}))))).MakeGenericMethod(typeof(string)), new System.Linq.Expressions.Expression[] {
-                                    System.Linq.Expressions.Expression.Property(System.Linq.Expressions.Expression.Constant(this, typeof(ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly)), typeof(ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly).GetMethod("get_RoleNames", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null)),
-                                    System.Linq.Expressions.Expression.Constant("user")})))));
+                System.Linq.Expressions.Expression<System.Func<bool>> e = () => System.Linq.Enumerable.Contains(this.RoleNames, "user");
                 return RewriteExpressionTree(e);
             }
             

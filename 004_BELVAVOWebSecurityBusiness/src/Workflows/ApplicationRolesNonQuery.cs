@@ -13,9 +13,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using BELVAVO.WebSecurity.Data;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     using BELVAVO.WebSecurity.Common;
-    using BELVAVO.WebSecurity.Common.Exceptions;
 
-    [System.Runtime.InteropServices.ComVisible(false)]
     public partial class ApplicationRolesNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
         [System.ComponentModel.Browsable(false)]

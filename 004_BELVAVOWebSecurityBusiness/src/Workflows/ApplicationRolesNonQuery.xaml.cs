@@ -19,7 +19,7 @@ using BELVAVO.WebSecurity.Common;
 using BELVAVO.WebSecurity.Data;
 namespace BELVAVO.WebSecurity.Business.Workflows
 {
-    public partial class ApplicationRolesNonQuery : Activity, ISupportInitialize, ICompiledExpressionRoot
+    public partial class ApplicationRolesNonQuery : System.Activities.Activity, ISupportInitialize, ICompiledExpressionRoot
     {
         private partial class ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly : ApplicationRolesNonQuery_TypedDataContext1_ForReadOnly
         {

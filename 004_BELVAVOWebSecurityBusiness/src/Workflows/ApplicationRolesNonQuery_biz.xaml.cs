@@ -1,16 +1,13 @@
 using System;
 using System.Activities;
 using System.Collections.Generic;
-using BELVAVO.WebSecurity.Business.Entities.Mapper;
 using WebMatrix.WebData;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-using BELVAVO.WebSecurity.Business.Entities.Biz;
 using System.Data.SqlClient;
 using BELVAVO.WebSecurity.Business.Entities;
 using BELVAVO.WebSecurity.Data.Entities;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Security;
-using BELVAVO.WebSecurity.Data.DALs;
 
 namespace BELVAVO.WebSecurity.Business.Workflows
 {

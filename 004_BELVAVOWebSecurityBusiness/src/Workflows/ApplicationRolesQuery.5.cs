@@ -1,6 +1,5 @@
 using System;
 using System.Activities;
-using System.Data.Objects;
 using System.Linq;
 using System.Security.Principal;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;

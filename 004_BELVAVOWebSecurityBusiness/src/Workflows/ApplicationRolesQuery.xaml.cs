@@ -6,7 +6,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using BELVAVO.WebSecurity.Common;
     using BELVAVO.WebSecurity.Business.Entities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Data.Implementation;
     using System;
     using System.ComponentModel;
     using System.Activities.Statements;
@@ -21,7 +20,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    [ComVisible(false)]
     public partial class ApplicationRolesQuery : Activity, ISupportInitialize, ICompiledExpressionRoot
     {
         

@@ -7,7 +7,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Linq;
     using BELVAVO.WebSecurity.Data;
     using BELVAVO.WebSecurity.Data.Entities;
-    using BELVAVO.WebSecurity.Business.Workflows.Data;
     using BELVAVO.WebSecurity.Business.Entities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
 

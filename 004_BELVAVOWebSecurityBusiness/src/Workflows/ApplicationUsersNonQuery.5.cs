@@ -12,11 +12,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using BELVAVO.WebSecurity.Business.Entities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     using BELVAVO.WebSecurity.Data;
-    using BELVAVO.WebSecurity.Common.EnumsAndConstants;
     using BELVAVO.WebSecurity.Common;
-    using BELVAVO.WebSecurity.Common.ObjectWrapper;
-    using BELVAVO.WebSecurity.Business.DomainTypesExtensions;
-    using BELVAVO.WebSecurity.Common.Extensions;
 
     public partial class ApplicationUsersNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {

@@ -1,6 +1,5 @@
 using System.Linq;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-using BELVAVO.WebSecurity.Business.workflows;
 using System.Activities.ExpressionParser;
 using System.Activities;
 using System.Activities.XamlIntegration;

@@ -379,9 +379,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
             }
         }
         
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
-        [System.ComponentModel.BrowsableAttribute(false)]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private partial class ApplicationUsersNonQuery_TypedDataContext2_ForReadOnly : ApplicationUsersNonQuery.ApplicationUsersNonQuery_TypedDataContext1_ForReadOnly {
             private int locationsOffset;
             private static int expectedLocationsCount = 0;

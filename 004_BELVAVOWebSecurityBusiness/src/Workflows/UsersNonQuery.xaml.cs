@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
-using BELVAVO.WebSecurity.Business.Entities.UserManagement;
-using BELVAVO.WebSecurity.Business.Entities.UserManagement.Interfaces;
 
 #pragma warning disable 1591
 
