@@ -11,6 +11,7 @@ using static BELVAVO.WebSecurity.Common.MyEnum;
 
 namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 {
+    [System.Web.Mvc.Authorize]
     public class ApplicationController : System.Web.Mvc.Controller
     {
         #region New Application et al Views

@@ -10,6 +10,7 @@ using BELVAVO.WebSecurity.Common.Log;
 
 namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 {
+    [System.Web.Mvc.Authorize]
     public class ApplicationRolesController : Controller
     {
 

@@ -14,6 +14,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
 {
     #region View
 
+    [System.Web.Mvc.Authorize]
     public class UserProfileController : Controller
     {
         
