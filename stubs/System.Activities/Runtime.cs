@@ -282,6 +282,14 @@ namespace System.Activities
                 Type valueType = type.GetGenericArguments()[0];
                 return Activator.CreateInstance(type, new[] { ConvertString(value, valueType, scope) });
             }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Activity<>))
+            {
+                // Text as an argument's expression: a literal, as in WF (a [bracketed] VB expression is not supported).
+                if (value.StartsWith("[", StringComparison.Ordinal)) throw new NotSupportedException("XAML line " + Line(scope) + ": VB expression " + value + " is not supported.");
+                Type valueType = type.GetGenericArguments()[0];
+                return Activator.CreateInstance(typeof(Expressions.Literal<>).MakeGenericType(valueType), BindingFlags.NonPublic | BindingFlags.Instance,
+                    null, new[] { ConvertString(value, valueType, scope) }, null);
+            }
             return TypeDescriptor.GetConverter(type).ConvertFromInvariantString(value);
         }
 
