@@ -268,7 +268,7 @@ namespace BELVAVO.WebSecurity
             {
                 return String.Empty;
             }
-            throw new ApplicationException("Create Account failed: " + bs.ValidationErrors.FirstOrDefault());
+            throw new ApplicationException("Create Account failed: " + bs.ValidationErrors);
         }
 
         public override string CreateUserAndAccount(string _userName, string _password,
@@ -496,7 +496,7 @@ namespace BELVAVO.WebSecurity
             {
                 throw new ApplicationException("Update token failed");
             }
-            throw new ApplicationException(bs.ValidationErrors.FirstOrDefault().ToString());
+            throw new ApplicationException(bs.ValidationErrors);
         }
 
         public override ICollection<OAuthAccountData> GetAccountsForUser(string userName)
@@ -615,7 +615,7 @@ namespace BELVAVO.WebSecurity
             }
             if (mbrObj.Count < 0)
             {
-                throw new ApplicationException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ApplicationException(bs.ValidationErrors);
             }
             var usrRcd = mbrObj.FirstOrDefault();
             CryptoHelper ch = new CryptoHelper();
@@ -635,7 +635,7 @@ namespace BELVAVO.WebSecurity
             }
             else if (y < 0)
             {
-                throw new ApplicationException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ApplicationException(bs.ValidationErrors);
             }
             return true;
         }
@@ -674,7 +674,7 @@ namespace BELVAVO.WebSecurity
 
             if (y < 0)
             {
-                throw new ApplicationException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ApplicationException(bs.ValidationErrors);
             }
             else if (y == 0)
             {
@@ -714,7 +714,7 @@ namespace BELVAVO.WebSecurity
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
             if (y < 0)
             {
-                throw new ApplicationException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ApplicationException(bs.ValidationErrors);
             }
             else if (y == 0)
             {
@@ -767,7 +767,7 @@ namespace BELVAVO.WebSecurity
             }
             else if (y < 0)
             {
-                throw new ProviderException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ProviderException(bs.ValidationErrors);
             }
             // read back user record to obtain the correct _userID
             // and connect the user and application
@@ -898,7 +898,7 @@ namespace BELVAVO.WebSecurity
 
             foreach (var item in lst)
             {
-                MembershipUser u = CreateMembershipUser(item.UserProfile);
+                MembershipUser u = CreateMembershipUser(GetUserByUserID(item.UserId));
                 mc.Add(u);
             }
             totalRecords = mc.Count;
@@ -910,7 +910,7 @@ namespace BELVAVO.WebSecurity
             var prfl = new Business.Entities.Search.UserProfileSearch_biz();
             prfl.Action = "Search";
             prfl.UserName = usernameToMatch;
-            prfl.PageNumber = pageIndex;
+            prfl.PageNumber = pageIndex + 1;
             prfl.PageSize = pageSize;
             prfl.SortColumn = "UserProfileID";
             prfl.SortType = "asc";
@@ -937,7 +937,7 @@ namespace BELVAVO.WebSecurity
         {
             Business.Entities.Interfaces.IUserProfile_biz ap = new Business.Entities.UserProfile_biz();
             ap.Action = "GetAll";
-            ap.PageNumber = pageIndex;
+            ap.PageNumber = pageIndex + 1;
             ap.PageSize = pageSize;
             ap.SortColumn = "UserProfileID";
             ap.SortType = "asc";
@@ -1000,7 +1000,7 @@ namespace BELVAVO.WebSecurity
             var usrRcd = GetUserByName(username);
             if (usrRcd == null)
             {
-                throw new ProviderException("User could not be found");
+                return null;
             }
             var u = CreateMembershipUser(usrRcd);
             return u;
@@ -1021,7 +1021,7 @@ namespace BELVAVO.WebSecurity
             {
                 throw new ProviderException("OAuth provider was not found");
             }
-            var usrRcd = objKey.FirstOrDefault().UserProfile;
+            var usrRcd = GetUserByUserID(objKey.FirstOrDefault().UserId);
             MembershipUser u = CreateMembershipUser(usrRcd);
             return u;
         }
@@ -1121,7 +1121,7 @@ namespace BELVAVO.WebSecurity
             }
             else if (y == -1)
             {
-                throw new ProviderException(bs.ValidationErrors.FirstOrDefault().ToString());
+                throw new ProviderException(bs.ValidationErrors);
             }
             return newPw;
         }
@@ -1159,7 +1159,6 @@ namespace BELVAVO.WebSecurity
             mbr.IsConfirmed = user.IsApproved;
             mbr.LastLockoutDate = user.LastLockoutDate;
             mbr.LastLoginDate = user.LastLoginDate;
-            mbr.Password = user.GetPassword();
             var falu = bs.MembershipController_Set(mbr);
             var x = (from s in falu.ToList() select new { Key = s.Key, Value = s.Value });
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
@@ -1229,6 +1228,7 @@ namespace BELVAVO.WebSecurity
 
         private Business.Entities.Interfaces.IUserProfile_biz GetUserByName(string username)
         {
+            if (string.IsNullOrEmpty(username)) return null;
             Business.Entities.Search.Interfaces.IUserProfileSearch_biz sUserProfile = new Business.Entities.Search.UserProfileSearch_biz();
             
             sUserProfile.Action            = "Search";
@@ -1314,19 +1314,20 @@ namespace BELVAVO.WebSecurity
 
         private MembershipUser CreateMembershipUser(Business.Entities.Interfaces.IUserProfile_biz _userObject)
         {
-            var u = new MembershipUser(this.ApplicationName,
+            var mbr = _userObject.Membership_List.FirstOrDefault() ?? new Business.Entities.Membership_biz();
+            var u = new MembershipUser(this.Name,
                 _userObject.UserName,
                 _userObject.UserId,
-                _userObject.Membership_List.FirstOrDefault().EmailAccount,
-                _userObject.Membership_List.FirstOrDefault().PasswordQuestionID.ToString(),
+                mbr.EmailAccount,
+                mbr.PasswordQuestionID.ToString(),
                 "", //comment
                 _userObject.IsActive, // approved
-                _userObject.IsActive, //isLockedOut
+                !_userObject.IsActive, //isLockedOut
                 _userObject.CreatedDt,
-                _userObject.Membership_List.FirstOrDefault().LastLoginDate,
-                _userObject.Membership_List.FirstOrDefault().ModifiedDt,
-                _userObject.Membership_List.FirstOrDefault().PasswordChangedDate,
-                _userObject.Membership_List.FirstOrDefault().LastLockoutDate);
+                mbr.LastLoginDate,
+                mbr.ModifiedDt,
+                mbr.PasswordChangedDate,
+                mbr.LastLockoutDate);
             return u;
         }
 
