@@ -266,6 +266,55 @@ namespace BELVAVO.WebSecurity.Business
 			List<IUserProfile_biz> found = UserProfileController_Search(search, false, false);
 			return found.Count > 0 ? found[0] : null;
 		}
+
+		/// <summary>
+		/// The workflows' calls below take no search shape or only a key, and give arrays. GetAll
+		/// and Find fill each record's child lists; GetOne gives null when no record has the key.
+		/// </summary>
+		public IApplication_biz[] ApplicationController_GetAll()
+		{
+			return ApplicationController_Get(new Entities.Application_biz { Action = "GetAll" }, true, true).ToArray();
+		}
+
+		public IApplication_biz ApplicationController_GetOne(int applicationId)
+		{
+			return ApplicationController_Get(new Entities.Application_biz { Action = "GetOne", ApplicationID = applicationId }, true, true).Find(p => p.ApplicationID == applicationId);
+		}
+
+		public IApplication_biz[] ApplicationController_Find(IApplicationSearch_biz _search)
+		{
+			return ApplicationController_Search(_search, true, true).ToArray();
+		}
+
+		public IApplicationRoles_biz[] ApplicationRolesController_GetAll()
+		{
+			return ApplicationRolesController_Get(new Entities.ApplicationRoles_biz { Action = "GetAll" }, true, true).ToArray();
+		}
+
+		public IApplicationRoles_biz ApplicationRolesController_GetOne(int applicationRoleId)
+		{
+			return ApplicationRolesController_Get(new Entities.ApplicationRoles_biz { Action = "GetOne", ApplicationRoleId = applicationRoleId }, true, true).Find(p => p.ApplicationRoleId == applicationRoleId);
+		}
+
+		public IApplicationRoles_biz[] ApplicationRolesController_Find(IApplicationRolesSearch_biz _search)
+		{
+			return ApplicationRolesController_Search(_search, true, true).ToArray();
+		}
+
+		public IApplicationUser_biz[] ApplicationUserController_GetAll()
+		{
+			return ApplicationUserController_Get(new Entities.ApplicationUser_biz { Action = "GetAll" }, true, true).ToArray();
+		}
+
+		public IApplicationUser_biz ApplicationUserController_GetOne(int applicationUserId)
+		{
+			return ApplicationUserController_Get(new Entities.ApplicationUser_biz { Action = "GetOne", ApplicationUserID = applicationUserId }, true, true).Find(p => p.ApplicationUserID == applicationUserId);
+		}
+
+		public IApplicationProfileData_biz[] ApplicationProfileDataController_GetAll()
+		{
+			return ApplicationProfileDataController_Get(new Entities.ApplicationProfileData_biz { Action = "GetAll" }, true, true).ToArray();
+		}
 		#endregion
 	}
 }
