@@ -65,7 +65,7 @@
             });
             var total = rows.length ? rows[0].TotalRows : 0, pages = Math.max(1, Math.ceil(total / size));
             $g.data('ws-page', page).data('ws-last', total > 0 ? page >= pages : rows.length < size);
-            $g.find('.ws-pager-text').text('Page ' + page + ' of ' + pages + ' (' + total + ' rows)');
+            $g.find('.ws-pager-text').text('Page ' + page + (total > 0 ? ' of ' + pages + ' (' + total + ' rows)' : ''));
             $s.text(rows.length ? '' : 'No rows');
         }).fail(function (xhr) { status($s, xhr); });
     };
@@ -76,7 +76,7 @@
         $r.find('.ws-accordion').each(function () {
             $(this).accordion({
                 collapsible: true, heightStyle: 'content', active: $(this).hasClass('ws-open') ? 0 : false,
-                activate: function (e, ui) {
+                beforeActivate: function (e, ui) {
                     var url = ui.newHeader.data('ws-panel');
                     if (url && !ui.newPanel.children().length) { ws.load(ui.newPanel, url, ui.newHeader.data('ws-post')); }
                 }
