@@ -107,6 +107,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			// the request itself.
 			WorkflowParam.Add("RoleNames", Roles.GetRolesForUser());
 			WorkflowParam.Add("UserName", User.UserName);
+			WorkflowParam.Add("UserId", (Int32)User.ProviderUserKey);
 
 		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationQuery(), WorkflowParam);
 		    // The workflow outputs are read by name, so the output key and the array cast must
@@ -176,6 +177,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             WorkflowParam.Add("UserId", (Int32) User.ProviderUserKey );
 
 		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationRolesNonQuery(), WorkflowParam);
+		    if (retvalWL["Ex"] != null) throw (Exception)retvalWL["Ex"];
 		    var retval = (IDictionary<string, int>) retvalWL["RetVal"];
 			
             var elements = retval.ToList().Select(s => new { s.Key, s.Value });
@@ -186,8 +188,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 		}
 
 		/// <summary>
-		/// Uses the same query workflow as LoadModel with Param and ParamSearch swapped, so the
-		/// search entity is what is filled.
+		/// Uses the same query workflow as LoadModel with ParamSearch filled and Param carrying only
+		/// the "Search" action.
 		/// </summary>
 		public List<IApplicationRoles_ui> SearchList(IApplicationRolesSearch_ui param)
 		{
@@ -196,7 +198,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             IDictionary<string, object> WorkflowParam = new Dictionary<string, object>();
             WorkflowParam.Add("BusinessService", bs);
-            WorkflowParam.Add("Param", null);
+            WorkflowParam.Add("Param", new ApplicationRoles_biz { Action = "Search" });
             WorkflowParam.Add("ParamSearch", Param);
             WorkflowParam.Add("RoleNames", Roles.GetRolesForUser());
 			WorkflowParam.Add("UserId", (Int32) User.ProviderUserKey );

@@ -230,6 +230,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             actionResults.Add("UserId", (int)User.ProviderUserKey);
 
             IDictionary<string, object> results = System.Activities.WorkflowInvoker.Invoke(new BELVAVO.WebSecurity.Business.Workflows.ApplicationUsersNonQuery(), actionResults);
+            if (results["Ex"] != null) throw (Exception)results["Ex"];
             // The workflow output "RetVal" must be an IDictionary<string, int>, or this cast
             // throws.
             IDictionary<string, int> returnValue = (IDictionary<string, int>)results["RetVal"];
@@ -292,9 +293,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             actionResults.Add("UserName", User.UserName);
 
             IDictionary<string, object> results = System.Activities.WorkflowInvoker.Invoke(new BELVAVO.WebSecurity.Business.Workflows.ApplicationUsersQuery(), actionResults);
-            // The "RetVal" output is read and cast here but not used afterwards.
-            IDictionary<string, int> userlevel = (IDictionary<string, int>)results["RetVal"];
-
             Business.Entities.Interfaces.IApplicationUser_biz[] resultCollection = (Business.Entities.Interfaces.IApplicationUser_biz[])results["RetValCollection"];
 
             List<Entity.Interface.IApplicationUser_ui> model = new List<Entity.Interface.IApplicationUser_ui>();

@@ -130,6 +130,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             actionResults.Add("UserName", User.UserName);
 
             IDictionary<string, object> results = System.Activities.WorkflowInvoker.Invoke(new BELVAVO.WebSecurity.Business.Workflows.ApplicationNonQuery(), actionResults);
+            if (results["Ex"] != null) throw (System.Exception)results["Ex"];
             IDictionary<string, int> returnValue = (IDictionary<string, int>)results["RetVal"];
 
 
@@ -141,8 +142,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
         #region SearchList
         /// <summary>
-        /// Runs the same ApplicationQuery workflow as LoadModel, but with Param null and
-        /// ParamSearch set, and reads the array under "RetValCollection".
+        /// Runs the same ApplicationQuery workflow as LoadModel, but with Param carrying only the
+        /// "Search" action and ParamSearch set, and reads the array under "RetValCollection".
         /// </summary>
         public List<Entity.Interface.IApplication_ui> SearchList(Entity.Search.Interface.IApplicationSearch_ui param)
         {
@@ -152,7 +153,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             IDictionary<string, object> actionResults = new Dictionary<string, object>();
             actionResults.Add("BusinessService", bs);
-            actionResults.Add("Param", null);
+            actionResults.Add("Param", new Business.Entities.Application_biz { Action = "Search" });
             actionResults.Add("ParamSearch", _param);
             actionResults.Add("RoleNames", Roles.GetRolesForUser());
             actionResults.Add("UserName", User.UserName);
