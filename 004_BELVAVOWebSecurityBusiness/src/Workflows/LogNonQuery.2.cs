@@ -64,7 +64,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     #line default
     #line hidden
 
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public partial class LogNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
         

@@ -10,7 +10,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     
     
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public partial class LogNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {
         
         [System.ComponentModel.BrowsableAttribute(false)]

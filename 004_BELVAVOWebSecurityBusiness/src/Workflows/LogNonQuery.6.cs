@@ -14,18 +14,9 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Windows.Markup;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     using BELVAVO.WebSecurity.Data;
-    using BELVAVO.WebSecurity.Data.Interface;
-    using BELVAVO.WebSecurity.Data.Repositories;
-    using BELVAVO.WebSecurity.Data.Repositories.Interface;
-    using BELVAVO.WebSecurity.Common.Entities.Interfaces;
     using BELVAVO.WebSecurity.Data.Entities.Interfaces;
     using BELVAVO.WebSecurity.Business.Builders.Interface;
-    using BELVAVO.WebSecurity.Common.Enums.Interfaces;
-    using System.Workflow.Activities;
-    using System.Workflow.Runtime;
     using BELVAVO.WebSecurity.Business.Entities.Search.Interfaces;
-    using BELVAVO.WebSecurity.Common.Enums;
-    using BELVAVO.Library.Common.Exceptions;
 
     public partial class LogNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {

@@ -14,7 +14,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
                         SortColumn = "ApplicationID",
                         SortType = "asc",
                     }));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -35,7 +35,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr22GetTree() {
                 System.Linq.Expressions.Expression<System.Func<IBusinessService>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<IBusinessService>>)(() => this.BusinessService));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -50,7 +50,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr23GetTree() {
                 System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz[]>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz[]>>)(() => System.Linq.Enumerable.ToArray<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz>(System.Linq.Enumerable.Where<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz>(this.applicationParams, (BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz f) => f.ApplicationName.Equals(this.Param.ApplicationName)))));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -65,7 +65,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr25GetTree() {
                 System.Linq.Expressions.Expression<System.Func<bool>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<bool>>)(() => (System.Linq.Enumerable.Count<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz>(this.applicationParams) != 0)));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -80,7 +80,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr26GetTree() {
                 System.Linq.Expressions.Expression<System.Func<System.Exception>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<System.Exception>>)(() => new System.Exception("The Application already exists.")));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -95,7 +95,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr28GetTree() {
                 System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplication_biz>>)(() => this.Param));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -110,7 +110,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr29GetTree() {
                 System.Linq.Expressions.Expression<System.Func<IBusinessService>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<IBusinessService>>)(() => this.BusinessService));
-                return LogNonQuery_TypedDataContext5_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -191,7 +191,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr31GetTree() {
                 System.Linq.Expressions.Expression<System.Func<System.Exception>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<System.Exception>>)(() => this.Ex));
-                return LogNonQuery_TypedDataContext6.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -283,7 +283,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr38GetTree() {
                 System.Linq.Expressions.Expression<System.Func<string>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<string>>)(() => this.item.Action));
-                return LogNonQuery_TypedDataContext7.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -372,7 +372,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr30GetTree() {
                 System.Linq.Expressions.Expression<System.Func<System.Exception>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<System.Exception>>)(() => this.exception));
-                return LogNonQuery_TypedDataContext6_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -445,7 +445,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr37GetTree() {
                 System.Linq.Expressions.Expression<System.Func<bool>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<bool>>)(() => (this.item != null)));
-                return LogNonQuery_TypedDataContext7_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -460,7 +460,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr39GetTree() {
                 System.Linq.Expressions.Expression<System.Func<IBusinessService>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<IBusinessService>>)(() => this.BusinessService));
-                return LogNonQuery_TypedDataContext7_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -475,7 +475,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
 
             internal System.Linq.Expressions.Expression __Expr40GetTree() {
                 System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz>> expressionTree = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Entities.Interfaces.IApplicationUser_biz>>)(() => this.item));
-                return LogNonQuery_TypedDataContext7_ForReadOnly.RewriteExpressionTree(expressionTree);
+                return this.RewriteExpressionTree(expressionTree);
             }
 
             [System.Diagnostics.DebuggerHidden()]

@@ -38,17 +38,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             
             internal System.Linq.Expressions.Expression __Expr42GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return this.RewriteExpressionTree(LambdaExpression);
             }
             
             [DebuggerHiddenAttribute()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr42Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr42Get()
             {
                 return this.BusinessService;
             }
             
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr42Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr42Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr42Get();
@@ -112,17 +112,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             
             internal System.Linq.Expressions.Expression __Expr51GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return this.RewriteExpressionTree(LambdaExpression);
             }
             
             [DebuggerHiddenAttribute()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr51Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr51Get()
             {
                 return this.BusinessService;
             }
             
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr51Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr51Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr51Get();
@@ -186,17 +186,17 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             
             internal System.Linq.Expressions.Expression __Expr60GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> LambdaExpression = ((System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return this.RewriteExpressionTree(LambdaExpression);
             }
             
             [DebuggerHiddenAttribute()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr60Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr60Get()
             {
                 return this.BusinessService;
             }
             
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr60Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr60Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr60Get();

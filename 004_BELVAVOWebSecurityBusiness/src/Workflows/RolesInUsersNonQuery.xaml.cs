@@ -14,12 +14,10 @@ using BELVAVO.WebSecurity.Common;
 using BELVAVO.WebSecurity.Data;
 using BELVAVO.WebSecurity.Data.Entities;
 using BELVAVO.WebSecurity.Business.Entities;
-using BELVAVO.WebSecurity.Business.ValidationService;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
 
 namespace BELVAVO.WebSecurity.Business.Workflows
 {
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public partial class UsersInRolesNonQuery: System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]

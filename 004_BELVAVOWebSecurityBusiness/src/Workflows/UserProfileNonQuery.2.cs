@@ -8,10 +8,7 @@ using System.Activities;
 using System.Activities.Statements;
 using System.Activities.XamlIntegration;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-using BELVAVO.WebSecurity.Common.OperationResult;
-using BELVAVO.WebSecurity.Business.Entities.ViewModels;
 using BELVAVO.WebSecurity.Business.Entities;
-using BELVAVO.WebSecurity.Data.Repositories;
 using BELVAVO.WebSecurity.Common;
 
 
@@ -106,18 +103,18 @@ namespace BELVAVO.WebSecurity.Business.Workflows
 
             internal global::System.Linq.Expressions.Expression __Expr13GetTree()
             {
-                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> _ = 
-                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>> _ = 
+                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(_);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr13Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService __Expr13Get()
             {
                 return this.BusinessService;
             }
 
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr13Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr13Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr13Get();
@@ -239,18 +236,18 @@ namespace BELVAVO.WebSecurity.Business.Workflows
 
             internal global::System.Linq.Expressions.Expression __Expr21GetTree()
             {
-                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> _ = 
-                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>> _ = 
+                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(_);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr21Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService __Expr21Get()
             {
                 return this.BusinessService;
             }
 
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr21Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr21Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr21Get();
@@ -277,18 +274,18 @@ namespace BELVAVO.WebSecurity.Business.Workflows
 
             internal global::System.Linq.Expressions.Expression __Expr24GetTree()
             {
-                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> _ = 
-                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService>>)(() => this.BusinessService));
+                global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>> _ = 
+                        ((global::System.Linq.Expressions.Expression<global::System.Func<global::BELVAVO.WebSecurity.Business.IBusinessService>>)(() => this.BusinessService));
                 return RewriteExpressionTree(_);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr24Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService __Expr24Get()
             {
                 return this.BusinessService;
             }
 
-            public global::BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr24Get()
+            public global::BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr24Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr24Get();

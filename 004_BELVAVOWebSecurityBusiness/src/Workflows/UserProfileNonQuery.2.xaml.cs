@@ -3,7 +3,6 @@
 namespace BELVAVO.WebSecurity.Business.Workflows {
     
     
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public partial class UserProfileNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]

@@ -741,9 +741,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
         }
         
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
-        [System.ComponentModel.BrowsableAttribute(false)]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.MaintainabilityRules", "SA1401:FieldsMustBePrivate", Justification="Variables may be accessed from other partial classes")]
         private partial class UserProfileNonQuery_TypedDataContext2_ForReadOnly : UserProfileNonQuery.UserProfileNonQuery_TypedDataContext1_ForReadOnly
         {

@@ -10,7 +10,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Transactions;
 
     using BELVAVO.WebSecurity.Data.Entities;
-    using BELVAVO.WebSecurity.Data.Mocks;
     using BELVAVO.WebSecurity.Business.Entities;
 
     using System.Activities.XamlIntegration;
@@ -21,6 +20,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Resources;
     using System.Linq.Expressions;
     using System.Xaml;
+    using Activity = System.Activities.Activity;
 
     public partial class UserProfileNonQuery : Activity, ISupportInitialize, ICompiledExpressionRoot
     {

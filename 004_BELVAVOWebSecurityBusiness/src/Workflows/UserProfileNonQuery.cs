@@ -9,17 +9,10 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using BELVAVO;
-    using BELVAVO.Common;
-    using BELVAVO.Common.ActivityActions;
-    using BELVAVO.Core.ActivityActions;
-    using BELVAVO.Core.Business.Expressions;
     using BELVAVO.WebSecurity.Business;
     using BELVAVO.WebSecurity.Business.Entities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-    using BELVAVO.WebSecurity.Business.ExtensionMethods;
     using BELVAVO.WebSecurity.Business.Workflows;
-    using BELVAVO.WebSecurity.Data.Constants;
-    using BELVAVO.WebSecurity.Data.Objects.Enums;
     
     
     public partial class UserProfileNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {

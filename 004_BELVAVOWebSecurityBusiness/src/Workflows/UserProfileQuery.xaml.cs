@@ -21,6 +21,7 @@ using System.Activities.Statements;
 using System.Collections;
 using System.Reflection;
 using System.Diagnostics;
+using Activity = System.Activities.Activity;
 
 namespace BELVAVO.WebSecurity.Business.Workflows
 {

@@ -5,25 +5,13 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Activities.Expressions;
     using System.Linq;
     using System.Transactions;
-    using BELVAVO.WebSecurity.Business.DataManagers;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
     
     
     public partial class UsersInRolesNonQuery
     {
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Activities", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        [System.ComponentModel.BrowsableAttribute(false)]
         private partial class UsersInRolesNonQuery_TypedDataContext2_ForReadOnly : UsersInRolesNonQuery_TypedDataContext1_ForReadOnly
         {
-            protected IApplicationUser_biz[] userApplications
-            {
-                get;
-            }
-            protected IUsersInRoles_biz[] usersInRoles
-            {
-                get;
-            }
             internal System.Linq.Expressions.Expression __Expr14GetTree()
             {
                 System.Linq.Expressions.Expression<System.Func<IUsersInRoles_biz>> eTreeRoot = () => Param;
@@ -101,15 +89,15 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
             internal System.Linq.Expressions.Expression __Expr20GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> eTreeRoot = () => this.BusinessService;
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> eTreeRoot = () => this.BusinessService;
                 return RewriteExpressionTree(eTreeRoot);
             }
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr20Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr20Get()
             {
                 return this.BusinessService;
             }
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr20Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr20Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr20Get();
@@ -176,15 +164,15 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
             internal System.Linq.Expressions.Expression __Expr27GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> eTreeRoot = () => this.BusinessService;
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> eTreeRoot = () => this.BusinessService;
                 return RewriteExpressionTree(eTreeRoot);
             }
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr27Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr27Get()
             {
                 return this.BusinessService;
             }
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr27Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr27Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr27Get();
@@ -206,15 +194,15 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
             internal System.Linq.Expressions.Expression __Expr30GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> eTreeRoot = () => this.BusinessService;
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> eTreeRoot = () => this.BusinessService;
                 return RewriteExpressionTree(eTreeRoot);
             }
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr30Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr30Get()
             {
                 return this.BusinessService;
             }
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr30Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr30Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr30Get();
@@ -281,15 +269,15 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             }
             internal System.Linq.Expressions.Expression __Expr37GetTree()
             {
-                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.Workflows.IBusinessService>> eTreeRoot = () => this.BusinessService;
+                System.Linq.Expressions.Expression<System.Func<BELVAVO.WebSecurity.Business.IBusinessService>> eTreeRoot = () => this.BusinessService;
                 return RewriteExpressionTree(eTreeRoot);
             }
             [System.Diagnostics.DebuggerHidden()]
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService __Expr37Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService __Expr37Get()
             {
                 return this.BusinessService;
             }
-            public BELVAVO.WebSecurity.Business.Workflows.IBusinessService ValueType___Expr37Get()
+            public BELVAVO.WebSecurity.Business.IBusinessService ValueType___Expr37Get()
             {
                 this.GetValueTypeValues();
                 return this.__Expr37Get();

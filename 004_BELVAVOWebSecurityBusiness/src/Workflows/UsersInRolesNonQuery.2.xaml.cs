@@ -7,7 +7,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using System.Activities.Collections;
     using System.Activities.Expressions;
     using System.Activities.Validation;
     using System.Activities.XamlIntegration;

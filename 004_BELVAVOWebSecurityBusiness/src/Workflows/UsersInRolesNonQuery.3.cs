@@ -16,6 +16,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
     using System.Transactions;
     using System.Windows.Markup;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+    using Activity = System.Activities.Activity;
 
     public partial class UsersInRolesNonQuery : Activity {
         private partial class UsersInRolesNonQuery_TypedDataContext4_ForReadOnly : UsersInRolesNonQuery_TypedDataContext2_ForReadOnly {

@@ -6,7 +6,6 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
     using System.Activities;
     
     
-    [System.Runtime.InteropServices.ComVisible(false)]
     public partial class UsersInRolesNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {
         
         /// <summary>

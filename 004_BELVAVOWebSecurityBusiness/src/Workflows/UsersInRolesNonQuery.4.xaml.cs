@@ -14,6 +14,8 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
 using System.Linq;
+using Activity = System.Activities.Activity;
+using ActivityContext = System.Activities.ActivityContext;
 
 namespace BELVAVO.WebSecurity.Business.Workflows
 {

@@ -8,8 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using BELVAVO.WebSecurity.Business.Entities;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
-using BELVAVO.WebSecurity.Business.Entities.Exceptions;
-using BELVAVO.WebSecurity.Business.Entities.Enumerations;
 using System.Runtime;
 using System.Runtime.Versioning;
 using System.Security;
@@ -20,14 +18,8 @@ namespace BELVAVO.WebSecurity.Business.Workflows
 {
     #pragma warning disable 1591
 
-    [System.Runtime.InteropServices.ComVisible(false)]
     public partial class UsersInRolesNonQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
     {
-          /// <summary>
-          /// Holds the activity that owns the compiled expressions. It stays null until the first
-          /// expression is evaluated.
-          /// </summary>
-          global::System.Activities.Activity rootActivity;
           [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
           [global::System.ComponentModel.Browsable(false)]
           [global::System.CodeDom.Compiler.GeneratedCode("System.Activities", "4.0.0.0")]

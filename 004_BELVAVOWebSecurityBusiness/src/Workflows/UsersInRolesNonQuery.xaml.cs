@@ -14,6 +14,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Windows.Markup;
     using Act = System.Activities;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+    using Activity = System.Activities.Activity;
 
     [ComVisible(false)]
     public partial class UsersInRolesNonQuery : Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot

@@ -9,6 +9,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+using Activity = System.Activities.Activity;
+using ActivityContext = System.Activities.ActivityContext;
 
 namespace BELVAVO.WebSecurity.Business.Workflows
 {

@@ -4,10 +4,8 @@ using System.Activities;
 using System.Activities.XamlIntegration;
 using System.Activities.Expressions;
 using System.Activities.Statements;
-using System.Activities.Runtime.Collections;
 namespace BELVAVO.WebSecurity.Business.Workflows
 {
-	[System.Runtime.InteropServices.ComVisible(false)]
 	public partial class UsersInRolesQuery : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot
 	{
 		[System.ComponentModel.Browsable(false)]

@@ -41,7 +41,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
                     return false;
                 }
                 if (((locationReferences[(offset + 4)].Name != "BusinessService") 
-                            || (locationReferences[(offset + 4)].Type != typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService)))) {
+                            || (locationReferences[(offset + 4)].Type != typeof(BELVAVO.WebSecurity.Business.IBusinessService)))) {
                     return false;
                 }
                 if (((locationReferences[(offset + 5)].Name != "ParamSearch") 
@@ -113,9 +113,9 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
                 }
             }
             
-            protected BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService BusinessService {
+            protected BELVAVO.WebSecurity.Business.IBusinessService BusinessService {
                 get {
-                    return ((BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService)(this.GetVariableValue((4 + this.locationsOffset))));
+                    return ((BELVAVO.WebSecurity.Business.IBusinessService)(this.GetVariableValue((4 + this.locationsOffset))));
                 }
             }
 
@@ -170,7 +170,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows {
                     return false;
                 }
                 if (((locationReferences[(offset + 4)].Name != "BusinessService") 
-                            || (locationReferences[(offset + 4)].Type != typeof(BELVAVO.WebSecurity.Business.Entities.Interfaces.IBusinessService)))) {
+                            || (locationReferences[(offset + 4)].Type != typeof(BELVAVO.WebSecurity.Business.IBusinessService)))) {
                     return false;
                 }
                 if (((locationReferences[(offset + 5)].Name != "ParamSearch") 

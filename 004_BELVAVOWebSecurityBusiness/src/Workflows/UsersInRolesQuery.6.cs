@@ -12,6 +12,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
     using System.Linq.Expressions;
     using System.Reflection;
     using BELVAVO.WebSecurity.Business.Entities.Interfaces;
+    using Activity = System.Activities.Activity;
 
     public partial class UsersInRolesQuery : Activity, System.ComponentModel.ISupportInitialize, ICompiledExpressionRoot
     {

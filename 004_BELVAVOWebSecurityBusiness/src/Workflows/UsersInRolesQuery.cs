@@ -18,7 +18,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
         
         private bool _contentLoaded;
 
-        private System.Activities.InArgument<BELVAVO.WebSecurity.Business.Workflows.IBusinessService> _BusinessService;
+        private System.Activities.InArgument<BELVAVO.WebSecurity.Business.IBusinessService> _BusinessService;
 
         private System.Activities.InArgument<System.String> _UserName;
 
@@ -46,7 +46,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             this.InitializeComponent();
         }
         
-        public System.Activities.InArgument<BELVAVO.WebSecurity.Business.Workflows.IBusinessService> BusinessService
+        public System.Activities.InArgument<BELVAVO.WebSecurity.Business.IBusinessService> BusinessService
         {
             get
             {
