@@ -267,6 +267,36 @@ namespace BELVAVO.WebSecurity.Business
 			return found.Count > 0 ? found[0] : null;
 		}
 
+		public IUserProfile_biz[] UserProfileController_GetAll()
+		{
+			return UserProfileController_Get(new Entities.UserProfile_biz { Action = "GetAll" }, true, true).ToArray();
+		}
+
+		public IUserProfile_biz UserProfileController_GetOne(int userId)
+		{
+			return UserProfileController_Get(new Entities.UserProfile_biz { Action = "GetOne", UserId = userId }, true, true).Find(p => p.UserId == userId);
+		}
+
+		public IUserProfile_biz[] UserProfileController_Find(IUserProfileSearch_biz _search)
+		{
+			return UserProfileController_Search(_search, true, true).ToArray();
+		}
+
+		public IUsersInRoles_biz[] UsersInRolesController_GetAll()
+		{
+			return UsersInRolesController_Get(new Entities.UsersInRoles_biz { Action = "GetAll" }, true, true).ToArray();
+		}
+
+		public IUsersInRoles_biz UsersInRolesController_GetOne(int usersInRoleId)
+		{
+			return UsersInRolesController_Get(new Entities.UsersInRoles_biz { Action = "GetOne", UsersInRoleID = usersInRoleId }, true, true).Find(p => p.UsersInRoleID == usersInRoleId);
+		}
+
+		public IUsersInRoles_biz[] UsersInRolesController_Find(IUsersInRolesSearch_biz _search)
+		{
+			return UsersInRolesController_Search(_search, true, true).ToArray();
+		}
+
 		/// <summary>
 		/// The workflows' calls below take no search shape or only a key, and give arrays. GetAll
 		/// and Find fill each record's child lists; GetOne gives null when no record has the key.
