@@ -37,16 +37,23 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.Equal(expected, Membership.ValidateUser(name, password));
         }
 
-        // Password change and reset: afterwards the new password signs in and the old one no longer does.
+        // Password change, reset, and a new question and answer: afterwards the new password signs in, the old one no longer.
         [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void ChangeOrResetPassword_OnlyTheNewPasswordSignsIn(bool reset)
+        [InlineData("change")]
+        [InlineData("reset")]
+        [InlineData("question")]
+        public void PasswordChanges_OnlyTheNewPasswordSignsIn(string how)
         {
-            string name = NewUser(true);
+            string name = NewUser(true), fresh = "New@1234";
             MembershipUser user = Membership.GetUser(name);
-            string fresh = reset ? user.ResetPassword(Answer) : "New@1234";
-            if (!reset) Assert.True(user.ChangePassword(Password, fresh));
+            if (how == "change") Assert.True(user.ChangePassword(Password, fresh));
+            if (how == "reset") fresh = user.ResetPassword(Answer);
+            if (how == "question")
+            {
+                Assert.True(user.ChangePasswordQuestionAndAnswer(Password, "What is the name of your first pet?", "Rex"));
+                Assert.True(Membership.ValidateUser(name, Password));
+                fresh = user.ResetPassword("Rex");
+            }
 
             Assert.True(Membership.ValidateUser(name, fresh));
             Assert.False(Membership.ValidateUser(name, Password));

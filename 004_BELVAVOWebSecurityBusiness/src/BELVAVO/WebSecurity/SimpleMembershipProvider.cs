@@ -696,8 +696,7 @@ namespace BELVAVO.WebSecurity
             }
             var mbr = usr.Membership_List.FirstOrDefault();
             CryptoHelper ch = new CryptoHelper();
-            string encPW = ch.EncryptStringAES(_password, mbr.PasswordAnswer, SaltString);
-            if (mbr.Password != encPW)
+            if (ch.DecryptStringAES(mbr.Password, mbr.PasswordAnswer, SaltString) != _password)
             {
                 throw new ApplicationException("Password does not match");
             }
@@ -709,6 +708,7 @@ namespace BELVAVO.WebSecurity
             }
             mbr.PasswordQuestionID = pwq.PasswordQuestionID;
             mbr.PasswordAnswer = _newPasswordAnswer;
+            mbr.Password = ch.EncryptStringAES(_password, _newPasswordAnswer, SaltString);
             var retVal = bs.MembershipController_Set(mbr);
             var x = (from s in retVal.ToList() select new { Key = s.Key, Value = s.Value });
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
