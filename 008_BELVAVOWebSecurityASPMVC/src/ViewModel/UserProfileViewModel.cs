@@ -121,9 +121,9 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             //start
             IDictionary<string, object> inputAndOutput = new Dictionary<string, object>();
             inputAndOutput.Add("BusinessService", bs);
-            // Search passes Param as null and fills ParamSearch, the reverse of LoadModel, so the
+            // Search passes a Param carrying only the "Search" action and fills ParamSearch, so the
             // same query workflow runs in search mode.
-            inputAndOutput.Add("Param", null);
+            inputAndOutput.Add("Param", new WebSecurity.Business.Entities.UserProfile_biz { Action = "Search" });
             inputAndOutput.Add("ParamSearch", p);
             inputAndOutput.Add("RoleNames", System.Web.Security.Roles.GetRolesForUser());
             inputAndOutput.Add("UserId", (int)this.User.ProviderUserKey);

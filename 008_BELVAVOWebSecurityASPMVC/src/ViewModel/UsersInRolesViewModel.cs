@@ -210,6 +210,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             // This call supplies no ParamSearch or UserName, unlike the query calls.
             var result = System.Activities.WorkflowInvoker.Invoke(new Business.Workflows.UsersInRolesNonQuery(), inputAndOutput);
             //end
+            if (result["Ex"] != null) throw (Exception)result["Ex"];
 
             IDictionary<string, int> recordCountList = (IDictionary<string, int>)result["RetVal"];
             // A result without a "Return_Value" key gives 0, the same as a write that changed no
@@ -228,9 +229,9 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             //start
             IDictionary<string, object> inputAndOutput = new Dictionary<string, object>();
             inputAndOutput.Add("BusinessService", bs);
-            // Param stays null and ParamSearch carries the criteria, which puts the query workflow
-            // in search mode.
-            inputAndOutput.Add("Param", null);
+            // Param carries only the "Search" action and ParamSearch the criteria, which puts the
+            // query workflow in search mode.
+            inputAndOutput.Add("Param", new WebSecurity.Business.Entities.UsersInRoles_biz { Action = "Search" });
             inputAndOutput.Add("ParamSearch", p);
             inputAndOutput.Add("RoleNames", System.Web.Security.Roles.GetRolesForUser());
             inputAndOutput.Add("UserId", (int)this.User.ProviderUserKey);
