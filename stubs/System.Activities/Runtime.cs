@@ -407,8 +407,10 @@ namespace System.Activities.XamlIntegration
         public static void InitializeComponent(Type componentType, object componentInstance)
         {
             XElement root;
-            if (!XamlOf(componentType.Assembly).TryGetValue(componentType.FullName, out root))
-                throw new InvalidOperationException("No embedded XAML with x:Class=\"" + componentType.FullName + "\" in " + componentType.Assembly.GetName().Name + ".");
+            var byClass = XamlOf(componentType.Assembly);
+            if (!byClass.TryGetValue(componentType.FullName, out root))
+                throw new InvalidOperationException("No embedded XAML with x:Class=\"" + componentType.FullName + "\" in " + componentType.Assembly.GetName().Name
+                    + "." + (byClass.ContainsKey("") ? " Unreadable: " + byClass[""].Value : ""));
             new XamlLoader(componentType.Assembly, root).LoadRoot(root, (Activity)componentInstance);
         }
 
@@ -422,7 +424,17 @@ namespace System.Activities.XamlIntegration
                 foreach (var name in assembly.GetManifestResourceNames().Where(n => n.EndsWith(".xaml", StringComparison.OrdinalIgnoreCase)))
                     using (Stream stream = assembly.GetManifestResourceStream(name))
                     {
-                        var root = XDocument.Load(stream, LoadOptions.PreserveWhitespace | LoadOptions.SetLineInfo).Root;
+                        XElement root;
+                        try
+                        {
+                            root = XDocument.Load(stream, LoadOptions.PreserveWhitespace | LoadOptions.SetLineInfo).Root;
+                        }
+                        catch (System.Xml.XmlException e)
+                        {
+                            // Kept under "" to be named when a class is not found; the other files still load.
+                            byClass[""] = new XElement("error", (byClass.ContainsKey("") ? byClass[""].Value + "; " : "") + name + ": " + e.Message);
+                            continue;
+                        }
                         var xClass = (string)root.Attribute(XamlLoader.X + "Class");
                         if (xClass != null) byClass[xClass] = root;
                     }

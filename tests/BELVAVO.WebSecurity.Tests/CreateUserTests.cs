@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Security;
+using WebMatrix.WebData;
+using Xunit;
+
+namespace BELVAVO.WebSecurity.Tests
+{
+    /// <summary>
+    /// Creating a user through the SimpleMembershipProvider that the test app.config configures: its
+    /// CreateUserAndAccount runs the UserProfileCreateCheckActivity workflow (CreateUserProfileWF.xaml)
+    /// on the System.Activities stand-in, and the workflow decides whether the user may be created.
+    /// </summary>
+    public class CreateUserTests
+    {
+        private static ExtendedMembershipProvider Provider => (ExtendedMembershipProvider)Membership.Provider;
+
+        // As on the site, a signed-in user creates the user (the provider stamps the record with
+        // Membership.GetUser(), which Mono answers from HttpContext.Current.User).
+        [Fact]
+        public void CreateUserAndAccount_NewName_UserIsInTheDatabase()
+        {
+            string name = "cu" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var provider = Provider;
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()))
+            {
+                User = new GenericPrincipal(new GenericIdentity("admin"), new string[0])
+            };
+            // Without a hosted application, Mono's configuration must not see a request (it would look for the
+            // request's own web.config), so only the signed-in user is kept.
+            typeof(HttpContext).GetField("request", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(HttpContext.Current, null);
+            try
+            {
+                provider.CreateUserAndAccount(name, "Pass@123", false, Values(name));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+            Assert.Equal(name, Membership.GetUser(name).UserName);
+        }
+
+        // The workflow refuses an empty name, an empty password and a name that is taken (the seeded admin).
+        [Theory]
+        [InlineData("", "Pass@123", MembershipCreateStatus.InvalidUserName)]
+        [InlineData("cunopassword", "", MembershipCreateStatus.InvalidPassword)]
+        [InlineData("admin", "Pass@123", MembershipCreateStatus.DuplicateUserName)]
+        public void CreateUserAndAccount_Refused_WithTheWorkflowsStatus(string name, string password, MembershipCreateStatus expected)
+        {
+            var e = Assert.Throws<MembershipCreateUserException>(() => Provider.CreateUserAndAccount(name, password, false, Values(name)));
+            Assert.Equal(expected, e.StatusCode);
+        }
+
+        // The account values CreateUserAndAccount reads by name.
+        private static IDictionary<string, object> Values(string name) => new Dictionary<string, object>
+        {
+            { "email", name + "@example.com" }, { "passwordquestion", "1" }, { "passwordanswer", "Default" }, { "isapproved", "true" },
+            { "provideruserkey", "" }, { "firstname", "First" }, { "lastname", "Last" }, { "address", "" }, { "city", "" },
+            { "region", "" }, { "postalcode", "" }, { "cellphone", "" }, { "officephone", "" }, { "title", "" },
+        };
+    }
+}
