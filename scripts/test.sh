@@ -11,6 +11,8 @@ export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 mono "$runner" tests/BELVAVO.WebSecurity.Tests/bin/Debug/net48/BELVAVO.WebSecurity.Tests.dll \
     -noshadow -parallel none -xml .run/results.xml | tee .run/results.txt
+scripts/stop.sh >/dev/null
+trap - EXIT
 python3 - <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
