@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
-using System.Security.Principal;
-using System.Web;
 using System.Web.Security;
 using WebMatrix.WebData;
 using Xunit;
@@ -26,20 +22,14 @@ namespace BELVAVO.WebSecurity.Tests
         {
             string name = "cu" + Guid.NewGuid().ToString("N").Substring(0, 12);
             var provider = Provider;
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter()))
-            {
-                User = new GenericPrincipal(new GenericIdentity("admin"), new string[0])
-            };
-            // Without a hosted application, Mono's configuration must not see a request (it would look for the
-            // request's own web.config), so only the signed-in user is kept.
-            typeof(HttpContext).GetField("request", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(HttpContext.Current, null);
+            Session.SignIn("admin");
             try
             {
                 provider.CreateUserAndAccount(name, "Pass@123", false, Values(name));
             }
             finally
             {
-                HttpContext.Current = null;
+                Session.SignOut();
             }
             Assert.Equal(name, Membership.GetUser(name).UserName);
         }

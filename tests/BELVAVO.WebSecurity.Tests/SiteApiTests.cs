@@ -15,16 +15,6 @@ namespace BELVAVO.WebSecurity.Tests
     /// </summary>
     public class SiteApiTests
     {
-        static HttpClient NewClient()
-        {
-            return new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(ConfigurationManager.AppSettings["SiteUrl"]) };
-        }
-
-        static HttpResponseMessage Login(HttpClient client, string user, string password)
-        {
-            return client.PostAsync("Account/Login?returnUrl=%2FHome%2FAbout", new FormUrlEncodedContent(new Dictionary<string, string> { { "UserName", user }, { "Password", password } })).Result;
-        }
-
         [Theory]
         [InlineData("admin", "Admin@123", true)]
         [InlineData("admin", "Admin@124", false)]
@@ -32,10 +22,10 @@ namespace BELVAVO.WebSecurity.Tests
         [InlineData(null, null, false)]
         public void Only_the_right_password_signs_in_and_opens_the_Authorize_API(string user, string password, bool signedIn)
         {
-            HttpClient client = NewClient();
+            HttpClient client = Session.NewSiteClient();
             if (user != null)
             {
-                HttpResponseMessage login = Login(client, user, password);
+                HttpResponseMessage login = Session.Login(client, user, password);
                 if (signedIn)
                 {
                     Assert.Equal(HttpStatusCode.Found, login.StatusCode);
@@ -54,8 +44,8 @@ namespace BELVAVO.WebSecurity.Tests
 
         static readonly Lazy<HttpClient> Admin = new Lazy<HttpClient>(() =>
         {
-            HttpClient client = NewClient();
-            Assert.Equal(HttpStatusCode.Found, Login(client, "admin", "Admin@123").StatusCode);
+            HttpClient client = Session.NewSiteClient();
+            Assert.Equal(HttpStatusCode.Found, Session.Login(client, "admin", "Admin@123").StatusCode);
             return client;
         });
 

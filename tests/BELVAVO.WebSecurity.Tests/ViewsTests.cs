@@ -20,8 +20,8 @@ namespace BELVAVO.WebSecurity.Tests
     {
         static readonly Lazy<HttpClient> Client = new Lazy<HttpClient>(() =>
         {
-            var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(ConfigurationManager.AppSettings["SiteUrl"]) };
-            var login = client.PostAsync("Account/Login", new FormUrlEncodedContent(new Dictionary<string, string> { { "UserName", "admin" }, { "Password", "Admin@123" } })).Result;
+            var client = Session.NewSiteClient();
+            var login = Session.Login(client, "admin", "Admin@123");
             Assert.Equal(HttpStatusCode.Found, login.StatusCode);
             return client;
         });

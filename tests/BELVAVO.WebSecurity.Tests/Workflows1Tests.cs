@@ -26,12 +26,12 @@ namespace BELVAVO.WebSecurity.Tests
         private readonly BusinessService bs = new BusinessService();
         private readonly List<int> applications = new List<int>();
 
-        public Workflows1Tests() { SignIn("admin"); }
+        public Workflows1Tests() { Session.SignIn("admin"); }
 
         // The applications a test made for its rows go again, so the seeded lists stay short.
         public void Dispose()
         {
-            HttpContext.Current = null;
+            Session.SignOut();
             foreach (IApplication_biz app in applications.Select(bs.ApplicationController_GetOne))
             {
                 app.Action = "Remove";
@@ -135,7 +135,7 @@ namespace BELVAVO.WebSecurity.Tests
         public void Workflow_RefusesACallerWithoutAnAllowedRole(string workflow)
         {
             int appId = NewApplication();
-            SignIn(NewUserWithoutRoles());
+            Session.SignIn(NewUserWithoutRoles());
             Action call =
                 workflow == "ApplicationQuery" ? () => new ApplicationViewModel(false).ModelList(new Application_ui { Action = "GetAll" }) :
                 workflow == "ApplicationNonQuery" ? () => new ApplicationViewModel(false).Set(new Application_ui { Action = "Add", ApplicationName = Unique("app") }) :
@@ -154,16 +154,6 @@ namespace BELVAVO.WebSecurity.Tests
         {
             var e = Assert.ThrowsAny<Exception>(() => new ApplicationViewModel(false).Set(new Application_ui { Action = action, ApplicationID = id, ApplicationName = name }));
             Assert.Equal(message, e.Message);
-        }
-
-        private static void SignIn(string userName)
-        {
-            // Mono reads web configuration once a request is current; these make it the test's own.
-            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            var principal = new GenericPrincipal(new GenericIdentity(userName), new string[0]);
-            Thread.CurrentPrincipal = principal;
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter())) { User = principal };
         }
 
         private static string Unique(string prefix) => "wf1" + prefix + Guid.NewGuid().ToString("N").Substring(0, 10);

@@ -21,9 +21,9 @@ namespace BELVAVO.WebSecurity.Tests
     /// </summary>
     public class Workflows2Tests : IDisposable
     {
-        public Workflows2Tests() { SignIn("admin"); }
+        public Workflows2Tests() { Session.SignIn("admin"); }
 
-        public void Dispose() { HttpContext.Current = null; }
+        public void Dispose() { Session.SignOut(); }
 
         [Fact]
         public void UserProfileQuery_FindsTheSeededAdmin_ByGetOneGetAllAndSearch()
@@ -95,7 +95,7 @@ namespace BELVAVO.WebSecurity.Tests
         public void Workflow_RefusesACallerWithoutAnAllowedRole(string workflow)
         {
             int target = NewUser(1);
-            SignIn(new BusinessService().UserProfileController_GetOne(NewUser(null)).UserName);
+            Session.SignIn(new BusinessService().UserProfileController_GetOne(NewUser(null)).UserName);
             Action call =
                 workflow == "UserProfileQuery" ? () => new UserProfileViewModel(false).ModelList(new UserProfile_ui { Action = "GetAll" }) :
                 workflow == "UserProfileNonQuery" ? () => new UserProfileViewModel(false).Set(new UserProfile_ui { Action = "Add", UserName = Unique("user") }) :
@@ -119,16 +119,6 @@ namespace BELVAVO.WebSecurity.Tests
             }
             var e = Assert.ThrowsAny<Exception>(() => new UsersInRolesViewModel(false).Set(new UsersInRoles_ui { Action = "Add", UserId = 1, ApplicationRoleId = roleId }));
             Assert.Equal(message, e.Message);
-        }
-
-        private static void SignIn(string userName)
-        {
-            // Mono reads web configuration once a request is current; these make it the test's own.
-            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            var principal = new GenericPrincipal(new GenericIdentity(userName), new string[0]);
-            Thread.CurrentPrincipal = principal;
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(new StringWriter())) { User = principal };
         }
 
         private static string Unique(string prefix) => "wf2" + prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
