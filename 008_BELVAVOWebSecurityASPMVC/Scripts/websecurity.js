@@ -6,9 +6,10 @@
 (function ($) {
     var ws = window.ws = {};
 
-    // Load a fragment (GET, or POST for the controllers that take only POST) into target.
+    // Load a fragment (GET, or POST for the controllers that take only POST) into target,
+    // which remembers where it came from so that a saved Update form can be loaded again.
     ws.load = function (target, url, post) {
-        var $t = $(target);
+        var $t = $(target).data('ws-from', { url: url, post: post });
         return $.ajax({ url: url, type: post ? 'POST' : 'GET', cache: false, dataType: 'html' })
             .done(function (html) { $t.html(html); ws.init($t); })
             .fail(function (xhr) { $t.empty().append($('<p class="ws-error">').text(xhr.status + ' ' + xhr.statusText)); });
@@ -26,12 +27,13 @@
         return data;
     };
 
-    // A row's value by path ("Application.ApplicationName"); dates shown as yyyy-mm-dd hh:mm:ss.
+    // A row's value by path ("Application.ApplicationName"); dates shown as yyyy-mm-dd hh:mm:ss,
+    // an empty date (DateTime.MinValue) blank, as the views show it.
     ws.value = function (row, path) {
         var v = row;
         $.each(path.split('.'), function (i, p) { v = v == null ? null : v[p]; });
         if (v == null) { return ''; }
-        if (typeof v === 'string' && /^\d{4}-\d\d-\d\dT/.test(v)) { return v.replace('T', ' ').replace(/\..*$/, ''); }
+        if (typeof v === 'string' && /^\d{4}-\d\d-\d\dT/.test(v)) { return /^0001-01-01T/.test(v) ? '' : v.replace('T', ' ').replace(/\..*$/, ''); }
         return String(v);
     };
 
@@ -40,7 +42,8 @@
     }
 
     // Fill a grid (.ws-grid) with one page of rows from its API: Action, paging and sort,
-    // plus the search fields when it is a search grid.
+    // plus the search fields when it is a search grid. An answer with more rows than a page
+    // (a list that comes back whole) is shown as the one page it is.
     ws.grid = function (grid, page) {
         var $g = $(grid), o = $g.data(), size = o.wsSize || 10;
         var q = $.extend({ Action: 'GetAll', Caller: '', SortColumn: o.wsKey, SortType: 'desc', Role: '', PageNumber: page, PageSize: size }, o.wsCriteria);
@@ -63,7 +66,9 @@
                     $('<a href="#">Details</a>').attr('data-ws-load', o.wsDetails + '/' + id).attr('data-ws-post', !!o.wsPost).attr('data-ws-dialog', 'true')
                 ).appendTo($tr);
             });
-            var total = rows.length ? rows[0].TotalRows : 0, pages = Math.max(1, Math.ceil(total / size));
+            var total = rows.length ? rows[0].TotalRows : 0;
+            if (rows.length > size) { total = size = rows.length; }
+            var pages = Math.max(1, Math.ceil(total / size));
             $g.data('ws-page', page).data('ws-last', total > 0 ? page >= pages : rows.length < size);
             $g.find('.ws-pager-text').text('Page ' + page + (total > 0 ? ' of ' + pages + ' (' + total + ' rows)' : ''));
             $s.text(rows.length ? '' : 'No rows');
@@ -102,12 +107,17 @@
     });
 
     // Save / Remove: the form's fields as JSON to the entity's API Post, with the Action of the button.
+    // A saved Update form is loaded again, so that it holds the row's new TS for the next Save or Remove.
     $(document).on('click', '[data-ws-save]', function (e) {
         e.preventDefault();
         var $f = $(this).closest('form'), data = ws.collect($f, false), $s = $f.find('.ws-status').text('Saving...');
         data.Action = $(this).data('ws-save');
         $.ajax({ url: $f.data('ws-api'), type: 'POST', data: JSON.stringify(data), contentType: 'application/json', dataType: 'text' })
-            .done(function (body, text, xhr) { status($s, xhr); })
+            .done(function (body, text, xhr) {
+                var $c = $f.parent(), from = $c.data('ws-from');
+                if (data.Action !== 'Update') { status($s, xhr); return; }
+                ws.load($c, from.url, from.post).done(function () { status($c.find('.ws-status'), xhr); });
+            })
             .fail(function (xhr) { status($s, xhr); });
     });
 
