@@ -236,7 +236,7 @@ namespace BELVAVO.Logging.Data.Controllers
 
                 // SqlDbType.Timestamp maps to a SQL Server rowversion, an 8-byte binary value that
                 // the server changes on every update of the row.
-                SqlParameter _spTS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 4);
+                SqlParameter _spTS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                 _spTS.Value = _application.TS;
                 objCommand.Parameters.Add(_spTS);
 
@@ -316,7 +316,7 @@ namespace BELVAVO.Logging.Data.Controllers
 
                 // The caller's TS goes to the procedure with the key, so the delete is tied to the
                 // row version the caller read.
-                SqlParameter _spTS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 4);
+                SqlParameter _spTS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                 _spTS.Value = _application.TS;
                 objCommand.Parameters.Add(_spTS);
 
