@@ -183,7 +183,7 @@ pLogCategoryName.Value = _logcategory.LogCategoryName;
 cmd.Parameters.Add(pLogCategoryName);
 // The TS value read with the row is passed back so the procedure can compare it with the stored
 // row version. It must be the byte array returned by GetOne or GetAll.
-SqlParameter pTS = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, System.Data.ParameterDirection.Input, 4);
+SqlParameter pTS = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, System.Data.ParameterDirection.Input, 8);
 pTS.Value = _logcategory.TS;
 cmd.Parameters.Add(pTS);
 SqlParameter pCreatedBy = DataHelpers.GetParameter("CreatedBy", System.Data.SqlDbType.VarChar, System.Data.ParameterDirection.Input, 50);
@@ -237,7 +237,7 @@ try
 SqlParameter pLogCategoryID = DataHelpers.GetParameter("LogCategoryID", System.Data.SqlDbType.Int, System.Data.ParameterDirection.Input, 4);
 pLogCategoryID.Value = _logcategory.LogCategoryID;
 cmd.Parameters.Add(pLogCategoryID);
-SqlParameter pTS = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, System.Data.ParameterDirection.Input, 4);
+SqlParameter pTS = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, System.Data.ParameterDirection.Input, 8);
 pTS.Value = _logcategory.TS;
 cmd.Parameters.Add(pTS);
 SqlParameter pRowsAffected = DataHelpers.GetParameter("RowsAffected", System.Data.SqlDbType.Int, System.Data.ParameterDirection.Output, 4);
