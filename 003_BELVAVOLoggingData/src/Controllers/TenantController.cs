@@ -228,7 +228,7 @@ namespace BELVAVO.Logging.Data.Controllers
                SqlParameter _TenantName = DataHelpers.GetParameter("TenantName", SqlDbType.NVarChar, ParameterDirection.Input, 250);
                _TenantName.Value = _tenant.TenantName; 
                _comm.Parameters.Add(_TenantName);
-               SqlParameter _TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 4);
+               SqlParameter _TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                // Passes back the row version read with the tenant. The tenant must have been
                // loaded first, or TS is whatever the caller set.
                _TS.Value = _tenant.TS; 
@@ -306,7 +306,7 @@ namespace BELVAVO.Logging.Data.Controllers
 
                // The delete, like the update, carries the row version, so the caller needs a TS
                // obtained from a prior read.
-               SqlParameter _TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 4);
+               SqlParameter _TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                _TS.Value = _tenant.TS; 
                _comm.Parameters.Add(_TS);
 
