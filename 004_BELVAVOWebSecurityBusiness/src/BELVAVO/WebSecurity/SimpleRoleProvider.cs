@@ -497,6 +497,11 @@ namespace BELVAVO.WebSecurity
                             .Select(m => m.value)
                             .FirstOrDefault();
 
+                        if (status <= 0)
+                        {
+                            //standard error
+                            throw new ProviderException("Role and User association was not removed");
+                        }
                     }
                 }
             }
