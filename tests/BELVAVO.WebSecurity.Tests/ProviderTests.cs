@@ -75,6 +75,10 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.Equal(name, Membership.FindUsersByName(name).Cast<MembershipUser>().Single().UserName);
             Assert.Equal(name, Membership.FindUsersByEmail(email).Cast<MembershipUser>().Single().UserName);
             Assert.Equal(name, Membership.GetUserNameByEmail(email));
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");   // dates read day-first
+            try { Assert.Equal(name, Membership.GetUserNameByEmail(email)); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
             Assert.Contains(Membership.GetAllUsers().Cast<MembershipUser>(), u => u.UserName == name);
             Assert.NotEqual(FirstOfPage(0), FirstOfPage(1));   // pageIndex counts from 0
         }

@@ -95,7 +95,7 @@ namespace BELVAVO.WebSecurity.Business.Translators
                 // 01/01/1800 and an unset end becomes 12/31/2032. For example, with both bounds
                 // unset the filter covers 01/01/1800 through 12/31/2032.
                 if ( _translateFrom.Beg_LastPasswordFailureDate != DateTime.MinValue ) _translateTo.Beg_LastPasswordFailureDate = _translateFrom.Beg_LastPasswordFailureDate; else _translateTo.Beg_LastPasswordFailureDate = Convert.ToDateTime( "01/01/1800" );
-				if ( _translateFrom.End_LastPasswordFailureDate != DateTime.MinValue ) _translateTo.End_LastPasswordFailureDate = _translateFrom.End_LastPasswordFailureDate; else _translateTo.End_LastPasswordFailureDate = Convert.ToDateTime( "12/31/2032" );
+				if ( _translateFrom.End_LastPasswordFailureDate != DateTime.MinValue ) _translateTo.End_LastPasswordFailureDate = _translateFrom.End_LastPasswordFailureDate; else _translateTo.End_LastPasswordFailureDate = new DateTime( 2032, 12, 31 );
 				// The failure-count bounds have no unset check, so a bound the caller leaves out
 				// is passed on as whatever default the business filter holds.
 				_translateTo.Beg_PasswordFailuresSinceLastSuccess = _translateFrom.Beg_PasswordFailuresSinceLastSuccess;
@@ -104,13 +104,13 @@ namespace BELVAVO.WebSecurity.Business.Translators
 				// Same rule as the failure-date bounds: a MinValue start becomes 01/01/1800 and a
 				// MinValue end becomes 12/31/2032.
 				if ( _translateFrom.Beg_PasswordChangedDate != DateTime.MinValue ) _translateTo.Beg_PasswordChangedDate = _translateFrom.Beg_PasswordChangedDate; else _translateTo.Beg_PasswordChangedDate = Convert.ToDateTime( "01/01/1800" );
-				if ( _translateFrom.End_PasswordChangedDate != DateTime.MinValue ) _translateTo.End_PasswordChangedDate = _translateFrom.End_PasswordChangedDate; else _translateTo.End_PasswordChangedDate = Convert.ToDateTime( "12/31/2032" );
+				if ( _translateFrom.End_PasswordChangedDate != DateTime.MinValue ) _translateTo.End_PasswordChangedDate = _translateFrom.End_PasswordChangedDate; else _translateTo.End_PasswordChangedDate = new DateTime( 2032, 12, 31 );
 				_translateTo.PasswordSalt = _translateFrom.PasswordSalt;
 				_translateTo.PasswordVerificationToken = _translateFrom.PasswordVerificationToken;
 				// Same defaulting applies to the token expiry range, so an open-ended search still
 				// sends both bounds.
 				if ( _translateFrom.Beg_PasswordVerificationTokenExpirationDate != DateTime.MinValue ) _translateTo.Beg_PasswordVerificationTokenExpirationDate = _translateFrom.Beg_PasswordVerificationTokenExpirationDate; else _translateTo.Beg_PasswordVerificationTokenExpirationDate = Convert.ToDateTime( "01/01/1800" );
-				if ( _translateFrom.End_PasswordVerificationTokenExpirationDate != DateTime.MinValue ) _translateTo.End_PasswordVerificationTokenExpirationDate = _translateFrom.End_PasswordVerificationTokenExpirationDate; else _translateTo.End_PasswordVerificationTokenExpirationDate = Convert.ToDateTime( "12/31/2032" );
+				if ( _translateFrom.End_PasswordVerificationTokenExpirationDate != DateTime.MinValue ) _translateTo.End_PasswordVerificationTokenExpirationDate = _translateFrom.End_PasswordVerificationTokenExpirationDate; else _translateTo.End_PasswordVerificationTokenExpirationDate = new DateTime( 2032, 12, 31 );
 				_translateTo.EmailAccount = _translateFrom.EmailAccount;
 				_translateTo.PasswordAnswer = _translateFrom.PasswordAnswer;  
 			}
