@@ -540,8 +540,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
 		/// <summary>
 		/// Each row goes through the full translator, so the search procedure must return every
-		/// column it reads, TS included, not just RoleName. TotalRows is fetched but never copied
-		/// onto the results.
+		/// column it reads, TS included, not just RoleName. TotalRows is copied onto every
+		/// result.
 		/// </summary>
 		public List<Entities.Interfaces.IApplicationRoles> ApplicationRoles_Search(Entities.Search.Interfaces.IApplicationRolesSearch _applicationroles)
 		{
@@ -607,6 +607,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 						// only the translator's instance reaches the list.
 						_ApplicationRoles = new Entities.ApplicationRoles();
 						_ApplicationRoles = TranslateApplicationRolesFromDb(dr);
+						_ApplicationRoles.TotalRows = Convert.ToInt32(_ParamTotalRows.Value);
 						_ListApplicationRoles.Add(_ApplicationRoles);
 
 					}
