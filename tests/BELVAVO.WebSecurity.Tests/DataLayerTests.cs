@@ -139,6 +139,7 @@ namespace BELVAVO.WebSecurity.Tests
             DateTime low = new DateTime(1800, 1, 1), high = new DateTime(2032, 12, 31);
             var search = new MembershipSearch { EmailAccount = email, ConfirmationToken = "", Password = "", PasswordSalt = "", PasswordVerificationToken = "", PasswordAnswer = "", Beg_LastPasswordFailureDate = low, End_LastPasswordFailureDate = high, Beg_PasswordChangedDate = low, End_PasswordChangedDate = high, Beg_PasswordVerificationTokenExpirationDate = low, End_PasswordVerificationTokenExpirationDate = high, PageSize = 0, PageNumber = 0, SortColumn = "MembershipID", SortType = "asc" };
             Assert.Equal(new[] { userId }, members.Membership_Search(search).Select(m => m.UserId));
+            Assert.Equal(new[] { 1 }, members.Membership_Search(search).Select(m => m.TotalRows));
             search.Beg_PasswordFailuresSinceLastSuccess = 4; search.End_PasswordFailuresSinceLastSuccess = 9;
             Assert.Empty(members.Membership_Search(search));
         }

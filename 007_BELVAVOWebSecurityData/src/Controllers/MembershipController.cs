@@ -956,8 +956,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         IMembership membership = new Membership();
                         // The full mapper is used, so the search result must return every column
-                        // it reads, including TS. TotalRows is not set on these entries.
+                        // it reads, including TS. TotalRows comes from the TotalRows output.
                         membership = TranslateMembershipFromDb(row);
+                        membership.TotalRows = Convert.ToInt32(TotalRowsParm.Value);
 
                         list.Add(membership);
                     }
