@@ -553,6 +553,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         // Rows are mapped with the full translator, so the search result set must
                         // include every column that translator reads, including a non-NULL TS.
                         _passwordquestion2 = TranslatePasswordQuestionFromDb(_row);
+                        _passwordquestion2.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
                         _rval.Add(_passwordquestion2);
                     }
                 }
