@@ -528,10 +528,10 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		    		{
 			    		foreach (DataRow _userprofiledata_row in _data_row.Rows) 
 			    		{
-			    			// Unlike GetAll and ByParent, TotalRows is not copied onto the results
-			    			// here, so each item keeps the constructor default.
+			    			// As in GetAll and ByParent, TotalRows is copied onto every result.
 			    			UserProfileData _userprofiledataRow = new UserProfileData();
 				    		_userprofiledataRow = (UserProfileData) TranslateUserProfileDataFromDb (_userprofiledata_row);
+				    		_userprofiledataRow.TotalRows = Convert.ToInt32(_totalrows_.Value);
 				       		_results.Add (_userprofiledataRow);
 				   		}
 				   	}                     
