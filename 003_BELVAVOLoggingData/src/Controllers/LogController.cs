@@ -231,7 +231,7 @@ namespace BELVAVO.Logging.Data.Controllers
                 // TS carries the rowversion read earlier, and the procedure can compare it to
                 // detect a concurrent change. It is sent as input only, so this object's TS is not
                 // refreshed after the update.
-                SqlParameter TSParam = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, ParameterDirection.Input, 4);
+                SqlParameter TSParam = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, ParameterDirection.Input, 8);
                     // A null TS is sent as a CLR null, not as DBNull.
                     TSParam.Value = _log.TS;
                     myCommand.Parameters.Add(TSParam);
@@ -304,7 +304,7 @@ namespace BELVAVO.Logging.Data.Controllers
                     myCommand.Parameters.Add(LogIDParam);
                 // Delete passes the same LogID and TS pair as update, so an entry whose TS has
                 // changed since it was read can be rejected by the procedure.
-                SqlParameter TSParam = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, ParameterDirection.Input, 4);
+                SqlParameter TSParam = DataHelpers.GetParameter("TS", System.Data.SqlDbType.Timestamp, ParameterDirection.Input, 8);
                     TSParam.Value = _log.TS;
                     myCommand.Parameters.Add(TSParam);
 
