@@ -573,6 +573,7 @@ namespace BELVAVO.Logging.Data.Controllers
                         // The row is read with the full translator, so search results carry every
                         // column, not just the name.
                         _application_Search = TranslateApplicationFromDb(_row);
+                        _application_Search.TotalRows = Convert.ToInt32(_spTotalRows.Value);
                         _applicationRowsList.Add(_application_Search);
                     }
                 }

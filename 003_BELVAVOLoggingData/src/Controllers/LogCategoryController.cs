@@ -396,8 +396,7 @@ SqlParameter pRowsAffected = DataHelpers.GetParameter("RowsAffected", System.Dat
 cmd.Parameters.Add(pRowsAffected);
 DataSet dataSet = new DataSet();
 SqlDataAdapter mySqlDataAdapter = new SqlDataAdapter(cmd);
-// The TotalRows output is bound here but is not copied onto the returned items, so their TotalRows
-// keep whatever value a new LogCategory sets.
+// The TotalRows output is bound here and copied onto the returned items.
 mySqlDataAdapter.Fill(dataSet);
 int rows_affected = System.Convert.ToInt32(pRowsAffected.Value);
 List<ILogCategory> lstTranslatedLogCategory = new List<ILogCategory>();
@@ -407,6 +406,7 @@ foreach(DataRow dataRow in table.Rows)
 {
 ILogCategory translatedLogCategory = new LogCategory();
 translatedLogCategory = TranslateLogCategoryFromDb(dataRow);
+translatedLogCategory.TotalRows = System.Convert.ToInt32(pTotalRows.Value);
 lstTranslatedLogCategory.Add(translatedLogCategory);
 }
 }

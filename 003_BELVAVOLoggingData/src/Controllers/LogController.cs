@@ -532,9 +532,9 @@ namespace BELVAVO.Logging.Data.Controllers
                         ILog _result = new Entities.Log();
                         // Rows are translated with TranslateLogFromDb, so the search result set
                         // must contain every column it reads, including a non-null TS. TotalRows
-                        // is not copied onto the items here, although the output parameter is
-                        // requested.
+                        // is copied onto the items.
                         _result = this.TranslateLogFromDb(row);
+                        _result.TotalRows = Convert.ToInt32(TotalRowsParam.Value);
                         _results.Add(_result);
                     }
                 }

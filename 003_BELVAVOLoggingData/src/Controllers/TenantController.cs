@@ -545,10 +545,9 @@ namespace BELVAVO.Logging.Data.Controllers
                     {
                         ITenant _baseObj = new Tenant();
 
-                        // Unlike Tenant_GetAll, TotalRows is not copied onto the entries here.
-                        // Search results keep the Tenant default for it, although the TotalRows
-                        // output is requested.
+                        // As in Tenant_GetAll, TotalRows is copied onto the entries here.
                         _baseObj = TranslateTenantFromDb(dr);
+                        _baseObj.TotalRows = Convert.ToInt32(_totalRows.Value);
 
                         returnValue.Add(_baseObj);
                     }

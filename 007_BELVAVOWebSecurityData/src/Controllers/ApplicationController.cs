@@ -489,7 +489,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
 		/// <summary>
 		/// Same paging and sorting parameters as GetAll, filtered by ApplicationName. Rows are
-		/// mapped with the full translator, and TotalRows is not copied onto the results here.
+		/// mapped with the full translator, and TotalRows is copied onto every result.
 		/// </summary>
 		public List<IApplication> Application_Search(IApplicationSearch _application)
 		{
@@ -547,6 +547,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 					{
 						IApplication _Application = new Application();
 						_Application = TranslateApplicationFromDb(dataRow);
+						_Application.TotalRows = Convert.ToInt32(paramTotalRows.Value);
 						_Applications.Add(_Application);
 					}
 				}

@@ -476,9 +476,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		}
 
 		/// <summary>
-		/// Searches with the same paging and sorting inputs as the list method. The rows keep
-		/// whatever TotalRows the entity starts with, because the TotalRows output is not copied
-		/// onto them here.
+		/// Searches with the same paging and sorting inputs as the list method. The TotalRows
+		/// output is copied onto every row.
 		/// </summary>
 		public List<IApplicationProfileData> ApplicationProfileData_Search(IApplicationProfileDataSearch _applicationprofiledata)
         {
@@ -526,6 +525,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         // translated entity is added to the list.
                         IApplicationProfileData _genE = new Entities.ApplicationProfileData();
                         _genE = TranslateApplicationProfileDataFromDb(_dr);
+                        _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
 			           _genEList.Add(_genE);
                     }
                 }

@@ -498,8 +498,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
 
         /// <summary>
-        /// Same paging inputs as GetAll, but the entities returned leave TotalRows unset. The
-        /// TotalRows output is never read back.
+        /// Same paging inputs as GetAll, and the entities returned carry the TotalRows output.
         /// </summary>
         public List<IApplicationUser> ApplicationUser_Search(IApplicationUserSearch _applicationuser)
         {
@@ -546,6 +545,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         IApplicationUser tempIApplicationUser = new ApplicationUser();
                         tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+                        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter5.Value);
                         tempListIApplicationUser.Add(tempIApplicationUser);
                     }
                 }

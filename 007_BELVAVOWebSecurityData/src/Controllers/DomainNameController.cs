@@ -421,8 +421,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         }
         /// <summary>
         /// Searches by EmailDomain with paging and sorting. Rows pass through the full translator,
-        /// and TotalRows is not copied onto the items, so a caller gets no total count from a
-        /// search.
+        /// and TotalRows is copied onto the items, so a caller gets the total count from a search.
         /// </summary>
         public List<IDomainName> DomainName_Search(Entities.Search.Interfaces.IDomainNameSearch _domainname) {
             string connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
@@ -475,6 +474,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         // result.
                         IDomainName DomainNameItem = new DomainName();
                         DomainNameItem = TranslateDomainNameFromDb(dr);
+                        DomainNameItem.TotalRows = Convert.ToInt32(parmTotalRows.Value);
                         DomainNameSearch.Add(DomainNameItem);
                     }
                 }

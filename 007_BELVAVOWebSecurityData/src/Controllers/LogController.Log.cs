@@ -479,8 +479,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         ILog _theRow = new Log();
                         // Rows go through the full mapping, so the search procedure must return
-                        // every column, TS included. TotalRows is not copied onto these rows.
+                        // every column, TS included. TotalRows is copied onto these rows.
                         _theRow = TranslateLogFromDb(dr);
+                        _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
                         _returnValue.Add(_theRow);
                     }
                 }

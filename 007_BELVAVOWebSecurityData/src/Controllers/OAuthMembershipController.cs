@@ -544,8 +544,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 					foreach (DataRow _row in _table.Rows)
 					{
 						IOAuthMembership _newOAuthMembership = new OAuthMembership();
-						// Search items do not receive TotalRows, unlike GetAll and ByParent.
+						// As in GetAll and ByParent, search items receive TotalRows.
 						_newOAuthMembership = TranslateOAuthMembershipFromDb(_row);
+						_newOAuthMembership.TotalRows = Convert.ToInt32(param_totalrows.Value);
 						_return_list.Add(_newOAuthMembership);
 					}
 				}

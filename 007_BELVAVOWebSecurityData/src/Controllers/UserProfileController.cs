@@ -815,8 +815,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 SortType.Value = _userprofile.SortType;
                 cmd.Parameters.Add(SortType);
 
-                // TotalRows is requested but not copied onto the returned entries, so they keep
-                // their entity default.
+                // TotalRows is requested and copied onto the returned entries.
                 SqlParameter TotalRows = (SqlParameter)DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
                 cmd.Parameters.Add(TotalRows);
 
@@ -842,6 +841,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         // next line.
                         IUserProfile UserProfile = new Entities.UserProfile();
                         UserProfile = TranslateUserProfileFromDb(row);
+                        UserProfile.TotalRows = Convert.ToInt32(TotalRows.Value);
                         UserProfileList.Add(UserProfile);
                     }
                 }

@@ -444,7 +444,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
         /// <summary>
         /// Takes the same paging and sort inputs as GetAll, but from the search contract. The rows
-        /// built here do not have TotalRows assigned, so it keeps the entity's default value.
+        /// built here carry the TotalRows output, as in GetAll.
         /// </summary>
         public List<IUsersInRoles> UsersInRoles_Search(IUsersInRolesSearch _usersinroles)
         {
@@ -492,6 +492,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         IUsersInRoles usersinroles = new UsersInRoles();
                         usersinroles = TranslateUsersInRolesFromDb(dr);
+                        usersinroles.TotalRows = Convert.ToInt32(pTotalRows.Value);
                         lstUsersInRoles.Add(usersinroles);
                     }
                 }
