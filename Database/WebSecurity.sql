@@ -1,4 +1,4 @@
--- WebSecurity database for MariaDB 10.11: the tables of 007_BELVAVOWebSecurityData and every
+-- WebSecurity database for MariaDB 10.11: the tables of BELVAVO.WebSecurity.Data and every
 -- stored procedure its controllers call, with the parameter names and order they send.
 
 --

@@ -3,7 +3,7 @@
 # registry into 008's Scripts/ and Content/themes/base/ (not committed).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-web="$root/008_BELVAVOWebSecurityASPMVC"
+web="$root/BELVAVO.WebSecurity.ASPMVC"
 cd "$web"
 npm install --no-audit --no-fund --silent
 jq_version=$(node -p 'require("./node_modules/jquery/package.json").version')

@@ -3,7 +3,7 @@
 # application root, and nginx in front of it on http://127.0.0.1:8080/.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-web="$root/008_BELVAVOWebSecurityASPMVC"
+web="$root/BELVAVO.WebSecurity.ASPMVC"
 run="$root/.run"
 mkdir -p "$run"
 [ -f "$web/bin/BELVAVO.WebSecurity.ASPMVC.dll" ] && ls "$web"/Scripts/jquery-[0-9]*.js >/dev/null 2>&1 || "$root/scripts/build.sh"
