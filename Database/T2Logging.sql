@@ -1,4 +1,4 @@
--- T2Logging database for MariaDB 10.11: the tables of BELVAVO.Logging.Data (and of 007's Log and
+-- T2Logging database for MariaDB 10.11: the tables of BELVAVO.Logging.Data (and of BELVAVO.WebSecurity.Data's Log and
 -- LogCategory controllers) and every stored procedure they call, with the parameter names and order
 -- they send.
 

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds Security.sln and brings the jQuery and jQuery UI files that BundleConfig names from the npm
-# registry into 008's Scripts/ and Content/themes/base/ (not committed).
+# registry into the site's Scripts/ and Content/themes/base/ (not committed).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 web="$root/BELVAVO.WebSecurity.ASPMVC"

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the site: MariaDB (schema and seed loaded), fastcgi-mono-server4 serving 008 as the
+# Starts the site: MariaDB (schema and seed loaded), fastcgi-mono-server4 serving BELVAVO.WebSecurity.ASPMVC as the
 # application root, and nginx in front of it on http://127.0.0.1:8080/.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)

@@ -1,5 +1,5 @@
 // Stand-in for Enterprise Library Logging (Microsoft.Practices.EnterpriseLibrary.Logging), which no
-// registry here serves. It holds only what 006's MyLogger uses, and writes each entry through
+// registry here serves. It holds only what BELVAVO.WebSecurity.Common's MyLogger uses, and writes each entry through
 // System.Diagnostics.Trace, so the listeners of the host's configuration receive it.
 using System.Collections.Generic;
 using System.Diagnostics;

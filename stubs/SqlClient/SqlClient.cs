@@ -1,7 +1,7 @@
 // Stand-in for System.Data.SqlClient (SQL Server cannot be had here): the members the data layers
-// 003 and 007 call (SqlConnection, SqlCommand, SqlParameter and its collection, SqlDataAdapter.Fill),
+// BELVAVO.Logging.Data and BELVAVO.WebSecurity.Data call (SqlConnection, SqlCommand, SqlParameter and its collection, SqlDataAdapter.Fill),
 // each handing the call on to MySqlConnector, so the stored procedures run on MariaDB.
-// The files are compiled into 003 and 007 and take precedence over System.Data's types (CS0436).
+// The files are compiled into both and take precedence over System.Data's types (CS0436).
 // ExecuteNonQuery returns the rows the procedure changed, as SQL Server reports them for its single
 // write: the procedures here report that count in their RowsAffected output.
 using System.Collections.Generic;

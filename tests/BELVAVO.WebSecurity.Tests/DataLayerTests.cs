@@ -15,7 +15,7 @@ namespace BELVAVO.WebSecurity.Tests
     public class DataLayerCollection { }
 
     /// <summary>
-    /// The 007 data controllers as the business layer calls them, against the MariaDB procedures of
+    /// The BELVAVO.WebSecurity.Data controllers as the business layer calls them, against the MariaDB procedures of
     /// Database/WebSecurity.sql (scripts/db.sh start): keys and row counts of writes, the TS check,
     /// paging, sorting, parent and search filters, and a read of a missing key.
     /// </summary>
