@@ -569,10 +569,9 @@ namespace BELVAVO.Logging.Data.Controllers
 
                     foreach (DataRow _row in _table.Rows)
                     {
-                        IApplication _application_Search = new Application();
                         // The row is read with the full translator, so search results carry every
                         // column, not just the name.
-                        _application_Search = TranslateApplicationFromDb(_row);
+                        IApplication _application_Search = TranslateApplicationFromDb(_row);
                         _application_Search.TotalRows = Convert.ToInt32(_spTotalRows.Value);
                         _applicationRowsList.Add(_application_Search);
                     }
@@ -659,8 +658,7 @@ public List<IApplication> Tenant_Application_ByParent(IApplication _application)
 
                     foreach (DataRow _row in _table.Rows)
                     {
-                        IApplication _application_Search = new Application();
-                        _application_Search = TranslateApplicationFromDb(_row);
+                        IApplication _application_Search = TranslateApplicationFromDb(_row);
                         // TotalRows here is the tenant's total across all pages, repeated on each
                         // item as in GetAll.
                         _application_Search.TotalRows = Convert.ToInt32(_spTotalRows.Value);

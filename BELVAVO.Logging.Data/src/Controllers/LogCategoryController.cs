@@ -404,8 +404,7 @@ foreach(System.Data.DataTable table in dataSet.Tables)
 {
 foreach(DataRow dataRow in table.Rows)
 {
-ILogCategory translatedLogCategory = new LogCategory();
-translatedLogCategory = TranslateLogCategoryFromDb(dataRow);
+ILogCategory translatedLogCategory = TranslateLogCategoryFromDb(dataRow);
 translatedLogCategory.TotalRows = System.Convert.ToInt32(pTotalRows.Value);
 lstTranslatedLogCategory.Add(translatedLogCategory);
 }

@@ -529,11 +529,10 @@ namespace BELVAVO.Logging.Data.Controllers
                 {
                     foreach (DataRow row in dt.Rows)
                     {
-                        ILog _result = new Entities.Log();
                         // Rows are translated with TranslateLogFromDb, so the search result set
                         // must contain every column it reads, including a non-null TS. TotalRows
                         // is copied onto the items.
-                        _result = this.TranslateLogFromDb(row);
+                        ILog _result = this.TranslateLogFromDb(row);
                         _result.TotalRows = Convert.ToInt32(TotalRowsParam.Value);
                         _results.Add(_result);
                     }
@@ -603,8 +602,7 @@ namespace BELVAVO.Logging.Data.Controllers
                 {
                     foreach (DataRow row in dt.Rows)
                     {
-                        ILog _result = new Entities.Log();
-                        _result = TranslateLogFromDb(row);
+                        ILog _result = TranslateLogFromDb(row);
                         // Every item gets the same total from the TotalRows output parameter.
                         _result.TotalRows = Convert.ToInt32(TotalRowsParam.Value);
                         _results.Add(_result);
@@ -675,8 +673,7 @@ namespace BELVAVO.Logging.Data.Controllers
                 {
                     foreach (DataRow row in dt.Rows)
                     {
-                        ILog _result = new Entities.Log();
-                        _result = TranslateLogFromDb(row);
+                        ILog _result = TranslateLogFromDb(row);
                         // Every item gets the same total from the TotalRows output parameter.
                         _result.TotalRows = Convert.ToInt32(TotalRowsParam.Value);
                         _results.Add(_result);

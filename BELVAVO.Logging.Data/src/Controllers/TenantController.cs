@@ -543,10 +543,8 @@ namespace BELVAVO.Logging.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ITenant _baseObj = new Tenant();
-
                         // As in Tenant_GetAll, TotalRows is copied onto the entries here.
-                        _baseObj = TranslateTenantFromDb(dr);
+                        ITenant _baseObj = TranslateTenantFromDb(dr);
                         _baseObj.TotalRows = Convert.ToInt32(_totalRows.Value);
 
                         returnValue.Add(_baseObj);

@@ -106,7 +106,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
 			foreach (var sch in retval)
 			{
-				m = new Entity.Application_ui();
 				m = ct.TranslateFromBusinessLayer(sch);
 				lst.Add(m);
 			}

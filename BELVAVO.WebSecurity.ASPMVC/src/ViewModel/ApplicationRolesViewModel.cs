@@ -121,7 +121,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
 		    foreach (var sch in retvalCollection)
 			{
-				m = new Entity.Application_ui();
 				m = ct.TranslateFromBusinessLayer(sch);
 				lst.Add(m);
 			}

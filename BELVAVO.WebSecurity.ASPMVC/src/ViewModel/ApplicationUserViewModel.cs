@@ -141,9 +141,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             Entity.Interface.IUserProfile_ui userprofile;
             foreach (Business.Entities.Interfaces.IUserProfile_biz up in results)
             {
-                userprofile = new Entity.UserProfile_ui();
-                // The translator's result replaces the empty UserProfile_ui created on the line
-                // above, so that new instance is never used.
                 userprofile = userprofiletranslator.TranslateFromBusinessLayer(up);
 
                 userprofilelist.Add(userprofile);
@@ -174,7 +171,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             Entity.Interface.IApplication_ui application;
             foreach (Business.Entities.Interfaces.IApplication_biz ap in results)
             {
-                application = new Entity.Application_ui();
                 application = applicationtranslator.TranslateFromBusinessLayer(ap);
 
                 applicationlist.Add(application);

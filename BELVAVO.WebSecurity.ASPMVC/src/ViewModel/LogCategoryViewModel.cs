@@ -86,7 +86,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             var result = from s in dict.ToList() select new { Key = s.Key, Value = s.Value };
 
-            int ret_val = Convert.ToInt32(result.Where(z => z.Key == "Return_Value").Select(m => m.Value).FirstOrDefault());
+            int ret_val = result.Where(z => z.Key == "Return_Value").Select(m => m.Value).FirstOrDefault();
 
             return ret_val;
         }

@@ -78,8 +78,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             foreach (IApplication_biz biz_obj in biz_list)
             {
-                // The new instance is overwritten on the next line by the translator result.
-                ui_obj = new Application_ui();
                 ui_obj = uit.TranslateFromBusinessLayer(biz_obj);
                 ui_list.Add(ui_obj);
             }
@@ -109,7 +107,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             foreach (ILogCategory_biz biz_obj in biz_list)
             {
-                ui_obj = new LogCategory_ui();
                 ui_obj = uit.TranslateFromBusinessLayer(biz_obj);
                 ui_list.Add(ui_obj);
             }
@@ -152,7 +149,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             var result = from s in dict.ToList() select new { Key = s.Key, Value = s.Value };
 
-            int ret_val = Convert.ToInt32(result.Where(z => z.Key == "Return_Value").Select(m => m.Value).FirstOrDefault());
+            int ret_val = result.Where(z => z.Key == "Return_Value").Select(m => m.Value).FirstOrDefault();
 
             return ret_val;
         }

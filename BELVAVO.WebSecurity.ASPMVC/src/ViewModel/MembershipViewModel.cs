@@ -76,8 +76,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             foreach (IUserProfile_biz biz_obj in biz_list)
             {
-                // The translator's result replaces this instance at once.
-                ui_obj = new UserProfile_ui();
                 ui_obj = uit.TranslateFromBusinessLayer(biz_obj);
                 ui_list.Add(ui_obj);
             }
@@ -108,7 +106,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             foreach (IPasswordQuestion_biz biz_obj in biz_list)
             {
-                ui_obj = new PasswordQuestion_ui();
                 ui_obj = uit.TranslateFromBusinessLayer(biz_obj);
                 ui_list.Add(ui_obj);
             }

@@ -107,8 +107,6 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			BELVAVO.WebSecurity.ASPMVC.Entity.Interface.IUserProfile_ui ui_record;
 			foreach (var item in result)
 			{
-				// This new instance is replaced at once by the translator result on the next line.
-				ui_record = new BELVAVO.WebSecurity.ASPMVC.Entity.UserProfile_ui();
 				ui_record = uitranslator.TranslateFromBusinessLayer(item);
 				resultui.Add(ui_record);
 			}

@@ -107,11 +107,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             // here.
             foreach (WebSecurity.Business.Entities.Interfaces.IUserProfile_biz retval in retvalList)
             {
-                // The new instance is always replaced by the translator result on the next line.
-                ASPMVC.Entity.Interface.IUserProfile_ui viewvalue = new ASPMVC.Entity.UserProfile_ui();
-	            {                                        
-		            viewvalue = vt.TranslateFromBusinessLayer(retval);
-	            }
+                ASPMVC.Entity.Interface.IUserProfile_ui viewvalue = vt.TranslateFromBusinessLayer(retval);
 	            viewList.Add(viewvalue);
             }
             
@@ -150,10 +146,7 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
             foreach (WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz retval in retvalList)
             {
-                ASPMVC.Entity.Interface.IApplicationRoles_ui viewvalue = new ASPMVC.Entity.ApplicationRoles_ui();
-	            {                                        
-		            viewvalue = vt.TranslateFromBusinessLayer(retval);
-	            }
+                ASPMVC.Entity.Interface.IApplicationRoles_ui viewvalue = vt.TranslateFromBusinessLayer(retval);
 	            viewList.Add(viewvalue);
             }
             

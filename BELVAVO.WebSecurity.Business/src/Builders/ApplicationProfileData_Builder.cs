@@ -42,13 +42,13 @@ namespace BELVAVO.WebSecurity.Business.Builders
                     break;
                 case "GetAll":
                     entities = controller.ApplicationProfileData_GetAll(ApplicationProfileDataTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IApplicationProfileData_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // The Action name has to equal this string exactly; the parent key is expected to
                 // travel inside the translated parameter.
                 case "Application_ApplicationProfileData_ByParent":
                     entities = controller.Application_ApplicationProfileData_ByParent(ApplicationProfileDataTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IApplicationProfileData_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
@@ -67,7 +67,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             // The search object is translated separately from the single-record path and bypasses
             // the Action switch; an empty result gives an empty list.
             entities = controller.ApplicationProfileData_Search(ApplicationProfileDataTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IApplicationProfileData_biz>().ToList();
+            entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
 
             return entitys;
         }

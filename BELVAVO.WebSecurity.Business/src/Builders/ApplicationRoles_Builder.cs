@@ -42,13 +42,13 @@ namespace BELVAVO.WebSecurity.Business.Builders
                     break;
                 case "GetAll":
                     entities = controller.ApplicationRoles_GetAll(ApplicationRolesTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).Cast<IApplicationRoles_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Selects roles under one application; the parent key comes from the translated
                 // parameter, and the string must match exactly.
                 case "Application_ApplicationRoles_ByParent":
                     entities = controller.Application_ApplicationRoles_ByParent(ApplicationRolesTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).Cast<IApplicationRoles_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
@@ -67,7 +67,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             // Search bypasses the Action switch and returns every record the controller matches,
             // translated one by one.
             entities = controller.ApplicationRoles_Search(ApplicationRolesTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).Cast<IApplicationRoles_biz>().ToList();
+            entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
 
             return entitys;
         }

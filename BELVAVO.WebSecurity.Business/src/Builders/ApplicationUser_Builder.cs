@@ -42,19 +42,19 @@ namespace BELVAVO.WebSecurity.Business.Builders
                     break;
                 case "GetAll":
                     entities = controller.ApplicationUser_GetAll(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).Cast<IApplicationUser_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Lists the assignments under one user profile; the profile key has to be carried
                 // in the translated parameter.
                 case "UserProfile_ApplicationUser_ByParent":
                     entities = controller.UserProfile_ApplicationUser_ByParent(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).Cast<IApplicationUser_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Lists the assignments under one application; same shape as the profile lookup
                 // but keyed by the parent application.
                 case "Application_ApplicationUser_ByParent":
                     entities = controller.Application_ApplicationUser_ByParent(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).Cast<IApplicationUser_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
@@ -73,7 +73,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             // Search criteria go through their own translator and skip the Action switch; no
             // matches give an empty list.
             entities = controller.ApplicationUser_Search(ApplicationUserTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).Cast<IApplicationUser_biz>().ToList();
+            entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
 
             return entitys;
         }

@@ -44,7 +44,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                     entities = controller.Application_GetAll(ApplicationTranslator.TranslateToDataLayer(_param));
                     // Cast only restates the element type for ToList; an empty controller result
                     // gives an empty list.
-                    entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).Cast<IApplication_biz>().ToList();
+                    entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
@@ -63,7 +63,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             // Search criteria take their own translation path, so no Action value is read here;
             // every match is returned.
             entities = controller.Application_Search(ApplicationTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).Cast<IApplication_biz>().ToList();
+            entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
 
             return entitys;
         }

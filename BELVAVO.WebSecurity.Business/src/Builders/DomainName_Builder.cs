@@ -41,7 +41,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 				_dl_parts = dataControl.DomainName_GetAll(DomainNameTranslator.TranslateToDataLayer(_param));
 				// Cast changes nothing at run time; it only types the sequence so ToList gives
 				// List<IDomainName_biz>.
-				_parts = _dl_parts.Select(p => DomainNameTranslator.TranslateFromDataLayer(p)).Cast<IDomainName_biz>().ToList();
+				_parts = _dl_parts.Select(p => DomainNameTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 		}
 
@@ -60,7 +60,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 		List<IDomainName> _dl_parts = new List<IDomainName>();
 
 		_dl_parts = dataControl.DomainName_Search(DomainNameTranslator.TranslateSearchToDataLayer(_param));
-		_parts = _dl_parts.Select(p => DomainNameTranslator.TranslateFromDataLayer(p)).Cast<IDomainName_biz>().ToList();
+		_parts = _dl_parts.Select(p => DomainNameTranslator.TranslateFromDataLayer(p)).ToList();
 		return _parts;
 	}
 

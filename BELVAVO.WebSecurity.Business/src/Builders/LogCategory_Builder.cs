@@ -39,7 +39,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 				_dl_parts = dataControl.LogCategory_GetAll(LogCategoryTranslator.TranslateToDataLayer(_param));
 				// The same translator maps each data-layer record, so the list keeps the order the
 				// data layer returned.
-				_parts = _dl_parts.Select(p => LogCategoryTranslator.TranslateFromDataLayer(p)).Cast<ILogCategory_biz>().ToList();
+				_parts = _dl_parts.Select(p => LogCategoryTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 		}
 
@@ -57,7 +57,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 		List<ILogCategory> _dl_parts = new List<ILogCategory>();
 
 		_dl_parts = dataControl.LogCategory_Search(LogCategoryTranslator.TranslateSearchToDataLayer(_param));
-		_parts = _dl_parts.Select(p => LogCategoryTranslator.TranslateFromDataLayer(p)).Cast<ILogCategory_biz>().ToList();
+		_parts = _dl_parts.Select(p => LogCategoryTranslator.TranslateFromDataLayer(p)).ToList();
 		return _parts;
 	}
 

@@ -37,19 +37,19 @@ namespace BELVAVO.WebSecurity.Business.Builders
 
 			case "GetAll":
 				_dl_parts = dataControl.Log_GetAll(LogTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).Cast<ILog_biz>().ToList();
+				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 
 			// Case labels are matched exactly and case-sensitively, so callers must send these
 			// strings as written.
 			case "Application_Log_ByParent":
 				_dl_parts = dataControl.Application_Log_ByParent(LogTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).Cast<ILog_biz>().ToList();
+				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 
 			case "LogCategory_Log_ByParent":
 				_dl_parts = dataControl.LogCategory_Log_ByParent(LogTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).Cast<ILog_biz>().ToList();
+				_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 		}
 
@@ -67,7 +67,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 		List<ILog> _dl_parts = new List<ILog>();
 
 		_dl_parts = dataControl.Log_Search(LogTranslator.TranslateSearchToDataLayer(_param));
-		_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).Cast<ILog_biz>().ToList();
+		_parts = _dl_parts.Select(p => LogTranslator.TranslateFromDataLayer(p)).ToList();
 		return _parts;
 	}
 

@@ -38,19 +38,19 @@ namespace BELVAVO.WebSecurity.Business.Builders
 
 			case "GetAll":
 				_dl_parts = dataControl.Membership_GetAll(MembershipTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).Cast<IMembership_biz>().ToList();
+				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 
 			// Both ByParent cases pass the whole entity across, so the parent key must already be
 			// set on _param before the call.
 			case "UserProfile_Membership_ByParent":
 				_dl_parts = dataControl.UserProfile_Membership_ByParent(MembershipTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).Cast<IMembership_biz>().ToList();
+				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 
 			case "PasswordQuestion_Membership_ByParent":
 				_dl_parts = dataControl.PasswordQuestion_Membership_ByParent(MembershipTranslator.TranslateToDataLayer(_param));
-				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).Cast<IMembership_biz>().ToList();
+				_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).ToList();
 				return _parts;
 		}
 
@@ -68,7 +68,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 		List<IMembership> _dl_parts = new List<IMembership>();
 
 		_dl_parts = dataControl.Membership_Search(MembershipTranslator.TranslateSearchToDataLayer(_param));
-		_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).Cast<IMembership_biz>().ToList();
+		_parts = _dl_parts.Select(p => MembershipTranslator.TranslateFromDataLayer(p)).ToList();
 		return _parts;
 	}
 

@@ -55,7 +55,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 case "GetAll":
                     _data = _ctl.OAuthMembership_GetAll(OAuthMembershipTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).Cast<IOAuthMembership_biz>().ToList<IOAuthMembership_biz>();
+                    _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).ToList<IOAuthMembership_biz>();
 
                     return _list;
                  // Fetches the memberships that belong to the parent user profile identified by
@@ -63,7 +63,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                  case "UserProfile_OAuthMembership_ByParent":
                     _data = _ctl.UserProfile_OAuthMembership_ByParent(OAuthMembershipTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).Cast<IOAuthMembership_biz>().ToList<IOAuthMembership_biz>();
+                    _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).ToList<IOAuthMembership_biz>();
 
                     return _list;    
 
@@ -89,7 +89,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 
             // Cast is needed because the translator's return type is widened to the business
             // interface before ToList.
-            _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).Cast<IOAuthMembership_biz>().ToList<IOAuthMembership_biz>();
+            _list = _data.Select(p => OAuthMembershipTranslator.TranslateFromDataLayer(p)).ToList<IOAuthMembership_biz>();
 
             return _list;
                  

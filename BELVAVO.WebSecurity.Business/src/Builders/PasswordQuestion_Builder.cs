@@ -53,7 +53,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 case "GetAll":
                     _data = _ctl.PasswordQuestion_GetAll(PasswordQuestionTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => PasswordQuestionTranslator.TranslateFromDataLayer(p)).Cast<IPasswordQuestion_biz>().ToList<IPasswordQuestion_biz>();
+                    _list = _data.Select(p => PasswordQuestionTranslator.TranslateFromDataLayer(p)).ToList<IPasswordQuestion_biz>();
 
                     return _list;
 
@@ -76,7 +76,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             
             _data = _ctl.PasswordQuestion_Search(PasswordQuestionTranslator.TranslateSearchToDataLayer(_param));
 
-            _list = _data.Select(p => PasswordQuestionTranslator.TranslateFromDataLayer(p)).Cast<IPasswordQuestion_biz>().ToList<IPasswordQuestion_biz>();
+            _list = _data.Select(p => PasswordQuestionTranslator.TranslateFromDataLayer(p)).ToList<IPasswordQuestion_biz>();
 
             return _list;
                  

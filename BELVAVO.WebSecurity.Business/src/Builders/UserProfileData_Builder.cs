@@ -53,7 +53,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 case "GetAll":
                     _data = _ctl.UserProfileData_GetAll(UserProfileDataTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IUserProfileData_biz>().ToList<IUserProfileData_biz>();
+                    _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).ToList<IUserProfileData_biz>();
 
                     return _list;
                  // Returns the profile data rows that belong to the parent user profile identified
@@ -61,7 +61,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                  case "UserProfile_UserProfileData_ByParent":
                     _data = _ctl.UserProfile_UserProfileData_ByParent(UserProfileDataTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IUserProfileData_biz>().ToList<IUserProfileData_biz>();
+                    _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).ToList<IUserProfileData_biz>();
 
                     return _list;    
 
@@ -84,7 +84,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             
             _data = _ctl.UserProfileData_Search(UserProfileDataTranslator.TranslateSearchToDataLayer(_param));
 
-            _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).Cast<IUserProfileData_biz>().ToList<IUserProfileData_biz>();
+            _list = _data.Select(p => UserProfileDataTranslator.TranslateFromDataLayer(p)).ToList<IUserProfileData_biz>();
 
             return _list;
                  

@@ -53,7 +53,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 case "GetAll":
                     _data = _ctl.UserProfile_GetAll(UserProfileTranslator.TranslateToDataLayer(_param));
 
-                    _list = _data.Select(p => UserProfileTranslator.TranslateFromDataLayer(p)).Cast<IUserProfile_biz>().ToList<IUserProfile_biz>();
+                    _list = _data.Select(p => UserProfileTranslator.TranslateFromDataLayer(p)).ToList<IUserProfile_biz>();
 
                     return _list;
 
@@ -75,7 +75,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             
             _data = _ctl.UserProfile_Search(UserProfileTranslator.TranslateSearchToDataLayer(_param));
 
-            _list = _data.Select(p => UserProfileTranslator.TranslateFromDataLayer(p)).Cast<IUserProfile_biz>().ToList<IUserProfile_biz>();
+            _list = _data.Select(p => UserProfileTranslator.TranslateFromDataLayer(p)).ToList<IUserProfile_biz>();
 
             return _list;
                  

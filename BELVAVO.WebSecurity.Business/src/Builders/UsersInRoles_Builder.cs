@@ -45,15 +45,15 @@ namespace BELVAVO.WebSecurity.Business.Builders
                         // Each data row is translated separately, so the result keeps the
                         // controller's order and length, and an empty data list gives an empty
                         // result.
-                        _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).Cast<IUsersInRoles_biz>().ToList();
+                        _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).ToList();
 						return _to_return;
 					case "UserProfile_UsersInRoles_ByParent":
 						_UsersInRoles = _controller.UserProfile_UsersInRoles_ByParent(UsersInRolesTranslator.TranslateToDataLayer(_param));
-                        _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).Cast<IUsersInRoles_biz>().ToList();
+                        _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).ToList();
 						return _to_return;
 					case "ApplicationRoles_UsersInRoles_ByParent":
 						  _UsersInRoles = _controller.ApplicationRoles_UsersInRoles_ByParent(UsersInRolesTranslator.TranslateToDataLayer(_param));
-                          _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).Cast<IUsersInRoles_biz>().ToList();
+                          _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).ToList();
 						   return _to_return;
 				}
 			return _to_return;
@@ -71,7 +71,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
 			List<IUsersInRoles> _UsersInRoles = new List<IUsersInRoles>();
 			
 			_UsersInRoles = _controller.UsersInRoles_Search(UsersInRolesTranslator.TranslateSearchToDataLayer(_param));
-            _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).Cast<IUsersInRoles_biz>().ToList();
+            _to_return = _UsersInRoles.Select(p => UsersInRolesTranslator.TranslateFromDataLayer(p)).ToList();
 			return _to_return;
 		}
 

@@ -545,8 +545,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow dataRow in dataTable.Rows)
 					{
-						IApplication _Application = new Application();
-						_Application = TranslateApplicationFromDb(dataRow);
+						IApplication _Application = TranslateApplicationFromDb(dataRow);
 						_Application.TotalRows = Convert.ToInt32(paramTotalRows.Value);
 						_Applications.Add(_Application);
 					}

@@ -521,10 +521,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow _dr in _dt.Rows)
                     {
-                        // The new instance is replaced at once by the translated one. Only the
-                        // translated entity is added to the list.
-                        IApplicationProfileData _genE = new Entities.ApplicationProfileData();
-                        _genE = TranslateApplicationProfileDataFromDb(_dr);
+                        IApplicationProfileData _genE = TranslateApplicationProfileDataFromDb(_dr);
                         _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
 			           _genEList.Add(_genE);
                     }
@@ -598,8 +595,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow _dr in _dt.Rows)
                     {
-                        IApplicationProfileData _genE = new Entities.ApplicationProfileData();
-                        _genE = TranslateApplicationProfileDataFromDb(_dr);
+                        IApplicationProfileData _genE = TranslateApplicationProfileDataFromDb(_dr);
                        _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
 			           _genEList.Add(_genE);
                     }

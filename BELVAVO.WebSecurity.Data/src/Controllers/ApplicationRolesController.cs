@@ -603,9 +603,6 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow dr in dt.Rows)
 					{
-						// This object is replaced at once by the one the translator creates, so
-						// only the translator's instance reaches the list.
-						_ApplicationRoles = new Entities.ApplicationRoles();
 						_ApplicationRoles = TranslateApplicationRolesFromDb(dr);
 						_ApplicationRoles.TotalRows = Convert.ToInt32(_ParamTotalRows.Value);
 						_ListApplicationRoles.Add(_ApplicationRoles);
@@ -698,7 +695,6 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow dr in dt.Rows)
 					{
-						_ApplicationRoles = new Entities.ApplicationRoles();
 						_ApplicationRoles = TranslateApplicationRolesFromDb(dr);
 						_ApplicationRoles.TotalRows = Convert.ToInt32(_ParamTotalRows.Value);
 						_ListApplicationRoles.Add(_ApplicationRoles);

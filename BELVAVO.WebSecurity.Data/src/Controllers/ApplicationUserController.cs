@@ -543,8 +543,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        IApplicationUser tempIApplicationUser = new ApplicationUser();
-                        tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+                        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
                         tempIApplicationUser.TotalRows = Convert.ToInt32(parameter5.Value);
                         tempListIApplicationUser.Add(tempIApplicationUser);
                     }
@@ -624,8 +623,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 			        {
 				        foreach (DataRow dr in dt.Rows) 
 				        {
-					        IApplicationUser tempIApplicationUser = new ApplicationUser();
-					        tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+					        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
 					        // Each row is stamped with the pre-paging total from the procedure's
 					        // TotalRows output.
 					        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter6.Value);
@@ -706,8 +704,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 			        {
 				        foreach (DataRow dr in dt.Rows) 
 				        {
-					        IApplicationUser tempIApplicationUser = new ApplicationUser();
-					        tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+					        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
 					        // As in the UserId variant, every row holds the same total. An empty
 					        // page returns an empty list and no count.
 					        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter6.Value);

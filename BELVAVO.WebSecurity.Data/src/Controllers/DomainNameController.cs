@@ -470,10 +470,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 List<IDomainName> DomainNameSearch = new List<IDomainName>();
                 foreach (DataTable dt in ds.Tables) {
                     foreach (DataRow dr in dt.Rows) {
-                        // The DomainName created here is replaced at once by the translator's
-                        // result.
-                        IDomainName DomainNameItem = new DomainName();
-                        DomainNameItem = TranslateDomainNameFromDb(dr);
+                        IDomainName DomainNameItem = TranslateDomainNameFromDb(dr);
                         DomainNameItem.TotalRows = Convert.ToInt32(parmTotalRows.Value);
                         DomainNameSearch.Add(DomainNameItem);
                     }

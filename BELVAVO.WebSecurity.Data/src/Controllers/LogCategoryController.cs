@@ -522,10 +522,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILogCategory Translated = new LogCategory();
                         // Search results are translated with the full translator and carry the
                         // TotalRows paging total.
-                        Translated = TranslateLogCategoryFromDb(dr);
+                        ILogCategory Translated = TranslateLogCategoryFromDb(dr);
                         Translated.TotalRows = Convert.ToInt32(totalRows.Value);
                         Results.Add(Translated);
                     }

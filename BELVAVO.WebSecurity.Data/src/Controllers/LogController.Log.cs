@@ -477,10 +477,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILog _theRow = new Log();
                         // Rows go through the full mapping, so the search procedure must return
                         // every column, TS included. TotalRows is copied onto these rows.
-                        _theRow = TranslateLogFromDb(dr);
+                        ILog _theRow = TranslateLogFromDb(dr);
                         _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
                         _returnValue.Add(_theRow);
                     }
@@ -554,8 +553,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILog _theRow = new Log();
-                        _theRow = TranslateLogFromDb(dr);
+                        ILog _theRow = TranslateLogFromDb(dr);
                         _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
                         _returnValue.Add(_theRow);
                     }
@@ -630,8 +628,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILog _theRow = new Log();
-                        _theRow = TranslateLogFromDb(dr);
+                        ILog _theRow = TranslateLogFromDb(dr);
                         _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
                         _returnValue.Add(_theRow);
                     }

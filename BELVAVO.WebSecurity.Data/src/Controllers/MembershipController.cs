@@ -954,10 +954,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow row in table.Rows)
                     {
-                        IMembership membership = new Membership();
                         // The full mapper is used, so the search result must return every column
                         // it reads, including TS. TotalRows comes from the TotalRows output.
-                        membership = TranslateMembershipFromDb(row);
+                        IMembership membership = TranslateMembershipFromDb(row);
                         membership.TotalRows = Convert.ToInt32(TotalRowsParm.Value);
 
                         list.Add(membership);
@@ -1047,8 +1046,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow row in table.Rows)
                     {
-                        IMembership membership = new Membership();
-                        membership = TranslateMembershipFromDb(row);
+                        IMembership membership = TranslateMembershipFromDb(row);
                         // As in GetAll, each entry carries the total from the TotalRows output.
                         membership.TotalRows = Convert.ToInt32(TotalRowsParm.Value);
 
@@ -1135,8 +1133,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow row in table.Rows)
                     {
-                        IMembership membership = new Membership();
-                        membership = TranslateMembershipFromDb(row);
+                        IMembership membership = TranslateMembershipFromDb(row);
                         // Each entry carries the total from the TotalRows output, the same as in
                         // the other paged lists.
                         membership.TotalRows = Convert.ToInt32(TotalRowsParm.Value);

@@ -543,9 +543,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow _row in _table.Rows)
 					{
-						IOAuthMembership _newOAuthMembership = new OAuthMembership();
 						// As in GetAll and ByParent, search items receive TotalRows.
-						_newOAuthMembership = TranslateOAuthMembershipFromDb(_row);
+						IOAuthMembership _newOAuthMembership = TranslateOAuthMembershipFromDb(_row);
 						_newOAuthMembership.TotalRows = Convert.ToInt32(param_totalrows.Value);
 						_return_list.Add(_newOAuthMembership);
 					}
@@ -610,8 +609,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow _row in _table.Rows)
 					{
-						IOAuthMembership _newOAuthMembership = new OAuthMembership();
-						_newOAuthMembership = TranslateOAuthMembershipFromDb(_row);
+						IOAuthMembership _newOAuthMembership = TranslateOAuthMembershipFromDb(_row);
 						_newOAuthMembership.TotalRows = Convert.ToInt32(param_totalrows.Value);
 						_return_list.Add(_newOAuthMembership);
 					}

@@ -548,11 +548,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow _row in _table.Rows)
                     {
-                        // Each row gets its own instance, so the items in the list share no state.
-                        IPasswordQuestion _passwordquestion2 = new PasswordQuestion();
                         // Rows are mapped with the full translator, so the search result set must
                         // include every column that translator reads, including a non-NULL TS.
-                        _passwordquestion2 = TranslatePasswordQuestionFromDb(_row);
+                        IPasswordQuestion _passwordquestion2 = TranslatePasswordQuestionFromDb(_row);
                         _passwordquestion2.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
                         _rval.Add(_passwordquestion2);
                     }

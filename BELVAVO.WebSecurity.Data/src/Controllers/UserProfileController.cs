@@ -311,75 +311,75 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
                 // UserId is an output here. After execution its Value holds the new record's key,
                 // which is read back below.
-                SqlParameter UserId = (SqlParameter)DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter UserId = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Output, 4);
                 UserId.Value = _userprofile.UserId;
                 cmd.Parameters.Add(UserId);
 
-                SqlParameter UserName = (SqlParameter)DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
+                SqlParameter UserName = DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
                 UserName.Value = _userprofile.UserName;
                 cmd.Parameters.Add(UserName);
 
-                SqlParameter CreatedBy = (SqlParameter)DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                SqlParameter CreatedBy = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
                 CreatedBy.Value = _userprofile.CreatedBy;
                 cmd.Parameters.Add(CreatedBy);
 
                 // For fixed-length types such as DateTime and Bit, SqlClient derives the wire size
                 // from the type, so the size given here has no effect.
-                SqlParameter CreatedDt = (SqlParameter)DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                SqlParameter CreatedDt = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
                 CreatedDt.Value = _userprofile.CreatedDt;
                 cmd.Parameters.Add(CreatedDt);
 
-                SqlParameter ModifiedBy = (SqlParameter)DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                SqlParameter ModifiedBy = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
                 ModifiedBy.Value = _userprofile.ModifiedBy;
                 cmd.Parameters.Add(ModifiedBy);
 
-                SqlParameter ModifiedDt = (SqlParameter)DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                SqlParameter ModifiedDt = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
                 ModifiedDt.Value = _userprofile.ModifiedDt;
                 cmd.Parameters.Add(ModifiedDt);
 
-                SqlParameter IsActive = (SqlParameter)DataHelpers.GetParameter("IsActive", SqlDbType.Bit, ParameterDirection.Input, 1);
+                SqlParameter IsActive = DataHelpers.GetParameter("IsActive", SqlDbType.Bit, ParameterDirection.Input, 1);
                 IsActive.Value = _userprofile.IsActive;
                 cmd.Parameters.Add(IsActive);
 
-                SqlParameter FirstName = (SqlParameter)DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter FirstName = DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 FirstName.Value = _userprofile.FirstName;
                 cmd.Parameters.Add(FirstName);
 
-                SqlParameter LastName = (SqlParameter)DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter LastName = DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 LastName.Value = _userprofile.LastName;
                 cmd.Parameters.Add(LastName);
 
-                SqlParameter Address = (SqlParameter)DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
+                SqlParameter Address = DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
                 Address.Value = _userprofile.Address;
                 cmd.Parameters.Add(Address);
 
-                SqlParameter City = (SqlParameter)DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter City = DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 City.Value = _userprofile.City;
                 cmd.Parameters.Add(City);
 
-                SqlParameter Region = (SqlParameter)DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter Region = DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 Region.Value = _userprofile.Region;
                 cmd.Parameters.Add(Region);
 
-                SqlParameter PostalCode = (SqlParameter)DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter PostalCode = DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 PostalCode.Value = _userprofile.PostalCode;
                 cmd.Parameters.Add(PostalCode);
 
-                SqlParameter OfficePhone = (SqlParameter)DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter OfficePhone = DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 OfficePhone.Value = _userprofile.OfficePhone;
                 cmd.Parameters.Add(OfficePhone);
 
-                SqlParameter CellPhone = (SqlParameter)DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter CellPhone = DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 CellPhone.Value = _userprofile.CellPhone;
                 cmd.Parameters.Add(CellPhone);
 
-                SqlParameter Title = (SqlParameter)DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
+                SqlParameter Title = DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
                 Title.Value = _userprofile.Title;
                 cmd.Parameters.Add(Title);
 
                 // The procedure must assign RowsAffected. If it stays DBNull, Convert.ToInt32
                 // throws when it is read below.
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 // Output parameter values are only filled in once the call completes, so they must
@@ -437,77 +437,77 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             try
             {
                 
-                SqlParameter UserId = (SqlParameter)DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter UserId = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
                 UserId.Value = _userprofile.UserId;
                 cmd.Parameters.Add(UserId);
 
-                SqlParameter UserName = (SqlParameter)DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
+                SqlParameter UserName = DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
                 UserName.Value = _userprofile.UserName;
                 cmd.Parameters.Add(UserName);
 
                 // TS sends back the rowversion bytes taken from the row when it was read, so the
                 // procedure receives the version the caller saw. Timestamp is 8 bytes.
-                SqlParameter TS = (SqlParameter)DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
+                SqlParameter TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                 TS.Value = _userprofile.TS;
                 cmd.Parameters.Add(TS);
 
-                SqlParameter CreatedBy = (SqlParameter)DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                SqlParameter CreatedBy = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
                 CreatedBy.Value = _userprofile.CreatedBy;
                 cmd.Parameters.Add(CreatedBy);
 
-                SqlParameter CreatedDt = (SqlParameter)DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                SqlParameter CreatedDt = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
                 CreatedDt.Value = _userprofile.CreatedDt;
                 cmd.Parameters.Add(CreatedDt);
 
-                SqlParameter ModifiedBy = (SqlParameter)DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                SqlParameter ModifiedBy = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
                 ModifiedBy.Value = _userprofile.ModifiedBy;
                 cmd.Parameters.Add(ModifiedBy);
 
-                SqlParameter ModifiedDt = (SqlParameter)DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                SqlParameter ModifiedDt = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
                 ModifiedDt.Value = _userprofile.ModifiedDt;
                 cmd.Parameters.Add(ModifiedDt);
 
-                SqlParameter IsActive = (SqlParameter)DataHelpers.GetParameter("IsActive", SqlDbType.Bit, ParameterDirection.Input, 1);
+                SqlParameter IsActive = DataHelpers.GetParameter("IsActive", SqlDbType.Bit, ParameterDirection.Input, 1);
                 IsActive.Value = _userprofile.IsActive;
                 cmd.Parameters.Add(IsActive);
 
-                SqlParameter FirstName = (SqlParameter)DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter FirstName = DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 FirstName.Value = _userprofile.FirstName;
                 cmd.Parameters.Add(FirstName);
 
-                SqlParameter LastName = (SqlParameter)DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter LastName = DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 LastName.Value = _userprofile.LastName;
                 cmd.Parameters.Add(LastName);
 
-                SqlParameter Address = (SqlParameter)DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
+                SqlParameter Address = DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
                 Address.Value = _userprofile.Address;
                 cmd.Parameters.Add(Address);
 
-                SqlParameter City = (SqlParameter)DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter City = DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 City.Value = _userprofile.City;
                 cmd.Parameters.Add(City);
 
-                SqlParameter Region = (SqlParameter)DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter Region = DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 Region.Value = _userprofile.Region;
                 cmd.Parameters.Add(Region);
 
-                SqlParameter PostalCode = (SqlParameter)DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter PostalCode = DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 PostalCode.Value = _userprofile.PostalCode;
                 cmd.Parameters.Add(PostalCode);
 
-                SqlParameter OfficePhone = (SqlParameter)DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter OfficePhone = DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 OfficePhone.Value = _userprofile.OfficePhone;
                 cmd.Parameters.Add(OfficePhone);
 
-                SqlParameter CellPhone = (SqlParameter)DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter CellPhone = DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 CellPhone.Value = _userprofile.CellPhone;
                 cmd.Parameters.Add(CellPhone);
 
-                SqlParameter Title = (SqlParameter)DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
+                SqlParameter Title = DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
                 Title.Value = _userprofile.Title;
                 cmd.Parameters.Add(Title);
 
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 int returnValue = cmd.ExecuteNonQuery();
@@ -559,16 +559,16 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             try
             {
                 
-                SqlParameter UserId = (SqlParameter)DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter UserId = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
                 UserId.Value = _userprofile.UserId;
                 cmd.Parameters.Add(UserId);
 
-                SqlParameter TS = (SqlParameter)DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
+                SqlParameter TS = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
                 TS.Value = _userprofile.TS;
                 cmd.Parameters.Add(TS);
 
 
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 int returnValue = cmd.ExecuteNonQuery();
@@ -613,13 +613,13 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             try
             {
                 
-                SqlParameter UserId = (SqlParameter)DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter UserId = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
                 UserId.Value = _userprofile.UserId;
                 cmd.Parameters.Add(UserId);
 
                 // The RowsAffected output is copied into TotalRows on the returned profile, but
                 // only when a row was found.
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 DataSet ds = new DataSet();
@@ -675,26 +675,26 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             try
             {
                 
-                SqlParameter PageSize = (SqlParameter)DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter PageSize = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
                 PageSize.Value = _userprofile.PageSize;
                 cmd.Parameters.Add(PageSize);
 
-                SqlParameter PageNumber = (SqlParameter)DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter PageNumber = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
                 PageNumber.Value = _userprofile.PageNumber;
                 cmd.Parameters.Add(PageNumber);
 
-                SqlParameter SortColumn = (SqlParameter)DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter SortColumn = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 SortColumn.Value = _userprofile.SortColumn;
                 cmd.Parameters.Add(SortColumn);
 
-                SqlParameter SortType = (SqlParameter)DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                SqlParameter SortType = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
                 SortType.Value = _userprofile.SortType;
                 cmd.Parameters.Add(SortType);
 
-                SqlParameter TotalRows = (SqlParameter)DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter TotalRows = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
                 cmd.Parameters.Add(TotalRows);
 
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 DataSet ds = new DataSet();
@@ -759,67 +759,67 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             try
             {
                 
-                SqlParameter UserName = (SqlParameter)DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
+                SqlParameter UserName = DataHelpers.GetParameter("UserName", SqlDbType.NVarChar, ParameterDirection.Input, 30);
                 UserName.Value = _userprofile.UserName;
                 cmd.Parameters.Add(UserName);
 
-                SqlParameter FirstName = (SqlParameter)DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter FirstName = DataHelpers.GetParameter("FirstName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 FirstName.Value = _userprofile.FirstName;
                 cmd.Parameters.Add(FirstName);
 
-                SqlParameter LastName = (SqlParameter)DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter LastName = DataHelpers.GetParameter("LastName", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 LastName.Value = _userprofile.LastName;
                 cmd.Parameters.Add(LastName);
 
-                SqlParameter Address = (SqlParameter)DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
+                SqlParameter Address = DataHelpers.GetParameter("Address", SqlDbType.NVarChar, ParameterDirection.Input, 250);
                 Address.Value = _userprofile.Address;
                 cmd.Parameters.Add(Address);
 
-                SqlParameter City = (SqlParameter)DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter City = DataHelpers.GetParameter("City", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 City.Value = _userprofile.City;
                 cmd.Parameters.Add(City);
 
-                SqlParameter Region = (SqlParameter)DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter Region = DataHelpers.GetParameter("Region", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 Region.Value = _userprofile.Region;
                 cmd.Parameters.Add(Region);
 
-                SqlParameter PostalCode = (SqlParameter)DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter PostalCode = DataHelpers.GetParameter("PostalCode", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 PostalCode.Value = _userprofile.PostalCode;
                 cmd.Parameters.Add(PostalCode);
 
-                SqlParameter OfficePhone = (SqlParameter)DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter OfficePhone = DataHelpers.GetParameter("OfficePhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 OfficePhone.Value = _userprofile.OfficePhone;
                 cmd.Parameters.Add(OfficePhone);
 
-                SqlParameter CellPhone = (SqlParameter)DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
+                SqlParameter CellPhone = DataHelpers.GetParameter("CellPhone", SqlDbType.NVarChar, ParameterDirection.Input, 25);
                 CellPhone.Value = _userprofile.CellPhone;
                 cmd.Parameters.Add(CellPhone);
 
-                SqlParameter Title = (SqlParameter)DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
+                SqlParameter Title = DataHelpers.GetParameter("Title", SqlDbType.NVarChar, ParameterDirection.Input, 100);
                 Title.Value = _userprofile.Title;
                 cmd.Parameters.Add(Title);
 
-                SqlParameter PageSize = (SqlParameter)DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter PageSize = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
                 PageSize.Value = _userprofile.PageSize;
                 cmd.Parameters.Add(PageSize);
 
-                SqlParameter PageNumber = (SqlParameter)DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                SqlParameter PageNumber = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
                 PageNumber.Value = _userprofile.PageNumber;
                 cmd.Parameters.Add(PageNumber);
 
-                SqlParameter SortColumn = (SqlParameter)DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                SqlParameter SortColumn = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
                 SortColumn.Value = _userprofile.SortColumn;
                 cmd.Parameters.Add(SortColumn);
 
-                SqlParameter SortType = (SqlParameter)DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                SqlParameter SortType = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
                 SortType.Value = _userprofile.SortType;
                 cmd.Parameters.Add(SortType);
 
                 // TotalRows is requested and copied onto the returned entries.
-                SqlParameter TotalRows = (SqlParameter)DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter TotalRows = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
                 cmd.Parameters.Add(TotalRows);
 
-                SqlParameter Return_RowsAffectedParm = (SqlParameter)DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                SqlParameter Return_RowsAffectedParm = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
 		cmd.Parameters.Add(Return_RowsAffectedParm);
 
                 DataSet ds = new DataSet();
@@ -837,10 +837,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow row in tbl.Rows)
                     {
-                        // This new entity is immediately replaced by the translated one on the
-                        // next line.
-                        IUserProfile UserProfile = new Entities.UserProfile();
-                        UserProfile = TranslateUserProfileFromDb(row);
+                        IUserProfile UserProfile = TranslateUserProfileFromDb(row);
                         UserProfile.TotalRows = Convert.ToInt32(TotalRows.Value);
                         UserProfileList.Add(UserProfile);
                     }

@@ -362,11 +362,11 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 	  			// A fresh, default entity is returned when no row comes back, so callers get a
 	  			// non-null object. They should test its UserProfileDataID rather than compare
 	  			// against null.
-	  			UserProfileData _results = new UserProfileData();
+	  			IUserProfileData _results = new UserProfileData();
 	    		if(_query_results.Tables.Count > 0 && _query_results.Tables[0].Rows.Count > 0)
 	    		{
 		    		// Only the first row of the first table is used. Any further rows are dropped.
-		    		_results = (UserProfileData)TranslateUserProfileDataFromDb (_query_results.Tables[0].Rows[0]);
+		    		_results = TranslateUserProfileDataFromDb (_query_results.Tables[0].Rows[0]);
                     // TotalRows is set only when a row was found. Otherwise it keeps the
                     // constructor default.
                     _results.TotalRows = _return_rowsaffectd;
@@ -435,7 +435,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 	  			_adapter.Fill(_query_results);
 	  			int _return_rowsaffectd = Convert.ToInt32 (_rowsaffected_.Value);
        				List<IUserProfileData> _results = new List<IUserProfileData>();
-		    		UserProfileData _userprofiledataRow = new UserProfileData();
+		    		IUserProfileData _userprofiledataRow = new UserProfileData();
 
 				// Rows from every result set the procedure returns are merged into one list, in
 				// table order.
@@ -443,7 +443,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				{
 					foreach (DataRow _userprofiledata_row in _data_row.Rows) 
 					{
-						_userprofiledataRow = (UserProfileData)TranslateUserProfileDataFromDb (_userprofiledata_row);
+						_userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
                         // The same total is copied onto every row, so a caller can read it from
                         // any element. With an empty page there is no element to read it from.
                         _userprofiledataRow.TotalRows = Convert.ToInt32(_totalrows_.Value);
@@ -529,8 +529,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 			    		foreach (DataRow _userprofiledata_row in _data_row.Rows) 
 			    		{
 			    			// As in GetAll and ByParent, TotalRows is copied onto every result.
-			    			UserProfileData _userprofiledataRow = new UserProfileData();
-				    		_userprofiledataRow = (UserProfileData) TranslateUserProfileDataFromDb (_userprofiledata_row);
+			    			IUserProfileData _userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
 				    		_userprofiledataRow.TotalRows = Convert.ToInt32(_totalrows_.Value);
 				       		_results.Add (_userprofiledataRow);
 				   		}
@@ -608,8 +607,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		    		{
 			    		foreach (DataRow _userprofiledata_row in _data_row.Rows) 
 			    		{
-			    			UserProfileData _userprofiledataRow = new UserProfileData();
-				    		_userprofiledataRow = (UserProfileData) TranslateUserProfileDataFromDb (_userprofiledata_row);
+			    			IUserProfileData _userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
                             // As in GetAll, every row carries the full count for this user, not
                             // the page count.
                             _userprofiledataRow.TotalRows = Convert.ToInt32(_totalrows_.Value);

@@ -490,8 +490,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        IUsersInRoles usersinroles = new UsersInRoles();
-                        usersinroles = TranslateUsersInRolesFromDb(dr);
+                        IUsersInRoles usersinroles = TranslateUsersInRolesFromDb(dr);
                         usersinroles.TotalRows = Convert.ToInt32(pTotalRows.Value);
                         lstUsersInRoles.Add(usersinroles);
                     }
@@ -566,8 +565,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         {
                             foreach (DataRow dr in dt.Rows)
                             {
-                                IUsersInRoles usersinroles = new UsersInRoles();
-                                usersinroles = TranslateUsersInRolesFromDb(dr);
+                                IUsersInRoles usersinroles = TranslateUsersInRolesFromDb(dr);
                                 // The paged total is copied onto each row, as in GetAll.
                                 usersinroles.TotalRows = Convert.ToInt32(pTotalRows.Value);
                                 lstUsersInRoles.Add(usersinroles);
@@ -643,8 +641,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                         {
                             foreach (DataRow dr in dt.Rows)
                             {
-                                IUsersInRoles usersinroles = new UsersInRoles();
-                                usersinroles = TranslateUsersInRolesFromDb(dr);
+                                IUsersInRoles usersinroles = TranslateUsersInRolesFromDb(dr);
                                 // The paged total is copied onto each row. It is converted only
                                 // when at least one row exists.
                                 usersinroles.TotalRows = Convert.ToInt32(pTotalRows.Value);
