@@ -148,10 +148,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 				from s in t.ToList()
 				select new { Key = s.Key, Value = s.Value };
 
-			var results = query.Select(s => new { Key = s.Key, Value = s.Value });
-
 			var key =
-				from z in results
+				from z in query
 				where z.Key == "Return_Value"
 				select z;
 

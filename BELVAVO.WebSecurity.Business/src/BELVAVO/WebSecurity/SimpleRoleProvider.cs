@@ -159,13 +159,9 @@ namespace BELVAVO.WebSecurity
                         .Select(s => new { key = s.Key, value = s.Value });
 
 
-                    var newKeyStore = keyValuePairs
-                        .Select(s => new { key = s.key, value = s.value });
-
-
                     // The call's outcome is read from the "Return_Value" entry. If that entry is
                     // absent, FirstOrDefault gives 0, which the check below treats as failure.
-                    int status = newKeyStore
+                    int status = keyValuePairs
                         .Where(z => z.key == "Return_Value")
                         .Select(m => m.value)
                         .FirstOrDefault();
@@ -223,11 +219,7 @@ namespace BELVAVO.WebSecurity
                     .Select(s => new { key = s.Key, value = s.Value });
 
 
-            var newKeyStore = keyValuePairs
-                .Select(s => new { key = s.key, value = s.value });
-
-
-            int status = newKeyStore
+            int status = keyValuePairs
                 .Where(z => z.key == "Return_Value")
                 .Select(m => m.value)
                 .FirstOrDefault();
@@ -273,11 +265,7 @@ namespace BELVAVO.WebSecurity
                        .Select(s => new { key = s.Key, value = s.Value });
 
 
-                    var onenewKeyStore = onekeyValuePairs
-                        .Select(s => new { key = s.key, value = s.value });
-
-
-                    int onestatus = onenewKeyStore
+                    int onestatus = onekeyValuePairs
                         .Where(z => z.key == "Return_Value")
                         .Select(m => m.value)
                         .FirstOrDefault();
@@ -300,11 +288,7 @@ namespace BELVAVO.WebSecurity
             .Select(s => new { key = s.Key, value = s.Value });
 
 
-            var newKeyStore = keyValuePairs
-                .Select(s => new { key = s.key, value = s.value });
-
-
-            int status = newKeyStore
+            int status = keyValuePairs
                 .Where(z => z.key == "Return_Value")
                 .Select(m => m.value)
                 .FirstOrDefault();
@@ -488,11 +472,7 @@ namespace BELVAVO.WebSecurity
                            .Select(s => new { key = s.Key, value = s.Value });
 
 
-                        var newKeyStore = keyValuePairs
-                            .Select(s => new { key = s.key, value = s.value });
-
-
-                        int status = newKeyStore
+                        int status = keyValuePairs
                             .Where(z => z.key == "Return_Value")
                             .Select(m => m.value)
                             .FirstOrDefault();
