@@ -30,86 +30,86 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
         private IApplicationUser TranslateApplicationUserFromDb(DataRow _translateFrom)
         {
-            IApplicationUser temp = new ApplicationUser();
+            IApplicationUser _translateTo = new ApplicationUser();
 
             // The entity starts in the None action state. Callers get a plain read, not something
             // marked for insert or update.
-            temp.Action = MyEnum.Actions.None.ToString();
+            _translateTo.Action = MyEnum.Actions.None.ToString();
             // DataRow indexers return DBNull rather than null for SQL NULL. DBNull.ToString() is
             // empty, so the length test is what routes NULL columns to the fallback value.
             if ((_translateFrom["ApplicationUserID"] != null) && (_translateFrom["ApplicationUserID"].ToString().Length > 0))
             {
-                temp.ApplicationUserID = Convert.ToInt32(_translateFrom["ApplicationUserID"]);
+                _translateTo.ApplicationUserID = Convert.ToInt32(_translateFrom["ApplicationUserID"]);
             }
             else
             {
                 // Integer keys fall back to -1 for NULL. Callers can tell -1 apart from any
                 // identity value, which starts at 1 or above.
-                temp.ApplicationUserID = Convert.ToInt32("-1");
+                _translateTo.ApplicationUserID = Convert.ToInt32("-1");
             }
 
             // TS has no NULL fallback. The column must exist and hold a byte array, or this cast
             // throws. The same bytes are sent back as the Timestamp parameter by Modify and
             // Remove.
-            temp.TS = (Byte[])_translateFrom["TS"];
+            _translateTo.TS = (Byte[])_translateFrom["TS"];
             if ((_translateFrom["CreatedBy"] != null) && (_translateFrom["CreatedBy"].ToString().Length > 0))
             {
-                temp.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
+                _translateTo.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
             }
             else
             {
-                temp.CreatedBy = string.Empty;
+                _translateTo.CreatedBy = string.Empty;
             }
 
             if ((_translateFrom["CreatedDt"] != null) && (_translateFrom["CreatedDt"].ToString().Length > 0))
             {
-                temp.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
+                _translateTo.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
             }
             else
             {
                 // For a NULL date the fallback is 1 January 1753, the earliest value SQL Server's
                 // datetime type can store. Writing the entity back therefore never fails on range.
                 // Day and month are both 01, so the parse gives the same date under any culture.
-                temp.CreatedDt = Convert.ToDateTime("01/01/1753");
+                _translateTo.CreatedDt = Convert.ToDateTime("01/01/1753");
             }
 
             if ((_translateFrom["ModifiedBy"] != null) && (_translateFrom["ModifiedBy"].ToString().Length > 0))
             {
-                temp.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
+                _translateTo.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
             }
             else
             {
-                temp.ModifiedBy = string.Empty;
+                _translateTo.ModifiedBy = string.Empty;
             }
 
             if ((_translateFrom["ModifiedDt"] != null) && (_translateFrom["ModifiedDt"].ToString().Length > 0))
             {
-                temp.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
+                _translateTo.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
             }
             else
             {
-                temp.ModifiedDt = Convert.ToDateTime("01/01/1753");
+                _translateTo.ModifiedDt = Convert.ToDateTime("01/01/1753");
             }
 
             if ((_translateFrom["UserId"] != null) && (_translateFrom["UserId"].ToString().Length > 0))
             {
-                temp.UserId = Convert.ToInt32(_translateFrom["UserId"]);
+                _translateTo.UserId = Convert.ToInt32(_translateFrom["UserId"]);
             }
             else
             {
-                temp.UserId = Convert.ToInt32("-1");
+                _translateTo.UserId = Convert.ToInt32("-1");
             }
 
             if ((_translateFrom["ApplicationID"] != null) && (_translateFrom["ApplicationID"].ToString().Length > 0))
             {
-                temp.ApplicationID = Convert.ToInt32(_translateFrom["ApplicationID"]);
+                _translateTo.ApplicationID = Convert.ToInt32(_translateFrom["ApplicationID"]);
             }
             else
             {
-                temp.ApplicationID = Convert.ToInt32("-1");
+                _translateTo.ApplicationID = Convert.ToInt32("-1");
             }
 
-            return temp;
+            return _translateTo;
         }
 
         /// <summary>
@@ -117,10 +117,10 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         private IApplicationUser TranslateSearchApplicationUserFromDb(DataRow _translateFrom)
         {
-            IApplicationUser temp = new ApplicationUser();
-            temp.Action = MyEnum.Actions.None.ToString();
+            IApplicationUser _translateTo = new ApplicationUser();
+            _translateTo.Action = MyEnum.Actions.None.ToString();
 
-            return temp;
+            return _translateTo;
         }
 
         #endregion End TransalteObjectFromDb Methods
@@ -132,7 +132,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public IDictionary<string, int> ApplicationUser_Add(IApplicationUser _applicationuser)
         {
-            IDictionary<string, int> tempIDictionary = new Dictionary<string, int>();
+            IDictionary<string, int> returnValues = new Dictionary<string, int>();
             string connString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
             SqlConnection conn = new SqlConnection(connString);
             SqlCommand cmd = new SqlCommand("ApplicationUser_ins", conn);
@@ -144,59 +144,59 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 // ApplicationUserID is declared Output, so the new key comes back in this
                 // parameter after execution. The value assigned here is sent but does not decide
                 // the key.
-                SqlParameter parameter1 = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Output, 4);
-                parameter1.Value = _applicationuser.ApplicationUserID;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter applicationUserIDParam = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Output, 4);
+                applicationUserIDParam.Value = _applicationuser.ApplicationUserID;
+                cmd.Parameters.Add(applicationUserIDParam);
 
-                SqlParameter parameter3 = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
-                parameter3.Value = _applicationuser.CreatedBy;
-                cmd.Parameters.Add(parameter3);
+                SqlParameter createdByParam = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                createdByParam.Value = _applicationuser.CreatedBy;
+                cmd.Parameters.Add(createdByParam);
 
-                SqlParameter parameter4 = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
-                parameter4.Value = _applicationuser.CreatedDt;
-                cmd.Parameters.Add(parameter4);
+                SqlParameter createdDtParam = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                createdDtParam.Value = _applicationuser.CreatedDt;
+                cmd.Parameters.Add(createdDtParam);
 
-                SqlParameter parameter5 = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
-                parameter5.Value = _applicationuser.ModifiedBy;
-                cmd.Parameters.Add(parameter5);
+                SqlParameter modifiedByParam = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                modifiedByParam.Value = _applicationuser.ModifiedBy;
+                cmd.Parameters.Add(modifiedByParam);
 
-                SqlParameter parameter6 = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
-                parameter6.Value = _applicationuser.ModifiedDt;
-                cmd.Parameters.Add(parameter6);
+                SqlParameter modifiedDtParam = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                modifiedDtParam.Value = _applicationuser.ModifiedDt;
+                cmd.Parameters.Add(modifiedDtParam);
 
-                SqlParameter parameter7 = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter7.Value = _applicationuser.UserId;
-                cmd.Parameters.Add(parameter7);
+                SqlParameter userIdParam = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                userIdParam.Value = _applicationuser.UserId;
+                cmd.Parameters.Add(userIdParam);
 
-                SqlParameter parameter8 = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter8.Value = _applicationuser.ApplicationID;
-                cmd.Parameters.Add(parameter8);
+                SqlParameter applicationIDParam = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
+                applicationIDParam.Value = _applicationuser.ApplicationID;
+                cmd.Parameters.Add(applicationIDParam);
 
                 // RowsAffected is filled by the procedure and can only be read after
                 // ExecuteNonQuery has run.
-                SqlParameter parameter9 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter9);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 // ExecuteNonQuery returns the number of rows the batch reports as changed, not the
                 // procedure's RETURN code. If the procedure suppresses row counts, this value is
                 // -1.
                 var result = cmd.ExecuteNonQuery();
                 var resultKeyValue = new KeyValuePair<string, int>("Return_Value", result);
-                tempIDictionary.Add(resultKeyValue);
+                returnValues.Add(resultKeyValue);
 
                 // Convert.ToInt32 turns a DBNull output into 0. A procedure that never sets
                 // RowsAffected therefore shows up here as 0 rows.
-                int rowsAffected = Convert.ToInt32(parameter9.Value);
+                int rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
                 var rowsAffectedKeyValue = new KeyValuePair<string, int>("Rows_Affected", rowsAffected);
-                tempIDictionary.Add(rowsAffectedKeyValue);
+                returnValues.Add(rowsAffectedKeyValue);
 
                 // Read after execution. Before that the output parameter still holds the value
                 // assigned above.
-                int pkAdded = Convert.ToInt32(parameter1.Value);
+                int pkAdded = Convert.ToInt32(applicationUserIDParam.Value);
                 var pkAddedKeyValue = new KeyValuePair<string, int>("PKApplicationUserID", pkAdded);
-                tempIDictionary.Add(pkAddedKeyValue);
+                returnValues.Add(pkAddedKeyValue);
 
-                return tempIDictionary;
+                return returnValues;
             }
             catch (Exception ex)
             {
@@ -222,7 +222,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 	    /// </summary>
 	    public IDictionary<string, int> ApplicationUser_Modify(IApplicationUser _applicationuser)
         {
-            IDictionary<string, int> tempIDictionary = new Dictionary<string, int>();
+            IDictionary<string, int> returnValues = new Dictionary<string, int>();
             string connString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
             SqlConnection conn = new SqlConnection(connString);
             SqlCommand cmd = new SqlCommand("ApplicationUser_udt", conn);
@@ -233,58 +233,58 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             {
                 // The key is Input here. "PKApplicationUserID" in the result therefore just echoes
                 // the ID that was passed in.
-                SqlParameter parameter1 = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter1.Value = _applicationuser.ApplicationUserID;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter applicationUserIDParam = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
+                applicationUserIDParam.Value = _applicationuser.ApplicationUserID;
+                cmd.Parameters.Add(applicationUserIDParam);
 
                 // TS should be the value most recently read for this row, as set by
                 // TranslateApplicationUserFromDb. It is sent as an 8-byte Timestamp.
-                SqlParameter parameter2 = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
-                parameter2.Value = _applicationuser.TS;
-                cmd.Parameters.Add(parameter2);
+                SqlParameter tSParam = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
+                tSParam.Value = _applicationuser.TS;
+                cmd.Parameters.Add(tSParam);
 
-                SqlParameter parameter3 = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
-                parameter3.Value = _applicationuser.CreatedBy;
-                cmd.Parameters.Add(parameter3);
+                SqlParameter createdByParam = DataHelpers.GetParameter("CreatedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                createdByParam.Value = _applicationuser.CreatedBy;
+                cmd.Parameters.Add(createdByParam);
 
-                SqlParameter parameter4 = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
-                parameter4.Value = _applicationuser.CreatedDt;
-                cmd.Parameters.Add(parameter4);
+                SqlParameter createdDtParam = DataHelpers.GetParameter("CreatedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                createdDtParam.Value = _applicationuser.CreatedDt;
+                cmd.Parameters.Add(createdDtParam);
 
-                SqlParameter parameter5 = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
-                parameter5.Value = _applicationuser.ModifiedBy;
-                cmd.Parameters.Add(parameter5);
+                SqlParameter modifiedByParam = DataHelpers.GetParameter("ModifiedBy", SqlDbType.VarChar, ParameterDirection.Input, 50);
+                modifiedByParam.Value = _applicationuser.ModifiedBy;
+                cmd.Parameters.Add(modifiedByParam);
 
-                SqlParameter parameter6 = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
-                parameter6.Value = _applicationuser.ModifiedDt;
-                cmd.Parameters.Add(parameter6);
+                SqlParameter modifiedDtParam = DataHelpers.GetParameter("ModifiedDt", SqlDbType.DateTime, ParameterDirection.Input, 13);
+                modifiedDtParam.Value = _applicationuser.ModifiedDt;
+                cmd.Parameters.Add(modifiedDtParam);
 
-                SqlParameter parameter7 = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter7.Value = _applicationuser.UserId;
-                cmd.Parameters.Add(parameter7);
+                SqlParameter userIdParam = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                userIdParam.Value = _applicationuser.UserId;
+                cmd.Parameters.Add(userIdParam);
 
-                SqlParameter parameter8 = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter8.Value = _applicationuser.ApplicationID;
-                cmd.Parameters.Add(parameter8);
+                SqlParameter applicationIDParam = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
+                applicationIDParam.Value = _applicationuser.ApplicationID;
+                cmd.Parameters.Add(applicationIDParam);
 
-                SqlParameter parameter9 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter9);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 // If the procedure matches no row, Rows_Affected reads 0. No exception is raised
                 // here, so callers must check the count.
                 var result = cmd.ExecuteNonQuery();
                 var resultKeyValue = new KeyValuePair<string, int>("Return_Value", result);
-                tempIDictionary.Add(resultKeyValue);
+                returnValues.Add(resultKeyValue);
 
-                int rowsAffected = Convert.ToInt32(parameter9.Value);
+                int rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
                 var rowsAffectedKeyValue = new KeyValuePair<string, int>("Rows_Affected", rowsAffected);
-                tempIDictionary.Add(rowsAffectedKeyValue);
+                returnValues.Add(rowsAffectedKeyValue);
 
-                int pkAdded = Convert.ToInt32(parameter1.Value);
+                int pkAdded = Convert.ToInt32(applicationUserIDParam.Value);
                 var pkAddedKeyValue = new KeyValuePair<string, int>("PKApplicationUserID", pkAdded);
-                tempIDictionary.Add(pkAddedKeyValue);
+                returnValues.Add(pkAddedKeyValue);
 
-                return tempIDictionary;
+                return returnValues;
 
             }
             catch (Exception ex)
@@ -309,7 +309,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public IDictionary<string, int> ApplicationUser_Remove(IApplicationUser _applicationuser)
         {
-            IDictionary<string, int> tempIDictionary = new Dictionary<string, int>();
+            IDictionary<string, int> returnValues = new Dictionary<string, int>();
             string connString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
             SqlConnection conn = new SqlConnection(connString);
             SqlCommand cmd = new SqlCommand("ApplicationUser_del", conn);
@@ -317,27 +317,27 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             cmd.Connection.Open();
             try
             {
-                SqlParameter parameter1 = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter1.Value = _applicationuser.ApplicationUserID;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter applicationUserIDParam = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
+                applicationUserIDParam.Value = _applicationuser.ApplicationUserID;
+                cmd.Parameters.Add(applicationUserIDParam);
 
-                SqlParameter parameter2 = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
-                parameter2.Value = _applicationuser.TS;
-                cmd.Parameters.Add(parameter2);
+                SqlParameter tSParam = DataHelpers.GetParameter("TS", SqlDbType.Timestamp, ParameterDirection.Input, 8);
+                tSParam.Value = _applicationuser.TS;
+                cmd.Parameters.Add(tSParam);
 
-                SqlParameter parameter3 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter3);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 var result = cmd.ExecuteNonQuery();
                 var resultKeyValue = new KeyValuePair<string, int>("Return_Value", result);
-                tempIDictionary.Add(resultKeyValue);
+                returnValues.Add(resultKeyValue);
 
                 // 0 here means no row matched the given key and TS.
-                int rowsAffected = Convert.ToInt32(parameter3.Value);
+                int rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
                 var rowsAffectedKeyValue = new KeyValuePair<string, int>("Rows_Affected", rowsAffected);
-                tempIDictionary.Add(rowsAffectedKeyValue);
+                returnValues.Add(rowsAffectedKeyValue);
 
-                return tempIDictionary;
+                return returnValues;
 
             }
             catch (Exception ex)
@@ -369,12 +369,12 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             cmd.Connection.Open();
             try
             {
-                SqlParameter parameter1 = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter1.Value = _applicationuser.ApplicationUserID;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter applicationUserIDParam = DataHelpers.GetParameter("ApplicationUserID", SqlDbType.Int, ParameterDirection.Input, 4);
+                applicationUserIDParam.Value = _applicationuser.ApplicationUserID;
+                cmd.Parameters.Add(applicationUserIDParam);
 
-                SqlParameter parameter2 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter2);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 DataSet ds = new DataSet();
                 var da = new SqlDataAdapter(cmd);
@@ -382,11 +382,11 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 // after that reader closes, so they are read below, not before.
                 da.Fill(ds);
 
-                var rowsAffected = Convert.ToInt32(parameter2.Value);
+                var rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
 
                 // If no row comes back, the caller gets a fresh ApplicationUser, not null, and
                 // TotalRows is left unset on it.
-                IApplicationUser tempIApplicationUser = new ApplicationUser();
+                IApplicationUser applicationUser = new ApplicationUser();
 
                 // make sure the dataset contains a table, and it has at least one row.
                 if (ds.Tables.Count > 0)
@@ -395,13 +395,13 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         // Only the first row of the first table is used. Any further rows are
                         // ignored.
-                        tempIApplicationUser = TranslateApplicationUserFromDb(ds.Tables[0].Rows[0]);
+                        applicationUser = TranslateApplicationUserFromDb(ds.Tables[0].Rows[0]);
                         // On this path TotalRows carries the procedure's RowsAffected output, not
                         // a paged total.
-                        tempIApplicationUser.TotalRows = rowsAffected;
+                        applicationUser.TotalRows = rowsAffected;
                     }
                 }
-                return tempIApplicationUser;
+                return applicationUser;
             }
             catch (Exception ex)
             {
@@ -432,39 +432,39 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             cmd.Connection.Open();
             try
             {
-                SqlParameter parameter1 = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter1.Value = _applicationuser.PageSize;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter pageSizeParam = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                pageSizeParam.Value = _applicationuser.PageSize;
+                cmd.Parameters.Add(pageSizeParam);
 
-                SqlParameter parameter2 = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter2.Value = _applicationuser.PageNumber;
-                cmd.Parameters.Add(parameter2);
+                SqlParameter pageNumberParam = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                pageNumberParam.Value = _applicationuser.PageNumber;
+                cmd.Parameters.Add(pageNumberParam);
 
-                SqlParameter parameter3 = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
-                parameter3.Value = _applicationuser.SortColumn;
-                cmd.Parameters.Add(parameter3);
+                SqlParameter sortColumnParam = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                sortColumnParam.Value = _applicationuser.SortColumn;
+                cmd.Parameters.Add(sortColumnParam);
 
-                SqlParameter parameter4 = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
-                parameter4.Value = _applicationuser.SortType;
-                cmd.Parameters.Add(parameter4);
+                SqlParameter sortTypeParam = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                sortTypeParam.Value = _applicationuser.SortType;
+                cmd.Parameters.Add(sortTypeParam);
 
                 // TotalRows is the count before paging, as reported by the procedure. For example,
                 // with PageSize 10 and TotalRows 95, callers can work out 10 pages, the last one
                 // holding 5 rows.
-                SqlParameter parameter5 = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter5);
+                SqlParameter totalRowsParam = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(totalRowsParam);
 
-                SqlParameter parameter6 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter6);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 DataSet ds = new DataSet();
                 var da = new SqlDataAdapter(cmd);
                 da.Fill(ds);
 
-                var rowsAffected = Convert.ToInt32(parameter6.Value);
+                var rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
 
-                List<IApplicationUser> tempListIApplicationUser = new List<IApplicationUser>();
-                IApplicationUser tempIApplicationUser = new ApplicationUser();
+                List<IApplicationUser> applicationUsers = new List<IApplicationUser>();
+                IApplicationUser applicationUser = new ApplicationUser();
 
                 // Rows from every result set the procedure returns are joined into one list. An
                 // extra SELECT in the procedure would add rows to the output.
@@ -472,14 +472,14 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+                        applicationUser = TranslateApplicationUserFromDb(dr);
                         // Every row carries the same TotalRows value, so callers can read it from
                         // any element. On an empty page there is no element to read it from.
-                        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter5.Value);
-                        tempListIApplicationUser.Add(tempIApplicationUser);
+                        applicationUser.TotalRows = Convert.ToInt32(totalRowsParam.Value);
+                        applicationUsers.Add(applicationUser);
                     }
                 }
-                return tempListIApplicationUser;
+                return applicationUsers;
             }
             catch (Exception ex)
             {
@@ -509,46 +509,46 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             cmd.Connection.Open();
             try
             {
-                SqlParameter parameter1 = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter1.Value = _applicationuser.PageSize;
-                cmd.Parameters.Add(parameter1);
+                SqlParameter pageSizeParam = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                pageSizeParam.Value = _applicationuser.PageSize;
+                cmd.Parameters.Add(pageSizeParam);
 
-                SqlParameter parameter2 = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
-                parameter2.Value = _applicationuser.PageNumber;
-                cmd.Parameters.Add(parameter2);
+                SqlParameter pageNumberParam = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                pageNumberParam.Value = _applicationuser.PageNumber;
+                cmd.Parameters.Add(pageNumberParam);
 
-                SqlParameter parameter3 = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
-                parameter3.Value = _applicationuser.SortColumn;
-                cmd.Parameters.Add(parameter3);
+                SqlParameter sortColumnParam = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                sortColumnParam.Value = _applicationuser.SortColumn;
+                cmd.Parameters.Add(sortColumnParam);
 
-                SqlParameter parameter4 = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
-                parameter4.Value = _applicationuser.SortType;
-                cmd.Parameters.Add(parameter4);
+                SqlParameter sortTypeParam = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                sortTypeParam.Value = _applicationuser.SortType;
+                cmd.Parameters.Add(sortTypeParam);
 
-                SqlParameter parameter5 = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter5);
+                SqlParameter totalRowsParam = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(totalRowsParam);
 
-                SqlParameter parameter6 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                cmd.Parameters.Add(parameter6);
+                SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                cmd.Parameters.Add(rowsAffectedParam);
 
                 DataSet ds = new DataSet();
                 var da = new SqlDataAdapter(cmd);
                 da.Fill(ds);
 
-                var rowsAffected = Convert.ToInt32(parameter6.Value);
+                var rowsAffected = Convert.ToInt32(rowsAffectedParam.Value);
 
-                List<IApplicationUser> tempListIApplicationUser = new List<IApplicationUser>();
+                List<IApplicationUser> applicationUsers = new List<IApplicationUser>();
 
                 foreach (DataTable dt in ds.Tables)
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
-                        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter5.Value);
-                        tempListIApplicationUser.Add(tempIApplicationUser);
+                        IApplicationUser applicationUser = TranslateApplicationUserFromDb(dr);
+                        applicationUser.TotalRows = Convert.ToInt32(totalRowsParam.Value);
+                        applicationUsers.Add(applicationUser);
                     }
                 }
-                return tempListIApplicationUser;
+                return applicationUsers;
             }
             catch (Exception ex)
             {
@@ -581,56 +581,56 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             {
                     // UserId is taken from the entity passed in. Its other key fields are not
                     // sent.
-                    SqlParameter parameter1 = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter1.Value = _applicationuser.UserId;
-                    cmd.Parameters.Add(parameter1);
+                    SqlParameter userIdParam = DataHelpers.GetParameter("UserId", SqlDbType.Int, ParameterDirection.Input, 4);
+                    userIdParam.Value = _applicationuser.UserId;
+                    cmd.Parameters.Add(userIdParam);
 	
 			
-                    SqlParameter parameter2 = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter2.Value = _applicationuser.PageSize;
-                    cmd.Parameters.Add(parameter2);
+                    SqlParameter pageSizeParam = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                    pageSizeParam.Value = _applicationuser.PageSize;
+                    cmd.Parameters.Add(pageSizeParam);
 	
 			
-                    SqlParameter parameter3 = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter3.Value = _applicationuser.PageNumber;
-                    cmd.Parameters.Add(parameter3);
+                    SqlParameter pageNumberParam = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                    pageNumberParam.Value = _applicationuser.PageNumber;
+                    cmd.Parameters.Add(pageNumberParam);
 			
 			
-                    SqlParameter parameter4 = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
-                    parameter4.Value = _applicationuser.SortColumn;
-                    cmd.Parameters.Add(parameter4);
+                    SqlParameter sortColumnParam = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                    sortColumnParam.Value = _applicationuser.SortColumn;
+                    cmd.Parameters.Add(sortColumnParam);
 			
 			
-                    SqlParameter parameter5 = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
-                    parameter5.Value = _applicationuser.SortType;
-                    cmd.Parameters.Add(parameter5);
+                    SqlParameter sortTypeParam = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                    sortTypeParam.Value = _applicationuser.SortType;
+                    cmd.Parameters.Add(sortTypeParam);
 			
-                    SqlParameter parameter6 = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
-                    cmd.Parameters.Add(parameter6);
+                    SqlParameter totalRowsParam = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                    cmd.Parameters.Add(totalRowsParam);
 			
-			        SqlParameter parameter7 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                    cmd.Parameters.Add(parameter7);
+			        SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                    cmd.Parameters.Add(rowsAffectedParam);
 			
                     DataSet ds = new DataSet();
                     var da = new SqlDataAdapter(cmd);
                     da.Fill(ds);
-			        var rowsAffected =  Convert.ToInt32(parameter7.Value);
+			        var rowsAffected =  Convert.ToInt32(rowsAffectedParam.Value);
 			
-			        List<IApplicationUser> tempListIApplicationUser = new List<IApplicationUser>();
+			        List<IApplicationUser> applicationUsers = new List<IApplicationUser>();
 			
 				    // Rows from every returned result set are merged into one list, as in GetAll.
 				    foreach (DataTable dt in ds.Tables) 
 			        {
 				        foreach (DataRow dr in dt.Rows) 
 				        {
-					        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+					        IApplicationUser applicationUser = TranslateApplicationUserFromDb(dr);
 					        // Each row is stamped with the pre-paging total from the procedure's
 					        // TotalRows output.
-					        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter6.Value);
-					        tempListIApplicationUser.Add(tempIApplicationUser);
+					        applicationUser.TotalRows = Convert.ToInt32(totalRowsParam.Value);
+					        applicationUsers.Add(applicationUser);
 				        }
                     }
-                    return tempListIApplicationUser;
+                    return applicationUsers;
                 }
                 catch (Exception ex)
                 {
@@ -663,55 +663,55 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 			    {
                     // Only ApplicationID selects the rows. The entity's UserId and
                     // ApplicationUserID are not sent.
-                    SqlParameter parameter1 = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter1.Value = _applicationuser.ApplicationID;
-                    cmd.Parameters.Add(parameter1);
+                    SqlParameter applicationIDParam = DataHelpers.GetParameter("ApplicationID", SqlDbType.Int, ParameterDirection.Input, 4);
+                    applicationIDParam.Value = _applicationuser.ApplicationID;
+                    cmd.Parameters.Add(applicationIDParam);
 	
 			
-                    SqlParameter parameter2 = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter2.Value = _applicationuser.PageSize;
-                    cmd.Parameters.Add(parameter2);
+                    SqlParameter pageSizeParam = DataHelpers.GetParameter("PageSize", SqlDbType.Int, ParameterDirection.Input, 4);
+                    pageSizeParam.Value = _applicationuser.PageSize;
+                    cmd.Parameters.Add(pageSizeParam);
 	
 			
-                    SqlParameter parameter3 = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
-                    parameter3.Value = _applicationuser.PageNumber;
-                    cmd.Parameters.Add(parameter3);
+                    SqlParameter pageNumberParam = DataHelpers.GetParameter("PageNumber", SqlDbType.Int, ParameterDirection.Input, 4);
+                    pageNumberParam.Value = _applicationuser.PageNumber;
+                    cmd.Parameters.Add(pageNumberParam);
 			
 			
-                    SqlParameter parameter4 = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
-                    parameter4.Value = _applicationuser.SortColumn;
-                    cmd.Parameters.Add(parameter4);
+                    SqlParameter sortColumnParam = DataHelpers.GetParameter("SortColumn", SqlDbType.NVarChar, ParameterDirection.Input, 50);
+                    sortColumnParam.Value = _applicationuser.SortColumn;
+                    cmd.Parameters.Add(sortColumnParam);
 			
 			
-                    SqlParameter parameter5 = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
-                    parameter5.Value = _applicationuser.SortType;
-                    cmd.Parameters.Add(parameter5);
+                    SqlParameter sortTypeParam = DataHelpers.GetParameter("SortType", SqlDbType.NVarChar, ParameterDirection.Input, 10);
+                    sortTypeParam.Value = _applicationuser.SortType;
+                    cmd.Parameters.Add(sortTypeParam);
 			
-                    SqlParameter parameter6 = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
-                    cmd.Parameters.Add(parameter6);
+                    SqlParameter totalRowsParam = DataHelpers.GetParameter("TotalRows", SqlDbType.Int, ParameterDirection.Output, 4);
+                    cmd.Parameters.Add(totalRowsParam);
 			
-			        SqlParameter parameter7 = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
-                    cmd.Parameters.Add(parameter7);
+			        SqlParameter rowsAffectedParam = DataHelpers.GetParameter("RowsAffected", SqlDbType.Int, ParameterDirection.Output, 4);
+                    cmd.Parameters.Add(rowsAffectedParam);
 			
                     DataSet ds = new DataSet();
                     var da = new SqlDataAdapter(cmd);
                     da.Fill(ds);
-			        var rowsAffected =  Convert.ToInt32(parameter7.Value);
+			        var rowsAffected =  Convert.ToInt32(rowsAffectedParam.Value);
 			
-			        List<IApplicationUser> tempListIApplicationUser = new List<IApplicationUser>();
+			        List<IApplicationUser> applicationUsers = new List<IApplicationUser>();
 			
 				    foreach (DataTable dt in ds.Tables) 
 			        {
 				        foreach (DataRow dr in dt.Rows) 
 				        {
-					        IApplicationUser tempIApplicationUser = TranslateApplicationUserFromDb(dr);
+					        IApplicationUser applicationUser = TranslateApplicationUserFromDb(dr);
 					        // As in the UserId variant, every row holds the same total. An empty
 					        // page returns an empty list and no count.
-					        tempIApplicationUser.TotalRows = Convert.ToInt32(parameter6.Value);
-					        tempListIApplicationUser.Add(tempIApplicationUser);
+					        applicationUser.TotalRows = Convert.ToInt32(totalRowsParam.Value);
+					        applicationUsers.Add(applicationUser);
 				        }
                     }
-                    return tempListIApplicationUser;
+                    return applicationUsers;
                 }
                 catch (Exception ex)
                 {
