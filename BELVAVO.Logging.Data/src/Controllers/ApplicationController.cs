@@ -469,19 +469,19 @@ namespace BELVAVO.Logging.Data.Controllers
                 int _rowsAffected = Convert.ToInt32(_spRowsAffected.Value);
 
                 var _applicationRowsList = new List<IApplication>();
-                IApplication _application_GetAll = new Application();
+                IApplication _applicationItem = new Application();
 
             // Read rows from DataTable
                 foreach (DataTable _table in _dataSet.Tables)
                 {
                     foreach (DataRow _row in _table.Rows)
                     {
-                        _application_GetAll = TranslateApplicationFromDb(_row);
+                        _applicationItem = TranslateApplicationFromDb(_row);
                         // Each item carries the same TotalRows, the count over all pages. For
                         // example, if the procedure reports 45 with PageSize 10, each of the 10
                         // items on a page holds 45, and a caller can derive 5 pages.
-                        _application_GetAll.TotalRows = Convert.ToInt32(_spTotalRows.Value);
-                        _applicationRowsList.Add(_application_GetAll);
+                        _applicationItem.TotalRows = Convert.ToInt32(_spTotalRows.Value);
+                        _applicationRowsList.Add(_applicationItem);
                     }
                 }
 
@@ -571,9 +571,9 @@ namespace BELVAVO.Logging.Data.Controllers
                     {
                         // The row is read with the full translator, so search results carry every
                         // column, not just the name.
-                        IApplication _application_Search = TranslateApplicationFromDb(_row);
-                        _application_Search.TotalRows = Convert.ToInt32(_spTotalRows.Value);
-                        _applicationRowsList.Add(_application_Search);
+                        IApplication _applicationItem = TranslateApplicationFromDb(_row);
+                        _applicationItem.TotalRows = Convert.ToInt32(_spTotalRows.Value);
+                        _applicationRowsList.Add(_applicationItem);
                     }
                 }
 
@@ -658,11 +658,11 @@ public List<IApplication> Tenant_Application_ByParent(IApplication _application)
 
                     foreach (DataRow _row in _table.Rows)
                     {
-                        IApplication _application_Search = TranslateApplicationFromDb(_row);
+                        IApplication _applicationItem = TranslateApplicationFromDb(_row);
                         // TotalRows here is the tenant's total across all pages, repeated on each
                         // item as in GetAll.
-                        _application_Search.TotalRows = Convert.ToInt32(_spTotalRows.Value);
-                        _applicationRowsList.Add(_application_Search);
+                        _applicationItem.TotalRows = Convert.ToInt32(_spTotalRows.Value);
+                        _applicationRowsList.Add(_applicationItem);
                     }
                 }
 

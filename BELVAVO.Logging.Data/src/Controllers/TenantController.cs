@@ -452,7 +452,7 @@ namespace BELVAVO.Logging.Data.Controllers
                 int rows = Convert.ToInt32(_rowsAffected.Value);
 
                 List<ITenant> returnValue = new List<ITenant>();
-                ITenant _baseObj = new Tenant();
+                ITenant _tenantItem = new Tenant();
 
                 // Rows from every result set the procedure returns are added in order. Each set
                 // must carry the full column list TranslateTenantFromDb expects.
@@ -460,12 +460,12 @@ namespace BELVAVO.Logging.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        _baseObj = TranslateTenantFromDb(dr);
+                        _tenantItem = TranslateTenantFromDb(dr);
 
                         //populate total number of records (for paging purposes)
-                        _baseObj.TotalRows = Convert.ToInt32(_totalRows.Value);
+                        _tenantItem.TotalRows = Convert.ToInt32(_totalRows.Value);
 
-                        returnValue.Add(_baseObj);
+                        returnValue.Add(_tenantItem);
                     }
                 }
 
@@ -544,10 +544,10 @@ namespace BELVAVO.Logging.Data.Controllers
                     foreach (DataRow dr in dt.Rows)
                     {
                         // As in Tenant_GetAll, TotalRows is copied onto the entries here.
-                        ITenant _baseObj = TranslateTenantFromDb(dr);
-                        _baseObj.TotalRows = Convert.ToInt32(_totalRows.Value);
+                        ITenant _tenantItem = TranslateTenantFromDb(dr);
+                        _tenantItem.TotalRows = Convert.ToInt32(_totalRows.Value);
 
-                        returnValue.Add(_baseObj);
+                        returnValue.Add(_tenantItem);
                     }
                 }
 

@@ -118,8 +118,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
 		    // This throws NullReferenceException if the config file has no "WebSecurity"
 		    // connection string, before any connection is created.
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_ins", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -178,8 +178,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				// Output parameters are only filled after the procedure has finished, so they must
 				// be read after the execute call, not before it.
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-				KeyValuePair<string, Int32> _rows_Affected = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
-				_result.Add(_rows_Affected);
+				KeyValuePair<string, Int32> _rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
+				_result.Add(_rowsAffectedEntry);
 				int _apApplicationProfileDataID = System.Convert.ToInt32(_ApplicationProfileDataID.Value);
 				KeyValuePair<string, Int32> _pKApplicationProfileDataID = new KeyValuePair<string, int>("PKApplicationProfileDataID", _apApplicationProfileDataID );
 			    _result.Add(_pKApplicationProfileDataID);
@@ -208,8 +208,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         {
 			IDictionary<string, Int32> _result = new Dictionary<string, Int32>();
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_udt", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -266,8 +266,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				KeyValuePair<string, Int32> _returnValue = new KeyValuePair<string, int>("Return_Value", _retVal);
 				_result.Add(_returnValue);
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-				KeyValuePair<string, Int32> _rows_Affected = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
-				_result.Add(_rows_Affected);
+				KeyValuePair<string, Int32> _rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
+				_result.Add(_rowsAffectedEntry);
 				int _apApplicationProfileDataID = System.Convert.ToInt32(_ApplicationProfileDataID.Value);
 				KeyValuePair<string, Int32> _pKApplicationProfileDataID = new KeyValuePair<string, int>("PKApplicationProfileDataID", _apApplicationProfileDataID );
 				_result.Add(_pKApplicationProfileDataID);
@@ -295,8 +295,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         {
 			IDictionary<string, Int32> _result = new Dictionary<string, Int32>();
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_del", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 			
@@ -322,8 +322,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				KeyValuePair<string, Int32> _returnValue = new KeyValuePair<string, int>("Return_Value", _retVal);
 				_result.Add(_returnValue);
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-				KeyValuePair<string, Int32> _rows_Affected = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
-				_result.Add(_rows_Affected);
+				KeyValuePair<string, Int32> _rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
+				_result.Add(_rowsAffectedEntry);
 			    return (_result);
             }
             catch (Exception _data)
@@ -350,8 +350,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		public IApplicationProfileData ApplicationProfileData_GetOne(IApplicationProfileData _applicationprofiledata)
         {
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_GetOne", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -407,8 +407,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		public List<IApplicationProfileData> ApplicationProfileData_GetAll(IApplicationProfileData _applicationprofiledata)
         {
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_GetAll", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -441,24 +441,24 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 SqlDataAdapter _da = new SqlDataAdapter(_sqlComm);
                 _da.Fill(_ds);
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-		        List<IApplicationProfileData> _genEList = new List<IApplicationProfileData>();
+		        List<IApplicationProfileData> _applicationProfileDataList = new List<IApplicationProfileData>();
 		        // This instance is replaced on the first row. An empty result returns an empty
 		        // list, never this placeholder.
-		        IApplicationProfileData _genE = new Entities.ApplicationProfileData();
+		        IApplicationProfileData _applicationProfileData = new Entities.ApplicationProfileData();
                 // Rows from every result set are appended in order. A procedure that returns an
                 // extra table adds its rows to this list too.
                 foreach (DataTable _dt in _ds.Tables)
                 {
                     foreach (DataRow _dr in _dt.Rows)
                     {
-                       _genE = TranslateApplicationProfileDataFromDb(_dr);
+                       _applicationProfileData = TranslateApplicationProfileDataFromDb(_dr);
                        // Every row carries the same TotalRows, which is the procedure's count of
                        // all matching rows, not the length of this page.
-                       _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
-			           _genEList.Add(_genE);
+                       _applicationProfileData.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
+			           _applicationProfileDataList.Add(_applicationProfileData);
                     }
                 }
-			    return (_genEList);
+			    return (_applicationProfileDataList);
             }
             catch (Exception _data)
             {
@@ -482,8 +482,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		public List<IApplicationProfileData> ApplicationProfileData_Search(IApplicationProfileDataSearch _applicationprofiledata)
         {
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("ApplicationProfileData_Search", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -516,17 +516,17 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 SqlDataAdapter _da = new SqlDataAdapter(_sqlComm);
                 _da.Fill(_ds);
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-		        List<IApplicationProfileData> _genEList = new List<IApplicationProfileData>();
+		        List<IApplicationProfileData> _applicationProfileDataList = new List<IApplicationProfileData>();
                 foreach (DataTable _dt in _ds.Tables)
                 {
                     foreach (DataRow _dr in _dt.Rows)
                     {
-                        IApplicationProfileData _genE = TranslateApplicationProfileDataFromDb(_dr);
-                        _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
-			           _genEList.Add(_genE);
+                        IApplicationProfileData _applicationProfileData = TranslateApplicationProfileDataFromDb(_dr);
+                        _applicationProfileData.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
+			           _applicationProfileDataList.Add(_applicationProfileData);
                     }
                 }
-			    return (_genEList);
+			    return (_applicationProfileDataList);
             }
             catch (Exception _data)
             {
@@ -550,8 +550,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		public List<IApplicationProfileData> Application_ApplicationProfileData_ByParent(IApplicationProfileData _applicationprofiledata)
         {
 
-		    string _sqlConnect = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
-            SqlConnection _sqlConn = new SqlConnection(_sqlConnect);
+		    string _connectionString = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
+            SqlConnection _sqlConn = new SqlConnection(_connectionString);
             SqlCommand _sqlComm = new SqlCommand("Application_dbo_ApplicationProfileData_ByParent", _sqlConn);
             _sqlComm.CommandType = CommandType.StoredProcedure;
 
@@ -590,17 +590,17 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 SqlDataAdapter _da = new SqlDataAdapter(_sqlComm);
                 _da.Fill(_ds);
 				Int32 _rowsAffected = System.Convert.ToInt32(_RowsAffected.Value);
-		        List<IApplicationProfileData> _genEList = new List<IApplicationProfileData>();
+		        List<IApplicationProfileData> _applicationProfileDataList = new List<IApplicationProfileData>();
                 foreach (DataTable _dt in _ds.Tables)
                 {
                     foreach (DataRow _dr in _dt.Rows)
                     {
-                        IApplicationProfileData _genE = TranslateApplicationProfileDataFromDb(_dr);
-                       _genE.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
-			           _genEList.Add(_genE);
+                        IApplicationProfileData _applicationProfileData = TranslateApplicationProfileDataFromDb(_dr);
+                       _applicationProfileData.TotalRows = System.Convert.ToInt32(_TotalRows.Value);
+			           _applicationProfileDataList.Add(_applicationProfileData);
                     }
                 }
-			    return (_genEList);
+			    return (_applicationProfileDataList);
             }
             catch (Exception _data)
             {

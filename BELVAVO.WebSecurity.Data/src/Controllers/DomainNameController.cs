@@ -467,15 +467,15 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 sda.Fill(ds);
 
                 int rowsaffected = Convert.ToInt32(parmRowsAffected.Value);
-                List<IDomainName> DomainNameSearch = new List<IDomainName>();
+                List<IDomainName> results = new List<IDomainName>();
                 foreach (DataTable dt in ds.Tables) {
                     foreach (DataRow dr in dt.Rows) {
                         IDomainName DomainNameItem = TranslateDomainNameFromDb(dr);
                         DomainNameItem.TotalRows = Convert.ToInt32(parmTotalRows.Value);
-                        DomainNameSearch.Add(DomainNameItem);
+                        results.Add(DomainNameItem);
                     }
                 }
-                return DomainNameSearch;
+                return results;
                 
             }
             catch (Exception ex) {

@@ -26,67 +26,67 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         ILogCategory TranslateLogCategoryFromDb(DataRow _translateFrom)
         {
-            ILogCategory Translated = new LogCategory();
-            Translated.Action = Common.MyEnum.Actions.Delete.ToString();
+            ILogCategory logCategory = new LogCategory();
+            logCategory.Action = Common.MyEnum.Actions.Delete.ToString();
 
             // The DataRow indexer returns DBNull.Value, not null, for a SQL NULL.
             // DBNull.ToString() is empty, so the length test is what catches NULL columns.
             if(_translateFrom["LogCategoryID"] != null && _translateFrom["LogCategoryID"].ToString().Length > 0)
             {
-                Translated.LogCategoryID = Convert.ToInt32(_translateFrom["LogCategoryID"]);
+                logCategory.LogCategoryID = Convert.ToInt32(_translateFrom["LogCategoryID"]);
             }
             else
             {
                 // -1 stands for "no key" when the row has no LogCategoryID.
-                Translated.LogCategoryID = Convert.ToInt32("-1");
+                logCategory.LogCategoryID = Convert.ToInt32("-1");
             }
             if(_translateFrom["LogCategoryName"] != null && _translateFrom["LogCategoryName"].ToString().Length > 0)
             {
-                Translated.LogCategoryName = Convert.ToString(_translateFrom["LogCategoryName"]);
+                logCategory.LogCategoryName = Convert.ToString(_translateFrom["LogCategoryName"]);
             }
             else
             {
-                Translated.LogCategoryName = string.Empty;
+                logCategory.LogCategoryName = string.Empty;
             }
             // TS is cast directly with no empty check. A NULL TS in the row makes this cast throw
             // InvalidCastException, so the procedures must always return the row version.
-            Translated.TS = (byte[])_translateFrom["TS"];
+            logCategory.TS = (byte[])_translateFrom["TS"];
             if(_translateFrom["CreatedBy"] != null && _translateFrom["CreatedBy"].ToString().Length > 0)
             {
-                Translated.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
+                logCategory.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
             }
             else
             {
-                Translated.CreatedBy = string.Empty;
+                logCategory.CreatedBy = string.Empty;
             }
             if(_translateFrom["CreatedDt"] != null && _translateFrom["CreatedDt"].ToString().Length > 0)
             {
-                Translated.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
+                logCategory.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
             }
             else
             {
                 // 1753-01-01 is the earliest value SQL Server's datetime type accepts, so the
                 // fallback can be written back without going out of range. The string reads the
                 // same whether the culture puts the month or the day first.
-                Translated.CreatedDt = Convert.ToDateTime("01/01/1753");
+                logCategory.CreatedDt = Convert.ToDateTime("01/01/1753");
             }
             if(_translateFrom["ModifiedBy"] != null && _translateFrom["ModifiedBy"].ToString().Length > 0)
             {
-                Translated.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
+                logCategory.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
             }
             else
             {
-                Translated.ModifiedBy = string.Empty;
+                logCategory.ModifiedBy = string.Empty;
             }
             if(_translateFrom["ModifiedDt"] != null && _translateFrom["ModifiedDt"].ToString().Length > 0)
             {
-                Translated.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
+                logCategory.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
             }
             else
             {
-                Translated.ModifiedDt = Convert.ToDateTime("01/01/1753");
+                logCategory.ModifiedDt = Convert.ToDateTime("01/01/1753");
             }
-            return Translated;
+            return logCategory;
         }
 
         /// <summary>
@@ -95,18 +95,18 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         ILogCategory TranslateSearchLogCategoryFromDb(DataRow _translateFrom)
         {
-            ILogCategory Translated = new LogCategory();
-            Translated.Action = Common.MyEnum.Actions.Delete.ToString();
+            ILogCategory logCategory = new LogCategory();
+            logCategory.Action = Common.MyEnum.Actions.Delete.ToString();
 
             if(_translateFrom["LogCategoryName"] != null && _translateFrom["LogCategoryName"].ToString().Length > 0)
             {
-                Translated.LogCategoryName = Convert.ToString(_translateFrom["LogCategoryName"]);
+                logCategory.LogCategoryName = Convert.ToString(_translateFrom["LogCategoryName"]);
             }
             else
             {
-                Translated.LogCategoryName = string.Empty;
+                logCategory.LogCategoryName = string.Empty;
             }
-            return Translated;
+            return logCategory;
         }
 
         #endregion
@@ -122,9 +122,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
             IDictionary<string, int> result = new Dictionary<string, int>();
             // The "T2Logging" entry must exist in the config file. A missing entry gives null, and
             // ToString then throws NullReferenceException.
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_ins", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_ins", connection);
             comm.CommandType = CommandType.StoredProcedure;
             // The connection is opened before the try block, so a failed Open never reaches the
             // finally block.
@@ -169,9 +169,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 // Output parameters can be read only after execution has finished. If the
                 // procedure leaves RowsAffected unset, the value is DBNull and Convert.ToInt32
                 // throws.
-                int rowaffectedVar = Convert.ToInt32(rowsAffected.Value);
-                KeyValuePair<string, int> rowAffectcKeyVal = new KeyValuePair<string, int>("Rows_Affected", rowaffectedVar);
-                result.Add(rowAffectcKeyVal);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
+                KeyValuePair<string, int> rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", rowsAffectedValue);
+                result.Add(rowsAffectedEntry);
 
                 // The procedure writes the new key into the LogCategoryID output parameter. The
                 // caller's LogCategoryID value is replaced by it here and returned as
@@ -208,9 +208,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         public IDictionary<string, int> LogCategory_Modify(ILogCategory _logcategory)
         {
             IDictionary<string, int> result = new Dictionary<string, int>();
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_udt", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_udt", connection);
             comm.CommandType = CommandType.StoredProcedure;
             comm.Connection.Open();
             try
@@ -255,9 +255,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 KeyValuePair<string, int> returnValKeyVal = new KeyValuePair<string, int>("Return_Value", returnvalue);
                 result.Add(returnValKeyVal);
 
-                int rowaffectedVar = Convert.ToInt32(rowsAffected.Value);
-                KeyValuePair<string, int> rowAffectcKeyVal = new KeyValuePair<string, int>("Rows_Affected", rowaffectedVar);
-                result.Add(rowAffectcKeyVal);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
+                KeyValuePair<string, int> rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", rowsAffectedValue);
+                result.Add(rowsAffectedEntry);
 
                 int pklogcategoryidVal = Convert.ToInt32(LogCategoryID.Value);
                 KeyValuePair<string, int> pklogcategoryIDKeyVal = new KeyValuePair<string, int>("PKLogCategoryID", pklogcategoryidVal);
@@ -286,9 +286,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         public IDictionary<string, int> LogCategory_Remove(ILogCategory _logcategory)
         {
             IDictionary<string, int> result = new Dictionary<string, int>();
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_del", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_del", connection);
             comm.CommandType = CommandType.StoredProcedure;
             comm.Connection.Open();
             try
@@ -311,9 +311,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 KeyValuePair<string, int> returnValKeyVal = new KeyValuePair<string, int>("Return_Value", returnvalue);
                 result.Add(returnValKeyVal);
 
-                int rowaffectedVar = Convert.ToInt32(rowsAffected.Value);
-                KeyValuePair<string, int> rowAffectcKeyVal = new KeyValuePair<string, int>("Rows_Affected", rowaffectedVar);
-                result.Add(rowAffectcKeyVal);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
+                KeyValuePair<string, int> rowsAffectedEntry = new KeyValuePair<string, int>("Rows_Affected", rowsAffectedValue);
+                result.Add(rowsAffectedEntry);
 
                 return result;
             }
@@ -327,7 +327,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     comm.Connection.Close();
                     comm.Dispose();
-                    connec = null;
+                    connection = null;
                 }
             }
         }
@@ -337,9 +337,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public ILogCategory LogCategory_GetOne(ILogCategory _logcategory)
         {
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_GetOne", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_GetOne", connection);
             comm.CommandType = CommandType.StoredProcedure;
             comm.Connection.Open();
             try
@@ -352,28 +352,28 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 comm.Parameters.Add(rowsAffected);
 
                 DataSet ds = new DataSet();
-                SqlDataAdapter dap = new SqlDataAdapter(comm);
+                SqlDataAdapter adapter = new SqlDataAdapter(comm);
                 // Fill leaves an already open connection open. The connection is therefore closed
                 // only in finally.
-                dap.Fill(ds);
+                adapter.Fill(ds);
 
                 // RowsAffected is read after Fill, because output values arrive only once the
                 // result reader is closed.
-                int rowAffectedVar = Convert.ToInt32(rowsAffected.Value);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
 
                 // When no row comes back, the caller gets a freshly built LogCategory rather than
                 // null.
-                ILogCategory Translated = new LogCategory();
+                ILogCategory logCategory = new LogCategory();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    Translated = TranslateLogCategoryFromDb(ds.Tables[0].Rows[0]);
+                    logCategory = TranslateLogCategoryFromDb(ds.Tables[0].Rows[0]);
                     // For a single fetch, TotalRows carries the RowsAffected output rather than a
                     // paging total.
-                    Translated.TotalRows = rowAffectedVar;
+                    logCategory.TotalRows = rowsAffectedValue;
 
                 }
 
-                return Translated;
+                return logCategory;
 
             }
             catch (Exception er)
@@ -387,7 +387,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     comm.Connection.Close();
                     comm.Dispose();
-                    connec = null;
+                    connection = null;
                 }
             }
         }
@@ -397,9 +397,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public List<ILogCategory> LogCategory_GetAll(ILogCategory _logcategory)
         {
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_GetAll", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_GetAll", connection);
             comm.CommandType = CommandType.StoredProcedure;
             comm.Connection.Open();
             try
@@ -429,25 +429,25 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 comm.Parameters.Add(rowsAffected);
 
                 DataSet ds = new DataSet();
-                SqlDataAdapter dap = new SqlDataAdapter(comm);
-                dap.Fill(ds);
+                SqlDataAdapter adapter = new SqlDataAdapter(comm);
+                adapter.Fill(ds);
 
-                int rowAffectedVar = Convert.ToInt32(rowsAffected.Value);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
 
                 List<ILogCategory> Results = new List<ILogCategory>();
-                // Translated is reassigned for every row, so each list entry is a separate object.
-                ILogCategory Translated = new LogCategory();
+                // logCategory is reassigned for every row, so each list entry is a separate object.
+                ILogCategory logCategory = new LogCategory();
                 // Rows from every result set are translated. Each table the procedure returns must
                 // therefore carry the full category columns.
                 foreach (DataTable dt in ds.Tables)
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        Translated = TranslateLogCategoryFromDb(dr);
+                        logCategory = TranslateLogCategoryFromDb(dr);
                         // Every item gets the same TotalRows paging total. An empty page returns
                         // an empty list, so the caller then has no total at all.
-                        Translated.TotalRows = Convert.ToInt32(totalRows.Value);
-                        Results.Add(Translated);
+                        logCategory.TotalRows = Convert.ToInt32(totalRows.Value);
+                        Results.Add(logCategory);
                     }
                 }
 
@@ -464,7 +464,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     comm.Connection.Close();
                     comm.Dispose();
-                    connec = null;
+                    connection = null;
                 }
             }
         }
@@ -474,9 +474,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public List<ILogCategory> LogCategory_Search(ILogCategorySearch _logcategory)
         {
-            string connecStr = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
-            SqlConnection connec = new SqlConnection(connecStr);
-            SqlCommand comm = new SqlCommand("LogCategory_Search", connec);
+            string connectionString = ConfigurationManager.ConnectionStrings["T2Logging"].ToString();
+            SqlConnection connection = new SqlConnection(connectionString);
+            SqlCommand comm = new SqlCommand("LogCategory_Search", connection);
             comm.CommandType = CommandType.StoredProcedure;
             comm.Connection.Open();
             try
@@ -512,10 +512,10 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 comm.Parameters.Add(rowsAffected);
 
                 DataSet ds = new DataSet();
-                SqlDataAdapter dap = new SqlDataAdapter(comm);
-                dap.Fill(ds);
+                SqlDataAdapter adapter = new SqlDataAdapter(comm);
+                adapter.Fill(ds);
 
-                int rowAffectedVar = Convert.ToInt32(rowsAffected.Value);
+                int rowsAffectedValue = Convert.ToInt32(rowsAffected.Value);
 
                 List<ILogCategory> Results = new List<ILogCategory>();
                 foreach (DataTable dt in ds.Tables)
@@ -524,9 +524,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         // Search results are translated with the full translator and carry the
                         // TotalRows paging total.
-                        ILogCategory Translated = TranslateLogCategoryFromDb(dr);
-                        Translated.TotalRows = Convert.ToInt32(totalRows.Value);
-                        Results.Add(Translated);
+                        ILogCategory logCategory = TranslateLogCategoryFromDb(dr);
+                        logCategory.TotalRows = Convert.ToInt32(totalRows.Value);
+                        Results.Add(logCategory);
                     }
                 }
 
@@ -543,7 +543,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     comm.Connection.Close();
                     comm.Dispose();
-                    connec = null;
+                    connection = null;
                 }
             }
         }

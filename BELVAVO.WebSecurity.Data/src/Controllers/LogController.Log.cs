@@ -106,8 +106,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 _returnValue.Add(_rowCountAffected);
 
                 int _pkLogID = Convert.ToInt32(_pLogID.Value);
-                KeyValuePair<string, int> _theNewKey = new KeyValuePair<string, int>("PKLogID", _pkLogID);
-                _returnValue.Add(_theNewKey);
+                KeyValuePair<string, int> _pkEntry = new KeyValuePair<string, int>("PKLogID", _pkLogID);
+                _returnValue.Add(_pkEntry);
 
                 return _returnValue;
             }
@@ -213,8 +213,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
                 // LogID is input-only here, so "PKLogID" simply echoes the key that was sent in.
                 int _pkLogID = Convert.ToInt32(_pLogID.Value);
-                KeyValuePair<string, int> _theNewKey = new KeyValuePair<string, int>("PKLogID", _pkLogID);
-                _returnValue.Add(_theNewKey);
+                KeyValuePair<string, int> _pkEntry = new KeyValuePair<string, int>("PKLogID", _pkLogID);
+                _returnValue.Add(_pkEntry);
 
                 return _returnValue;
             }
@@ -382,7 +382,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 int _rowsAffected = Convert.ToInt32(_pRowsAffected.Value); 
 
                 List<ILog> _returnValue = new List<ILog>();
-                ILog _theRow = new Log();
+                ILog _logEntry = new Log();
                 
                 // Rows from every result set returned are added, not just the first table. Each
                 // one must have the full column list used by TranslateLogFromDb.
@@ -390,10 +390,10 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        _theRow = TranslateLogFromDb(dr);
-                        _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
+                        _logEntry = TranslateLogFromDb(dr);
+                        _logEntry.TotalRows = Convert.ToInt32(_pTotalRows.Value);
 
-                        _returnValue.Add(_theRow);
+                        _returnValue.Add(_logEntry);
                     }
                 }
                 
@@ -479,9 +479,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         // Rows go through the full mapping, so the search procedure must return
                         // every column, TS included. TotalRows is copied onto these rows.
-                        ILog _theRow = TranslateLogFromDb(dr);
-                        _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
-                        _returnValue.Add(_theRow);
+                        ILog _logEntry = TranslateLogFromDb(dr);
+                        _logEntry.TotalRows = Convert.ToInt32(_pTotalRows.Value);
+                        _returnValue.Add(_logEntry);
                     }
                 }
 
@@ -553,9 +553,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILog _theRow = TranslateLogFromDb(dr);
-                        _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
-                        _returnValue.Add(_theRow);
+                        ILog _logEntry = TranslateLogFromDb(dr);
+                        _logEntry.TotalRows = Convert.ToInt32(_pTotalRows.Value);
+                        _returnValue.Add(_logEntry);
                     }
                 }
                
@@ -628,9 +628,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        ILog _theRow = TranslateLogFromDb(dr);
-                        _theRow.TotalRows = Convert.ToInt32(_pTotalRows.Value);
-                        _returnValue.Add(_theRow);
+                        ILog _logEntry = TranslateLogFromDb(dr);
+                        _logEntry.TotalRows = Convert.ToInt32(_pTotalRows.Value);
+                        _returnValue.Add(_logEntry);
                     }
                 }
                 

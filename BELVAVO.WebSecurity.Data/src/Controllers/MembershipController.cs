@@ -24,196 +24,196 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         private IMembership TranslateMembershipFromDb(DataRow _translateFrom)
         {
-            IMembership det = new Membership();
+            IMembership _translateTo = new Membership();
 
             // Rows freshly read from the database are tagged with the NA action.
-            det.Action = Enum.GetName(typeof(MyEnum.Actions), MyEnum.Actions.NA);
+            _translateTo.Action = Enum.GetName(typeof(MyEnum.Actions), MyEnum.Actions.NA);
 
             // A missing id becomes -1, so callers can tell "no value" apart from any real key.
             if (_translateFrom["MembershipID"] != null && _translateFrom["MembershipID"].ToString().Length > 0)
             {
-                det.MembershipID = Convert.ToInt32(_translateFrom["MembershipID"]);
+                _translateTo.MembershipID = Convert.ToInt32(_translateFrom["MembershipID"]);
             }
             else
             {
-                det.MembershipID = Convert.ToInt32(-1);
+                _translateTo.MembershipID = Convert.ToInt32(-1);
             }
 			
 			if (_translateFrom["ConfirmationToken"] != null && _translateFrom["ConfirmationToken"].ToString().Length > 0)
             {
-                det.ConfirmationToken = Convert.ToString(_translateFrom["ConfirmationToken"]);
+                _translateTo.ConfirmationToken = Convert.ToString(_translateFrom["ConfirmationToken"]);
             }
             else 
             {
-			    det.ConfirmationToken = string.Empty;
+			    _translateTo.ConfirmationToken = string.Empty;
             }
 			
 			// There is no else branch, so a NULL IsConfirmed leaves the property at whatever the
 			// new Membership holds.
 			if (_translateFrom["IsConfirmed"] != null && _translateFrom["IsConfirmed"].ToString().Length > 0)
             {
-                det.IsConfirmed = Convert.ToBoolean(_translateFrom["IsConfirmed"]);
+                _translateTo.IsConfirmed = Convert.ToBoolean(_translateFrom["IsConfirmed"]);
             }
 			
 			if (_translateFrom["LastPasswordFailureDate"] != null && _translateFrom["LastPasswordFailureDate"].ToString().Length > 0)
             {
-                det.LastPasswordFailureDate = Convert.ToDateTime(_translateFrom["LastPasswordFailureDate"]);
+                _translateTo.LastPasswordFailureDate = Convert.ToDateTime(_translateFrom["LastPasswordFailureDate"]);
             }
             else
             {
                 // 1753-01-01 is the lowest value SQL Server datetime accepts, so this default can
                 // be written back by Add or Modify without overflow, where DateTime.MinValue would
                 // fail. The string reads the same whether the culture parses day or month first.
-                det.LastPasswordFailureDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.LastPasswordFailureDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["PasswordFailuresSinceLastSuccess"] != null && _translateFrom["PasswordFailuresSinceLastSuccess"].ToString().Length > 0)
             {
-                det.PasswordFailuresSinceLastSuccess = Convert.ToInt32(_translateFrom["PasswordFailuresSinceLastSuccess"]);
+                _translateTo.PasswordFailuresSinceLastSuccess = Convert.ToInt32(_translateFrom["PasswordFailuresSinceLastSuccess"]);
             }
             else
             {
                 // -1 marks an unknown failure count, not zero failures.
-                det.PasswordFailuresSinceLastSuccess = Convert.ToInt32(-1);
+                _translateTo.PasswordFailuresSinceLastSuccess = Convert.ToInt32(-1);
             }
 			
 			if (_translateFrom["Password"] != null && _translateFrom["Password"].ToString().Length > 0)
             {
-                det.Password = Convert.ToString(_translateFrom["Password"]);
+                _translateTo.Password = Convert.ToString(_translateFrom["Password"]);
             }
             else 
             {
-			    det.Password = string.Empty;
+			    _translateTo.Password = string.Empty;
             }
 			
 			if (_translateFrom["PasswordChangedDate"] != null && _translateFrom["PasswordChangedDate"].ToString().Length > 0)
             {
-                det.PasswordChangedDate = Convert.ToDateTime(_translateFrom["PasswordChangedDate"]);
+                _translateTo.PasswordChangedDate = Convert.ToDateTime(_translateFrom["PasswordChangedDate"]);
             }
             else
             {
-                det.PasswordChangedDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.PasswordChangedDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["PasswordSalt"] != null && _translateFrom["PasswordSalt"].ToString().Length > 0)
             {
-                det.PasswordSalt = Convert.ToString(_translateFrom["PasswordSalt"]);
+                _translateTo.PasswordSalt = Convert.ToString(_translateFrom["PasswordSalt"]);
             }
             else 
             {
-			    det.PasswordSalt = string.Empty;
+			    _translateTo.PasswordSalt = string.Empty;
             }
 			
 			if (_translateFrom["PasswordVerificationToken"] != null && _translateFrom["PasswordVerificationToken"].ToString().Length > 0)
             {
-                det.PasswordVerificationToken = Convert.ToString(_translateFrom["PasswordVerificationToken"]);
+                _translateTo.PasswordVerificationToken = Convert.ToString(_translateFrom["PasswordVerificationToken"]);
             }
             else 
             {
-			    det.PasswordVerificationToken = string.Empty;
+			    _translateTo.PasswordVerificationToken = string.Empty;
             }
 			
 			if (_translateFrom["PasswordVerificationTokenExpirationDate"] != null && _translateFrom["PasswordVerificationTokenExpirationDate"].ToString().Length > 0)
             {
-                det.PasswordVerificationTokenExpirationDate = Convert.ToDateTime(_translateFrom["PasswordVerificationTokenExpirationDate"]);
+                _translateTo.PasswordVerificationTokenExpirationDate = Convert.ToDateTime(_translateFrom["PasswordVerificationTokenExpirationDate"]);
             }
             else
             {
-                det.PasswordVerificationTokenExpirationDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.PasswordVerificationTokenExpirationDate = Convert.ToDateTime("01/01/1753");
             }
                 // TS is cast with no NULL check, so the row must carry a non-null rowversion. A
                 // DBNull here fails the cast with InvalidCastException.
-                det.TS = (byte[])(_translateFrom["TS"]);
+                _translateTo.TS = (byte[])(_translateFrom["TS"]);
 			if (_translateFrom["CreatedBy"] != null && _translateFrom["CreatedBy"].ToString().Length > 0)
             {
-                det.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
+                _translateTo.CreatedBy = Convert.ToString(_translateFrom["CreatedBy"]);
             }
             else 
             {
-			    det.CreatedBy = string.Empty;
+			    _translateTo.CreatedBy = string.Empty;
             }
 			
 			if (_translateFrom["CreatedDt"] != null && _translateFrom["CreatedDt"].ToString().Length > 0)
             {
-                det.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
+                _translateTo.CreatedDt = Convert.ToDateTime(_translateFrom["CreatedDt"]);
             }
             else
             {
-                det.CreatedDt = Convert.ToDateTime("01/01/1753");
+                _translateTo.CreatedDt = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["ModifiedBy"] != null && _translateFrom["ModifiedBy"].ToString().Length > 0)
             {
-                det.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
+                _translateTo.ModifiedBy = Convert.ToString(_translateFrom["ModifiedBy"]);
             }
             else 
             {
-			    det.ModifiedBy = string.Empty;
+			    _translateTo.ModifiedBy = string.Empty;
             }
 			
 			if (_translateFrom["ModifiedDt"] != null && _translateFrom["ModifiedDt"].ToString().Length > 0)
             {
-                det.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
+                _translateTo.ModifiedDt = Convert.ToDateTime(_translateFrom["ModifiedDt"]);
             }
             else
             {
-                det.ModifiedDt = Convert.ToDateTime("01/01/1753");
+                _translateTo.ModifiedDt = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["EmailAccount"] != null && _translateFrom["EmailAccount"].ToString().Length > 0)
             {
-                det.EmailAccount = Convert.ToString(_translateFrom["EmailAccount"]);
+                _translateTo.EmailAccount = Convert.ToString(_translateFrom["EmailAccount"]);
             }
             else 
             {
-			    det.EmailAccount = string.Empty;
+			    _translateTo.EmailAccount = string.Empty;
             }
 			
 			if (_translateFrom["PasswordAnswer"] != null && _translateFrom["PasswordAnswer"].ToString().Length > 0)
             {
-                det.PasswordAnswer = Convert.ToString(_translateFrom["PasswordAnswer"]);
+                _translateTo.PasswordAnswer = Convert.ToString(_translateFrom["PasswordAnswer"]);
             }
             else 
             {
-			    det.PasswordAnswer = string.Empty;
+			    _translateTo.PasswordAnswer = string.Empty;
             }
 			
 			if (_translateFrom["LastLoginDate"] != null && _translateFrom["LastLoginDate"].ToString().Length > 0)
             {
-                det.LastLoginDate = Convert.ToDateTime(_translateFrom["LastLoginDate"]);
+                _translateTo.LastLoginDate = Convert.ToDateTime(_translateFrom["LastLoginDate"]);
             }
             else
             {
-                det.LastLoginDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.LastLoginDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["LastLockoutDate"] != null && _translateFrom["LastLockoutDate"].ToString().Length > 0)
             {
-                det.LastLockoutDate = Convert.ToDateTime(_translateFrom["LastLockoutDate"]);
+                _translateTo.LastLockoutDate = Convert.ToDateTime(_translateFrom["LastLockoutDate"]);
             }
             else
             {
-                det.LastLockoutDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.LastLockoutDate = Convert.ToDateTime("01/01/1753");
             }
 
             if (_translateFrom["UserId"] != null && _translateFrom["UserId"].ToString().Length > 0)
             {
-                det.UserId = Convert.ToInt32(_translateFrom["UserId"]);
+                _translateTo.UserId = Convert.ToInt32(_translateFrom["UserId"]);
             }
             else
             {
-                det.UserId = Convert.ToInt32(-1);
+                _translateTo.UserId = Convert.ToInt32(-1);
             }
 
             if (_translateFrom["PasswordQuestionID"] != null && _translateFrom["PasswordQuestionID"].ToString().Length > 0)
             {
-                det.PasswordQuestionID = Convert.ToInt32(_translateFrom["PasswordQuestionID"]);
+                _translateTo.PasswordQuestionID = Convert.ToInt32(_translateFrom["PasswordQuestionID"]);
             }
             else
             {
-                det.PasswordQuestionID = Convert.ToInt32(-1);
+                _translateTo.PasswordQuestionID = Convert.ToInt32(-1);
             }
-	return det;
+	return _translateTo;
         }
 
         /// <summary>
@@ -223,101 +223,101 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         private IMembership TranslateSearchMembershipFromDb(DataRow _translateFrom)
         {
-            IMembership det = new Membership();
+            IMembership _translateTo = new Membership();
 
-            det.Action = Enum.GetName(typeof(MyEnum.Actions), MyEnum.Actions.NA);
+            _translateTo.Action = Enum.GetName(typeof(MyEnum.Actions), MyEnum.Actions.NA);
 
 			
 			if (_translateFrom["ConfirmationToken"] != null && _translateFrom["ConfirmationToken"].ToString().Length > 0)
             {
-                det.ConfirmationToken = Convert.ToString(_translateFrom["ConfirmationToken"]);
+                _translateTo.ConfirmationToken = Convert.ToString(_translateFrom["ConfirmationToken"]);
             }
             else 
             {
-			    det.ConfirmationToken = string.Empty;
+			    _translateTo.ConfirmationToken = string.Empty;
             }
 			
 			if (_translateFrom["LastPasswordFailureDate"] != null && _translateFrom["LastPasswordFailureDate"].ToString().Length > 0)
             {
-                det.LastPasswordFailureDate = Convert.ToDateTime(_translateFrom["LastPasswordFailureDate"]);
+                _translateTo.LastPasswordFailureDate = Convert.ToDateTime(_translateFrom["LastPasswordFailureDate"]);
             }
             else
             {
-                det.LastPasswordFailureDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.LastPasswordFailureDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["PasswordFailuresSinceLastSuccess"] != null && _translateFrom["PasswordFailuresSinceLastSuccess"].ToString().Length > 0)
             {
-                det.PasswordFailuresSinceLastSuccess = Convert.ToInt32(_translateFrom["PasswordFailuresSinceLastSuccess"]);
+                _translateTo.PasswordFailuresSinceLastSuccess = Convert.ToInt32(_translateFrom["PasswordFailuresSinceLastSuccess"]);
             }
             else
             {
-                det.PasswordFailuresSinceLastSuccess = Convert.ToInt32(-1);
+                _translateTo.PasswordFailuresSinceLastSuccess = Convert.ToInt32(-1);
             }
 			
 			if (_translateFrom["Password"] != null && _translateFrom["Password"].ToString().Length > 0)
             {
-                det.Password = Convert.ToString(_translateFrom["Password"]);
+                _translateTo.Password = Convert.ToString(_translateFrom["Password"]);
             }
             else 
             {
-			    det.Password = string.Empty;
+			    _translateTo.Password = string.Empty;
             }
 			
 			if (_translateFrom["PasswordChangedDate"] != null && _translateFrom["PasswordChangedDate"].ToString().Length > 0)
             {
-                det.PasswordChangedDate = Convert.ToDateTime(_translateFrom["PasswordChangedDate"]);
+                _translateTo.PasswordChangedDate = Convert.ToDateTime(_translateFrom["PasswordChangedDate"]);
             }
             else
             {
-                det.PasswordChangedDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.PasswordChangedDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["PasswordSalt"] != null && _translateFrom["PasswordSalt"].ToString().Length > 0)
             {
-                det.PasswordSalt = Convert.ToString(_translateFrom["PasswordSalt"]);
+                _translateTo.PasswordSalt = Convert.ToString(_translateFrom["PasswordSalt"]);
             }
             else 
             {
-			    det.PasswordSalt = string.Empty;
+			    _translateTo.PasswordSalt = string.Empty;
             }
 			
 			if (_translateFrom["PasswordVerificationToken"] != null && _translateFrom["PasswordVerificationToken"].ToString().Length > 0)
             {
-                det.PasswordVerificationToken = Convert.ToString(_translateFrom["PasswordVerificationToken"]);
+                _translateTo.PasswordVerificationToken = Convert.ToString(_translateFrom["PasswordVerificationToken"]);
             }
             else 
             {
-			    det.PasswordVerificationToken = string.Empty;
+			    _translateTo.PasswordVerificationToken = string.Empty;
             }
 			
 			if (_translateFrom["PasswordVerificationTokenExpirationDate"] != null && _translateFrom["PasswordVerificationTokenExpirationDate"].ToString().Length > 0)
             {
-                det.PasswordVerificationTokenExpirationDate = Convert.ToDateTime(_translateFrom["PasswordVerificationTokenExpirationDate"]);
+                _translateTo.PasswordVerificationTokenExpirationDate = Convert.ToDateTime(_translateFrom["PasswordVerificationTokenExpirationDate"]);
             }
             else
             {
-                det.PasswordVerificationTokenExpirationDate = Convert.ToDateTime("01/01/1753");
+                _translateTo.PasswordVerificationTokenExpirationDate = Convert.ToDateTime("01/01/1753");
             }
 			
 			if (_translateFrom["EmailAccount"] != null && _translateFrom["EmailAccount"].ToString().Length > 0)
             {
-                det.EmailAccount = Convert.ToString(_translateFrom["EmailAccount"]);
+                _translateTo.EmailAccount = Convert.ToString(_translateFrom["EmailAccount"]);
             }
             else 
             {
-			    det.EmailAccount = string.Empty;
+			    _translateTo.EmailAccount = string.Empty;
             }
 			
 			if (_translateFrom["PasswordAnswer"] != null && _translateFrom["PasswordAnswer"].ToString().Length > 0)
             {
-                det.PasswordAnswer = Convert.ToString(_translateFrom["PasswordAnswer"]);
+                _translateTo.PasswordAnswer = Convert.ToString(_translateFrom["PasswordAnswer"]);
             }
             else 
             {
-			    det.PasswordAnswer = string.Empty;
+			    _translateTo.PasswordAnswer = string.Empty;
             }
-        return det;
+        return _translateTo;
         }
 
         #region IDataController Members
@@ -327,7 +327,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public IDictionary<string,int> Membership_Add(IMembership _membership)
         {
-            IDictionary<string, int> UDTReturnValues = new Dictionary<string, int>();
+            IDictionary<string, int> returnValues = new Dictionary<string, int>();
             // If the "WebSecurity" connection string is absent from configuration, the indexer
             // yields null and this line throws before any connection exists.
             string connectionStr = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
@@ -439,19 +439,19 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 int returnValue = cmd.ExecuteNonQuery();
 
                 KeyValuePair<string, int> returnValuePair = new KeyValuePair<string, int>("Return_Value", returnValue);
-                UDTReturnValues.Add(returnValuePair);
+                returnValues.Add(returnValuePair);
 
                 // Output parameter values are only filled in once execution has finished, so they
                 // must be read after ExecuteNonQuery.
                 int rowsReturnAffectedValue = Convert.ToInt32(rowsAffectedParam.Value);
                 KeyValuePair<string, int> returnRowsValue = new KeyValuePair<string, int>("Rows_Affected", rowsReturnAffectedValue);
-                UDTReturnValues.Add(returnRowsValue);
+                returnValues.Add(returnRowsValue);
 
                 int PKMembershipIDValue = Convert.ToInt32(membershipIDParam.Value);
                 KeyValuePair<string, int> returnPKMembershipIDValue = new KeyValuePair<string, int>("PKMembershipID", PKMembershipIDValue);
-                UDTReturnValues.Add(returnPKMembershipIDValue);
+                returnValues.Add(returnPKMembershipIDValue);
 
-                return UDTReturnValues;
+                return returnValues;
             }
             catch (Exception ex)
             {
@@ -474,7 +474,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public IDictionary<string,int> Membership_Modify(IMembership _membership)
         {
-            IDictionary<string, int> UDTReturnValues = new Dictionary<string, int>();
+            IDictionary<string, int> returnValues = new Dictionary<string, int>();
             string connectionStr = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
             SqlConnection cn = new SqlConnection(connectionStr);
             SqlCommand cmd = new SqlCommand("Membership_udt", cn);
@@ -578,17 +578,17 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 int returnValue = cmd.ExecuteNonQuery();
 
                 KeyValuePair<string, int> returnValuePair = new KeyValuePair<string, int>("Return_Value", returnValue);
-                UDTReturnValues.Add(returnValuePair);
+                returnValues.Add(returnValuePair);
 
                 int rowsReturnAffectedValue = Convert.ToInt32(rowsAffectedParam.Value);
                 KeyValuePair<string, int> returnRowsValue = new KeyValuePair<string, int>("Rows_Affected", rowsReturnAffectedValue);
-                UDTReturnValues.Add(returnRowsValue);
+                returnValues.Add(returnRowsValue);
 
                 int PKMembershipIDValue = Convert.ToInt32(membershipIDParam.Value);
                 KeyValuePair<string, int> returnPKMembershipIDValue = new KeyValuePair<string, int>("PKMembershipID", PKMembershipIDValue);
-                UDTReturnValues.Add(returnPKMembershipIDValue);
+                returnValues.Add(returnPKMembershipIDValue);
 
-                return UDTReturnValues;
+                return returnValues;
             }
             catch (Exception ex)
             {
@@ -610,7 +610,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
         /// </summary>
         public IDictionary<string,int> Membership_Remove(IMembership _membership)
         {
-            IDictionary<string,int> UDTReturnValues = new Dictionary<string,int>();
+            IDictionary<string,int> returnValues = new Dictionary<string,int>();
             string connectionStr = ConfigurationManager.ConnectionStrings["WebSecurity"].ToString();
             SqlConnection cn = new SqlConnection(connectionStr);
             SqlCommand cmd = new SqlCommand("Membership_del", cn);
@@ -635,13 +635,13 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 int returnValue = cmd.ExecuteNonQuery();
 
                 KeyValuePair<string, int> returnValuePair = new KeyValuePair<string, int>("Return_Value", returnValue);
-                UDTReturnValues.Add(returnValuePair);
+                returnValues.Add(returnValuePair);
 
                 int rowsReturnAffectedValue = Convert.ToInt32(_RowsAffected.Value);
                 KeyValuePair<string, int> returnRowsValue = new KeyValuePair<string, int>("Rows_Affected", rowsReturnAffectedValue);
-                UDTReturnValues.Add(returnRowsValue);
+                returnValues.Add(returnRowsValue);
 
-                return UDTReturnValues;
+                return returnValues;
             }
             catch (Exception ex)
             {

@@ -218,8 +218,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				
 				// The generated key is read after execution; the caller finds it under the
 				// "PKOAuthMembershipID" key of the returned dictionary.
-				int _hasPK_int = Convert.ToInt32(param_OAuthMembershipID.Value);
-				KeyValuePair<string, int> _pk = new KeyValuePair<string, int>("PKOAuthMembershipID", _hasPK_int);
+				int _pkOAuthMembershipID = Convert.ToInt32(param_OAuthMembershipID.Value);
+				KeyValuePair<string, int> _pk = new KeyValuePair<string, int>("PKOAuthMembershipID", _pkOAuthMembershipID);
 				_returnVals.Add(_pk);
 				
 				return _returnVals;
@@ -313,8 +313,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 				KeyValuePair<string, int> _rowsaffected = new KeyValuePair<string, int>("Rows_Affected", _rowsAffected);
 				_returnVals.Add(_rowsaffected);
 				
-				int _hasPK_int = Convert.ToInt32(param_OAuthMembershipID.Value);
-				KeyValuePair<string, int> _pk = new KeyValuePair<string, int>("PKOAuthMembershipID", _hasPK_int);
+				int _pkOAuthMembershipID = Convert.ToInt32(param_OAuthMembershipID.Value);
+				KeyValuePair<string, int> _pk = new KeyValuePair<string, int>("PKOAuthMembershipID", _pkOAuthMembershipID);
 				_returnVals.Add(_pk);
 				
 				return _returnVals;

@@ -461,19 +461,19 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 int _RowsAffected = Convert.ToInt32(RowsAffectedParameter.Value);
 
                 List<IPasswordQuestion> _rval = new List<IPasswordQuestion>();
-                IPasswordQuestion _passwordquestionType = new PasswordQuestion();
+                IPasswordQuestion _question = new PasswordQuestion();
                 // Rows from every returned result set go into one list, in the order the tables
                 // and rows were returned.
                 foreach (DataTable _table in _dataset.Tables)
                 {
                     foreach (DataRow _row in _table.Rows)
                     {
-                        _passwordquestionType = TranslatePasswordQuestionFromDb(_row);
+                        _question = TranslatePasswordQuestionFromDb(_row);
                         // TotalRows is the same figure on every item, taken from the procedure's
                         // output rather than from the list length. For example, a page of 10 out
                         // of 42 matches gives 10 items that each hold 42.
-                        _passwordquestionType.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
-                        _rval.Add(_passwordquestionType);
+                        _question.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
+                        _rval.Add(_question);
                     }
                 }
                 // If nothing matches, the method returns an empty list, not null.
@@ -550,9 +550,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                     {
                         // Rows are mapped with the full translator, so the search result set must
                         // include every column that translator reads, including a non-NULL TS.
-                        IPasswordQuestion _passwordquestion2 = TranslatePasswordQuestionFromDb(_row);
-                        _passwordquestion2.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
-                        _rval.Add(_passwordquestion2);
+                        IPasswordQuestion _question = TranslatePasswordQuestionFromDb(_row);
+                        _question.TotalRows = Convert.ToInt32(TotalRowsParameter.Value);
+                        _rval.Add(_question);
                     }
                 }
 

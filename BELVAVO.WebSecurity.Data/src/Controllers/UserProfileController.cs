@@ -388,8 +388,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
                 // Dictionary.Add throws on a repeated key. The three keys are fixed and distinct,
                 // so each call adds each key once.
-                KeyValuePair<string, int> rId = new KeyValuePair<string, int>("Return_Value", returnValue );
-                Results.Add(rId);
+                KeyValuePair<string, int> returnValueEntry = new KeyValuePair<string, int>("Return_Value", returnValue );
+                Results.Add(returnValueEntry);
 
                 int rowsAffected = Convert.ToInt32(Return_RowsAffectedParm .Value);
                 KeyValuePair<string, int> rAffected = new KeyValuePair<string, int>("Rows_Affected",rowsAffected );
@@ -512,8 +512,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
                 int returnValue = cmd.ExecuteNonQuery();
 
-                KeyValuePair<string, int> rId = new KeyValuePair<string, int>("Return_Value", returnValue);
-                Results.Add(rId);
+                KeyValuePair<string, int> returnValueEntry = new KeyValuePair<string, int>("Return_Value", returnValue);
+                Results.Add(returnValueEntry);
 
                 int rowsAffected = Convert.ToInt32(Return_RowsAffectedParm.Value);
                 KeyValuePair<string, int> rAffected = new KeyValuePair<string, int>("Rows_Affected", rowsAffected);
@@ -573,8 +573,8 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 
                 int returnValue = cmd.ExecuteNonQuery();
 
-                KeyValuePair<string, int> rId = new KeyValuePair<string, int>("Return_Value", returnValue);
-                Results.Add(rId);
+                KeyValuePair<string, int> returnValueEntry = new KeyValuePair<string, int>("Return_Value", returnValue);
+                Results.Add(returnValueEntry);
 
                 int rowsAffected = Convert.ToInt32(Return_RowsAffectedParm.Value);
                 KeyValuePair<string, int> rAffected = new KeyValuePair<string, int>("Rows_Affected", rowsAffected);

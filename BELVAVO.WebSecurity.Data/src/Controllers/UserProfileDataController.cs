@@ -144,9 +144,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 // ExecuteNonQuery gives the count of rows the batch reported. It is -1 if the
                 // procedure runs with SET NOCOUNT ON. This count, not the procedure's RETURN
                 // value, is stored as "Return_Value".
-                int _rowseffected = _cmd.ExecuteNonQuery();
+                int _rowsaffected = _cmd.ExecuteNonQuery();
 
-                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowseffected);
+                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowsaffected);
                 _result.Add (_kvp1);
 
                 // Output parameters are filled only after the command completes. Reading them
@@ -240,9 +240,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 _cmd.Parameters.Add (_rowsaffected_);
 
                 // Same count semantics as in Add: -1 under SET NOCOUNT ON.
-                int _rowseffected = _cmd.ExecuteNonQuery();
+                int _rowsaffected = _cmd.ExecuteNonQuery();
 
-                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowseffected);
+                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowsaffected);
                 _result.Add (_kvp1);
 
                 // RowsAffected must be set by the procedure. A NULL output makes Convert.ToInt32
@@ -304,9 +304,9 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		    		// The returned dictionary has two entries only. Callers must not look up
 		    		// "PKUserProfileDataID" after a delete, or the lookup throws
 		    		// KeyNotFoundException.
-		    		int _rowseffected = _cmd.ExecuteNonQuery();
+		    		int _rowsaffected = _cmd.ExecuteNonQuery();
 
-                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowseffected);
+                KeyValuePair<String, Int32> _kvp1 = new KeyValuePair<String, Int32>("Return_Value", _rowsaffected);
                 _result.Add (_kvp1);
 
                 Int32 _return_rowsaffected_ = Convert.ToInt32 (_rowsaffected_.Value);
@@ -357,7 +357,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 	  			// Fill runs the procedure and buffers every result set. The output parameters are
 	  			// readable only after it returns.
 	  			_adapter.Fill(_query_results);
-	  			int _return_rowsaffectd = Convert.ToInt32 (_rowsaffected_.Value);
+	  			int _return_rowsaffected = Convert.ToInt32 (_rowsaffected_.Value);
 
 	  			// A fresh, default entity is returned when no row comes back, so callers get a
 	  			// non-null object. They should test its UserProfileDataID rather than compare
@@ -369,7 +369,7 @@ namespace BELVAVO.WebSecurity.Data.Controllers
 		    		_results = TranslateUserProfileDataFromDb (_query_results.Tables[0].Rows[0]);
                     // TotalRows is set only when a row was found. Otherwise it keeps the
                     // constructor default.
-                    _results.TotalRows = _return_rowsaffectd;
+                    _results.TotalRows = _return_rowsaffected;
 	    		}      
 
 				return _results;
@@ -433,15 +433,15 @@ namespace BELVAVO.WebSecurity.Data.Controllers
            	DataSet _query_results = new DataSet();
 	  			SqlDataAdapter _adapter = new SqlDataAdapter(_cmd);
 	  			_adapter.Fill(_query_results);
-	  			int _return_rowsaffectd = Convert.ToInt32 (_rowsaffected_.Value);
+	  			int _return_rowsaffected = Convert.ToInt32 (_rowsaffected_.Value);
        				List<IUserProfileData> _results = new List<IUserProfileData>();
 		    		IUserProfileData _userprofiledataRow = new UserProfileData();
 
 				// Rows from every result set the procedure returns are merged into one list, in
 				// table order.
-				foreach (DataTable _data_row in _query_results.Tables) 
+				foreach (DataTable _data_table in _query_results.Tables) 
 				{
-					foreach (DataRow _userprofiledata_row in _data_row.Rows) 
+					foreach (DataRow _userprofiledata_row in _data_table.Rows) 
 					{
 						_userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
                         // The same total is copied onto every row, so a caller can read it from
@@ -519,14 +519,14 @@ namespace BELVAVO.WebSecurity.Data.Controllers
            	DataSet _query_results = new DataSet();
 	  			SqlDataAdapter _adapter = new SqlDataAdapter(_cmd);
 	  			_adapter.Fill(_query_results);
-	  			int _return_rowsaffectd = Convert.ToInt32 (_rowsaffected_.Value);
+	  			int _return_rowsaffected = Convert.ToInt32 (_rowsaffected_.Value);
 
 	    		List<IUserProfileData> _results = new List<IUserProfileData> ();
 		    		// Rows are mapped with the full mapping, so the result set must contain every
 		    		// column that mapping reads, TS included.
-		    		foreach (DataTable _data_row in _query_results.Tables) 
+		    		foreach (DataTable _data_table in _query_results.Tables) 
 		    		{
-			    		foreach (DataRow _userprofiledata_row in _data_row.Rows) 
+			    		foreach (DataRow _userprofiledata_row in _data_table.Rows) 
 			    		{
 			    			// As in GetAll and ByParent, TotalRows is copied onto every result.
 			    			IUserProfileData _userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
@@ -600,12 +600,12 @@ namespace BELVAVO.WebSecurity.Data.Controllers
                 DataSet _query_results = new DataSet();
 		  			SqlDataAdapter _adapter = new SqlDataAdapter(_cmd);
 		  			_adapter.Fill(_query_results);
-		  			int _return_rowsaffectd = Convert.ToInt32 (_rowsaffected_.Value);
+		  			int _return_rowsaffected = Convert.ToInt32 (_rowsaffected_.Value);
 
 		    		List<IUserProfileData> _results = new List<IUserProfileData> ();
-		    		foreach (DataTable _data_row in _query_results.Tables) 
+		    		foreach (DataTable _data_table in _query_results.Tables) 
 		    		{
-			    		foreach (DataRow _userprofiledata_row in _data_row.Rows) 
+			    		foreach (DataRow _userprofiledata_row in _data_table.Rows) 
 			    		{
 			    			IUserProfileData _userprofiledataRow = TranslateUserProfileDataFromDb (_userprofiledata_row);
                             // As in GetAll, every row carries the full count for this user, not
