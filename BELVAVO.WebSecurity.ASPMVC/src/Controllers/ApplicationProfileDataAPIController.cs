@@ -56,25 +56,25 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
                 // (Status Code 200 = OK)
                 if (r == 1)
                 {
-                    HttpResponseMessage resposeMessageOK = new HttpResponseMessage();
-                    resposeMessageOK.ReasonPhrase = "Completed saving ApplicationProfileData";
-                    resposeMessageOK.StatusCode = HttpStatusCode.OK;
-                    return resposeMessageOK;
+                    HttpResponseMessage responseMessageOK = new HttpResponseMessage();
+                    responseMessageOK.ReasonPhrase = "Completed saving ApplicationProfileData";
+                    responseMessageOK.StatusCode = HttpStatusCode.OK;
+                    return responseMessageOK;
                 }
                 else
                 {
-                    HttpResponseMessage resposeMessageNotAcceptable = new HttpResponseMessage();
-                    resposeMessageNotAcceptable.ReasonPhrase = "ApplicationProfileData did not save";
-                    resposeMessageNotAcceptable.StatusCode = HttpStatusCode.NotAcceptable;
-                    return resposeMessageNotAcceptable;
+                    HttpResponseMessage responseMessageNotAcceptable = new HttpResponseMessage();
+                    responseMessageNotAcceptable.ReasonPhrase = "ApplicationProfileData did not save";
+                    responseMessageNotAcceptable.StatusCode = HttpStatusCode.NotAcceptable;
+                    return responseMessageNotAcceptable;
                 }
             }
             catch (Exception ex)
             {
-                HttpResponseMessage resposeMessageInternalServerError = new HttpResponseMessage();
-                resposeMessageInternalServerError.ReasonPhrase = ex.Message;
-                resposeMessageInternalServerError.StatusCode = HttpStatusCode.InternalServerError;
-                return resposeMessageInternalServerError;
+                HttpResponseMessage responseMessageInternalServerError = new HttpResponseMessage();
+                responseMessageInternalServerError.ReasonPhrase = ex.Message;
+                responseMessageInternalServerError.StatusCode = HttpStatusCode.InternalServerError;
+                return responseMessageInternalServerError;
             }
         }
 

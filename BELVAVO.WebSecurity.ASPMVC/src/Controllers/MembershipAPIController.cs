@@ -14,8 +14,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
-                var x = myMain.Set(param);
+                var viewModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
+                var x = viewModel.Set(param);
 
                 if (x == 1)
                 {
@@ -46,8 +46,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
-                var x = myMain.ModelList(param);
+                var viewModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
+                var x = viewModel.ModelList(param);
                 return x;
             }
             catch (Exception ex)
@@ -61,8 +61,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
-                var x = myMain.SearchList(param);
+                var viewModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.MembershipViewModel(false);
+                var x = viewModel.SearchList(param);
                 return x;
             }
             catch (Exception ex)

@@ -14,8 +14,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
-                var x = myMain.Set(param);
+                var viewModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
+                var x = viewModel.Set(param);
 
                 if (x == 1)
                 {
@@ -64,8 +64,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.Controllers
         {
             try
             {
-                var myMain = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
-                var x = myMain.SearchList(param);
+                var viewModel = new BELVAVO.WebSecurity.ASPMVC.ViewModel.PasswordQuestionViewModel(false);
+                var x = viewModel.SearchList(param);
                 return x;
             }
             catch (Exception ex)

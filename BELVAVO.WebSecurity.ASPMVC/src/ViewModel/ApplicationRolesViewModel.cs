@@ -109,10 +109,10 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			WorkflowParam.Add("UserName", User.UserName);
 			WorkflowParam.Add("UserId", (Int32)User.ProviderUserKey);
 
-		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationQuery(), WorkflowParam);
+		    var outputs = WorkflowInvoker.Invoke(new ApplicationQuery(), WorkflowParam);
 		    // The workflow outputs are read by name, so the output key and the array cast must
 		    // match the workflow's argument name and type.
-		    var retvalCollection = (IApplication_biz[]) retvalWL["RetValCollection"];
+		    var retvalCollection = (IApplication_biz[]) outputs["RetValCollection"];
 
 			var lst = new List<IApplication_ui>();
 			var ct = new Entity.Translators.ApplicationUITranslator();
@@ -148,8 +148,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			WorkflowParam.Add("UserId", (Int32)User.ProviderUserKey);
             WorkflowParam.Add("UserName", User.UserName);
 
-		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
-		    var retval = (IApplicationRoles_biz) retvalWL["RetVal"];
+		    var outputs = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
+		    var retval = (IApplicationRoles_biz) outputs["RetVal"];
             
 		    IApplicationRoles_ui obj = new Entity.ApplicationRoles_ui();
             if (retval != null)
@@ -175,9 +175,9 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             WorkflowParam.Add("RoleNames", Roles.GetRolesForUser());
             WorkflowParam.Add("UserId", (Int32) User.ProviderUserKey );
 
-		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationRolesNonQuery(), WorkflowParam);
-		    if (retvalWL["Ex"] != null) throw (Exception)retvalWL["Ex"];
-		    var retval = (IDictionary<string, int>) retvalWL["RetVal"];
+		    var outputs = WorkflowInvoker.Invoke(new ApplicationRolesNonQuery(), WorkflowParam);
+		    if (outputs["Ex"] != null) throw (Exception)outputs["Ex"];
+		    var retval = (IDictionary<string, int>) outputs["RetVal"];
 			
             var elements = retval.ToList().Select(s => new { s.Key, s.Value });
 
@@ -203,9 +203,9 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			WorkflowParam.Add("UserId", (Int32) User.ProviderUserKey );
             WorkflowParam.Add("UserName", User.UserName);
 
-		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
+		    var outputs = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
 		    // A null collection output makes the loop below throw.
-		    var retvalCollection = (IApplicationRoles_biz[]) retvalWL["RetValCollection"];
+		    var retvalCollection = (IApplicationRoles_biz[]) outputs["RetValCollection"];
             
 		    var list = new List<IApplicationRoles_ui>();
 			var ctx = new Entity.Translators.ApplicationRolesUITranslator();
@@ -234,8 +234,8 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 			WorkflowParam.Add("UserId", (Int32) User.ProviderUserKey );
             WorkflowParam.Add("UserName", User.UserName);
 
-		    var retvalWL = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
-		    var retvalCollection = (IApplicationRoles_biz[]) retvalWL["RetValCollection"];
+		    var outputs = WorkflowInvoker.Invoke(new ApplicationRolesQuery(), WorkflowParam);
+		    var retvalCollection = (IApplicationRoles_biz[]) outputs["RetValCollection"];
             
 		    var list = new List<IApplicationRoles_ui>();
 			IApplicationRoles_ui m;

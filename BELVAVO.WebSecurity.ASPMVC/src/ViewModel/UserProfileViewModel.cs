@@ -134,13 +134,13 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             //Translator to ASP.NET MVC Layer
             ASPMVC.Entity.Interface.IUserProfile_ui viewvalue = new ASPMVC.Entity.UserProfile_ui();
             List<ASPMVC.Entity.Interface.IUserProfile_ui> viewList = new List<WebSecurity.ASPMVC.Entity.Interface.IUserProfile_ui>();
-            WebSecurity.ASPMVC.Entity.Translators.UserProfileUITranslator vt = new ASPMVC.Entity.Translators.UserProfileUITranslator();
+            WebSecurity.ASPMVC.Entity.Translators.UserProfileUITranslator translator = new ASPMVC.Entity.Translators.UserProfileUITranslator();
 
             WebSecurity.Business.Entities.Interfaces.IUserProfile_biz[] retvalList = (WebSecurity.Business.Entities.Interfaces.IUserProfile_biz[])result["RetValCollection"];
             // An empty result array gives an empty list; a null RetValCollection would throw here.
             foreach (WebSecurity.Business.Entities.Interfaces.IUserProfile_biz retval in retvalList)
             {
-                viewvalue = vt.TranslateFromBusinessLayer(retval);
+                viewvalue = translator.TranslateFromBusinessLayer(retval);
                 viewList.Add(viewvalue);
             }
 

@@ -76,22 +76,22 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 		private void LoadUserProfileList()
         {
             //Load Paging            
-            WebSecurity.Business.Entities.Interfaces.IUserProfile_biz po = new WebSecurity.Business.Entities.UserProfile_biz();
+            WebSecurity.Business.Entities.Interfaces.IUserProfile_biz criteria = new WebSecurity.Business.Entities.UserProfile_biz();
 	        // Only the first page of 20 rows is requested, newest UserId first, so the dropdown
 	        // holds at most 20 users.
-	        po.Action = "GetAll";
-	        po.PageNumber = 1;
-	        po.PageSize = 20;
-	        po.SortColumn = "UserId";
-	        po.SortType = "desc";
+	        criteria.Action = "GetAll";
+	        criteria.PageNumber = 1;
+	        criteria.PageSize = 20;
+	        criteria.SortColumn = "UserId";
+	        criteria.SortType = "desc";
 	        // A TotalRows value of -1 is passed in on each request; what it means is left to the
 	        // workflow.
-	        po.TotalRows = -1;
+	        criteria.TotalRows = -1;
                         
             //Start
             IDictionary<string, object> inputAndOutput = new Dictionary<string, object>();
             inputAndOutput.Add("BusinessService", bs);
-            inputAndOutput.Add("Param", po);
+            inputAndOutput.Add("Param", criteria);
             inputAndOutput.Add("ParamSearch", null);
             inputAndOutput.Add("RoleNames", System.Web.Security.Roles.GetRolesForUser());
             inputAndOutput.Add("UserId", (int)this.User.ProviderUserKey);
@@ -101,13 +101,13 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
              WebSecurity.Business.Entities.Interfaces.IUserProfile_biz[] retvalList = (WebSecurity.Business.Entities.Interfaces.IUserProfile_biz[])result["RetValCollection"];
              List<BELVAVO.WebSecurity.ASPMVC.Entity.Interface.IUserProfile_ui> viewList = new List<BELVAVO.WebSecurity.ASPMVC.Entity.Interface.IUserProfile_ui>();
-             WebSecurity.ASPMVC.Entity.Translators.UserProfileUITranslator vt = new ASPMVC.Entity.Translators.UserProfileUITranslator();             
+             WebSecurity.ASPMVC.Entity.Translators.UserProfileUITranslator translator = new ASPMVC.Entity.Translators.UserProfileUITranslator();             
 
             // An empty result array leaves an empty list; a null RetValCollection would throw
             // here.
             foreach (WebSecurity.Business.Entities.Interfaces.IUserProfile_biz retval in retvalList)
             {
-                ASPMVC.Entity.Interface.IUserProfile_ui viewvalue = vt.TranslateFromBusinessLayer(retval);
+                ASPMVC.Entity.Interface.IUserProfile_ui viewvalue = translator.TranslateFromBusinessLayer(retval);
 	            viewList.Add(viewvalue);
             }
             
@@ -121,18 +121,18 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 		private void LoadApplicationRolesList()
         {
             //Load Paging            
-            WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz po = new WebSecurity.Business.Entities.ApplicationRoles_biz();
-	        po.Action = "GetAll";
-	        po.PageNumber = 1;
-	        po.PageSize = 20;
-	        po.SortColumn = "ApplicationRoleId";
-	        po.SortType = "desc";
-	        po.TotalRows = -1;
+            WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz criteria = new WebSecurity.Business.Entities.ApplicationRoles_biz();
+	        criteria.Action = "GetAll";
+	        criteria.PageNumber = 1;
+	        criteria.PageSize = 20;
+	        criteria.SortColumn = "ApplicationRoleId";
+	        criteria.SortType = "desc";
+	        criteria.TotalRows = -1;
                         
             //Start
             IDictionary<string, object> inputAndOutput = new Dictionary<string, object>();
             inputAndOutput.Add("BusinessService", bs);
-            inputAndOutput.Add("Param", po);
+            inputAndOutput.Add("Param", criteria);
             inputAndOutput.Add("ParamSearch", null);
             inputAndOutput.Add("RoleNames", System.Web.Security.Roles.GetRolesForUser());
             inputAndOutput.Add("UserId", (int)this.User.ProviderUserKey);
@@ -142,11 +142,11 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
 
              WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz[] retvalList = (WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz[])result["RetValCollection"];
              List<BELVAVO.WebSecurity.ASPMVC.Entity.Interface.IApplicationRoles_ui> viewList = new List<BELVAVO.WebSecurity.ASPMVC.Entity.Interface.IApplicationRoles_ui>();
-             WebSecurity.ASPMVC.Entity.Translators.ApplicationRolesUITranslator vt = new ASPMVC.Entity.Translators.ApplicationRolesUITranslator();             
+             WebSecurity.ASPMVC.Entity.Translators.ApplicationRolesUITranslator translator = new ASPMVC.Entity.Translators.ApplicationRolesUITranslator();             
 
             foreach (WebSecurity.Business.Entities.Interfaces.IApplicationRoles_biz retval in retvalList)
             {
-                ASPMVC.Entity.Interface.IApplicationRoles_ui viewvalue = vt.TranslateFromBusinessLayer(retval);
+                ASPMVC.Entity.Interface.IApplicationRoles_ui viewvalue = translator.TranslateFromBusinessLayer(retval);
 	            viewList.Add(viewvalue);
             }
             
@@ -235,14 +235,14 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             //Translator to ASP.NET MVC Layer
             ASPMVC.Entity.Interface.IUsersInRoles_ui viewvalue = new ASPMVC.Entity.UsersInRoles_ui();
             List<ASPMVC.Entity.Interface.IUsersInRoles_ui> viewList = new List<WebSecurity.ASPMVC.Entity.Interface.IUsersInRoles_ui>();
-            WebSecurity.ASPMVC.Entity.Translators.UsersInRolesUITranslator vt = new ASPMVC.Entity.Translators.UsersInRolesUITranslator();
+            WebSecurity.ASPMVC.Entity.Translators.UsersInRolesUITranslator translator = new ASPMVC.Entity.Translators.UsersInRolesUITranslator();
 
             WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz[] retvalList = (WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz[])result["RetValCollection"];
             // Throws if the workflow leaves RetValCollection null; an empty array returns an empty
             // list.
             foreach (WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz retval in retvalList)
             {
-                viewvalue = vt.TranslateFromBusinessLayer(retval);
+                viewvalue = translator.TranslateFromBusinessLayer(retval);
                 viewList.Add(viewvalue);
             }
 
@@ -272,14 +272,14 @@ namespace BELVAVO.WebSecurity.ASPMVC.ViewModel
             //Translator to ASP.NET MVC Layer
             ASPMVC.Entity.Interface.IUsersInRoles_ui viewvalue = new ASPMVC.Entity.UsersInRoles_ui();
             List<ASPMVC.Entity.Interface.IUsersInRoles_ui> viewList = new List<WebSecurity.ASPMVC.Entity.Interface.IUsersInRoles_ui>();
-            WebSecurity.ASPMVC.Entity.Translators.UsersInRolesUITranslator vt = new ASPMVC.Entity.Translators.UsersInRolesUITranslator();
+            WebSecurity.ASPMVC.Entity.Translators.UsersInRolesUITranslator translator = new ASPMVC.Entity.Translators.UsersInRolesUITranslator();
 
             WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz[] retvalList = (WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz[])result["RetValCollection"];
             // Each business entity is translated separately; list order follows the array the
             // workflow returns.
             foreach (WebSecurity.Business.Entities.Interfaces.IUsersInRoles_biz retval in retvalList)
             {
-                viewvalue = vt.TranslateFromBusinessLayer(retval);
+                viewvalue = translator.TranslateFromBusinessLayer(retval);
                 viewList.Add(viewvalue);
             }
 

@@ -19,32 +19,32 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators
         /// <param name="_translateFrom">the interface object</param>
         public ILogCategory_biz TranslateToBusinessLayer(ILogCategory_ui _translateFrom)
         {
-            ILogCategory_biz tranlate = new LogCategory_biz();
+            ILogCategory_biz _translateTo = new LogCategory_biz();
             // A null input returns the default-valued object, never null.
             if (_translateFrom != null)
             {
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
-				tranlate.LogCategoryID = _translateFrom.LogCategoryID;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
+				_translateTo.LogCategoryID = _translateFrom.LogCategoryID;
 				// A null name becomes String.Empty; the same rule applies to CreatedBy and
 				// ModifiedBy below.
-				if (_translateFrom.LogCategoryName != null) { tranlate.LogCategoryName = _translateFrom.LogCategoryName; } else { tranlate.LogCategoryName = String.Empty; }
+				if (_translateFrom.LogCategoryName != null) { _translateTo.LogCategoryName = _translateFrom.LogCategoryName; } else { _translateTo.LogCategoryName = String.Empty; }
 				// TS is converted only when present, so a missing value keeps the target's
 				// default.
-				if (_translateFrom.TS != null) { tranlate.TS = TranslatorHelper.TranslateTimeStampToBusiness(_translateFrom.TS); }
-				if (_translateFrom.CreatedBy != null) { tranlate.CreatedBy = _translateFrom.CreatedBy; } else { tranlate.CreatedBy = String.Empty; }
-				tranlate.CreatedDt = _translateFrom.CreatedDt;
-				if (_translateFrom.ModifiedBy != null) { tranlate.ModifiedBy = _translateFrom.ModifiedBy; } else { tranlate.ModifiedBy = String.Empty; }
-				tranlate.ModifiedDt = _translateFrom.ModifiedDt;
+				if (_translateFrom.TS != null) { _translateTo.TS = TranslatorHelper.TranslateTimeStampToBusiness(_translateFrom.TS); }
+				if (_translateFrom.CreatedBy != null) { _translateTo.CreatedBy = _translateFrom.CreatedBy; } else { _translateTo.CreatedBy = String.Empty; }
+				_translateTo.CreatedDt = _translateFrom.CreatedDt;
+				if (_translateFrom.ModifiedBy != null) { _translateTo.ModifiedBy = _translateFrom.ModifiedBy; } else { _translateTo.ModifiedBy = String.Empty; }
+				_translateTo.ModifiedDt = _translateFrom.ModifiedDt;
 			}
 
-            return tranlate;
+            return _translateTo;
         }
 
         /// <summary>
@@ -53,30 +53,30 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators
         /// <param name="_translateFrom">the business object</param>
         public ILogCategory_ui TranslateFromBusinessLayer(ILogCategory_biz _translateFrom)
         {
-            ILogCategory_ui tranlate = new LogCategory_ui();
+            ILogCategory_ui _translateTo = new LogCategory_ui();
             // A null business category yields an empty UI category.
             if (_translateFrom != null)
             {
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
-				tranlate.LogCategoryID = _translateFrom.LogCategoryID;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
+				_translateTo.LogCategoryID = _translateFrom.LogCategoryID;
 				// A null name is shown as blank.
-				if (_translateFrom.LogCategoryName != null) { tranlate.LogCategoryName = _translateFrom.LogCategoryName; } else { tranlate.LogCategoryName = String.Empty; }
+				if (_translateFrom.LogCategoryName != null) { _translateTo.LogCategoryName = _translateFrom.LogCategoryName; } else { _translateTo.LogCategoryName = String.Empty; }
 				// Timestamp conversion is skipped when there is none.
-				if (_translateFrom.TS != null) { tranlate.TS = TranslatorHelper.TranslateTimeStampFromBusiness(_translateFrom.TS); }
-				if (_translateFrom.CreatedBy != null) { tranlate.CreatedBy = _translateFrom.CreatedBy; } else { tranlate.CreatedBy = String.Empty; }
-				tranlate.CreatedDt = _translateFrom.CreatedDt;
-				if (_translateFrom.ModifiedBy != null) { tranlate.ModifiedBy = _translateFrom.ModifiedBy; } else { tranlate.ModifiedBy = String.Empty; }
-				tranlate.ModifiedDt = _translateFrom.ModifiedDt;
+				if (_translateFrom.TS != null) { _translateTo.TS = TranslatorHelper.TranslateTimeStampFromBusiness(_translateFrom.TS); }
+				if (_translateFrom.CreatedBy != null) { _translateTo.CreatedBy = _translateFrom.CreatedBy; } else { _translateTo.CreatedBy = String.Empty; }
+				_translateTo.CreatedDt = _translateFrom.CreatedDt;
+				if (_translateFrom.ModifiedBy != null) { _translateTo.ModifiedBy = _translateFrom.ModifiedBy; } else { _translateTo.ModifiedBy = String.Empty; }
+				_translateTo.ModifiedDt = _translateFrom.ModifiedDt;
 			}
 
-            return tranlate;
+            return _translateTo;
         }
 
     }

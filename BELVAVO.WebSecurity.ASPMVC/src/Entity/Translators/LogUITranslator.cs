@@ -18,47 +18,47 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators
         /// <param name="_translateFrom">the interface object</param>
         public ILog_biz TranslateToBusinessLayer(ILog_ui _translateFrom)
         {
-            ILog_biz tranlate = new Log_biz();
+            ILog_biz _translateTo = new Log_biz();
             // A null input returns a new default log, never null.
             if (_translateFrom != null)
             {
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
-				tranlate.LogID = _translateFrom.LogID;
-				tranlate.Priority = _translateFrom.Priority;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
+				_translateTo.LogID = _translateFrom.LogID;
+				_translateTo.Priority = _translateFrom.Priority;
 				// Each text field turns null into String.Empty before it reaches the business
 				// layer.
-				if (_translateFrom.Severity != null) { tranlate.Severity = _translateFrom.Severity; } else { tranlate.Severity = String.Empty; }
-				if (_translateFrom.Title != null) { tranlate.Title = _translateFrom.Title; } else { tranlate.Title = String.Empty; }
-				if (_translateFrom.MachineName != null) { tranlate.MachineName = _translateFrom.MachineName; } else { tranlate.MachineName = String.Empty; }
-				if (_translateFrom.AppDomainName != null) { tranlate.AppDomainName = _translateFrom.AppDomainName; } else { tranlate.AppDomainName = String.Empty; }
-				if (_translateFrom.Message != null) { tranlate.Message = _translateFrom.Message; } else { tranlate.Message = String.Empty; }
+				if (_translateFrom.Severity != null) { _translateTo.Severity = _translateFrom.Severity; } else { _translateTo.Severity = String.Empty; }
+				if (_translateFrom.Title != null) { _translateTo.Title = _translateFrom.Title; } else { _translateTo.Title = String.Empty; }
+				if (_translateFrom.MachineName != null) { _translateTo.MachineName = _translateFrom.MachineName; } else { _translateTo.MachineName = String.Empty; }
+				if (_translateFrom.AppDomainName != null) { _translateTo.AppDomainName = _translateFrom.AppDomainName; } else { _translateTo.AppDomainName = String.Empty; }
+				if (_translateFrom.Message != null) { _translateTo.Message = _translateFrom.Message; } else { _translateTo.Message = String.Empty; }
 				// TS is converted only when set, so a missing value keeps the target's default.
-				if (_translateFrom.TS != null) { tranlate.TS = TranslatorHelper.TranslateTimeStampToBusiness(_translateFrom.TS); }
-				if (_translateFrom.CreatedBy != null) { tranlate.CreatedBy = _translateFrom.CreatedBy; } else { tranlate.CreatedBy = String.Empty; }
-				tranlate.CreatedDt = _translateFrom.CreatedDt;
-				if (_translateFrom.ModifiedBy != null) { tranlate.ModifiedBy = _translateFrom.ModifiedBy; } else { tranlate.ModifiedBy = String.Empty; }
-				tranlate.ModifiedDt = _translateFrom.ModifiedDt;
+				if (_translateFrom.TS != null) { _translateTo.TS = TranslatorHelper.TranslateTimeStampToBusiness(_translateFrom.TS); }
+				if (_translateFrom.CreatedBy != null) { _translateTo.CreatedBy = _translateFrom.CreatedBy; } else { _translateTo.CreatedBy = String.Empty; }
+				_translateTo.CreatedDt = _translateFrom.CreatedDt;
+				if (_translateFrom.ModifiedBy != null) { _translateTo.ModifiedBy = _translateFrom.ModifiedBy; } else { _translateTo.ModifiedBy = String.Empty; }
+				_translateTo.ModifiedDt = _translateFrom.ModifiedDt;
 				// The foreign keys are copied apart from the nested objects, so both the IDs and
 				// the related objects travel.
-				tranlate.ApplicationID = _translateFrom.ApplicationID;
-				tranlate.LogCategoryID = _translateFrom.LogCategoryID;
+				_translateTo.ApplicationID = _translateFrom.ApplicationID;
+				_translateTo.LogCategoryID = _translateFrom.LogCategoryID;
 				ApplicationUITranslator applicationTranslator = new ApplicationUITranslator();
 				// The nested translator is called even when Application is null and then returns
 				// an empty object, so the child is never null.
-				tranlate.Application = applicationTranslator.TranslateToBusinessLayer(_translateFrom.Application);
+				_translateTo.Application = applicationTranslator.TranslateToBusinessLayer(_translateFrom.Application);
 				LogCategoryUITranslator logCategoryTranslator = new LogCategoryUITranslator();
 				// Likewise a null LogCategory becomes an empty category, not null.
-				tranlate.LogCategory = logCategoryTranslator.TranslateToBusinessLayer(_translateFrom.LogCategory);
+				_translateTo.LogCategory = logCategoryTranslator.TranslateToBusinessLayer(_translateFrom.LogCategory);
 			}
 
-            return tranlate;
+            return _translateTo;
         }
 
         /// <summary>
@@ -67,43 +67,43 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators
         /// <param name="_translateFrom">the business object</param>
         public ILog_ui TranslateFromBusinessLayer(ILog_biz _translateFrom)
         {
-            ILog_ui tranlate = new Log_ui();
+            ILog_ui _translateTo = new Log_ui();
             // A null business log yields an empty UI log.
             if (_translateFrom != null)
             {
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
-				tranlate.LogID = _translateFrom.LogID;
-				tranlate.Priority = _translateFrom.Priority;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
+				_translateTo.LogID = _translateFrom.LogID;
+				_translateTo.Priority = _translateFrom.Priority;
 				// Null text is shown as blank on the UI side.
-				if (_translateFrom.Severity != null) { tranlate.Severity = _translateFrom.Severity; } else { tranlate.Severity = String.Empty; }
-				if (_translateFrom.Title != null) { tranlate.Title = _translateFrom.Title; } else { tranlate.Title = String.Empty; }
-				if (_translateFrom.MachineName != null) { tranlate.MachineName = _translateFrom.MachineName; } else { tranlate.MachineName = String.Empty; }
-				if (_translateFrom.AppDomainName != null) { tranlate.AppDomainName = _translateFrom.AppDomainName; } else { tranlate.AppDomainName = String.Empty; }
-				if (_translateFrom.Message != null) { tranlate.Message = _translateFrom.Message; } else { tranlate.Message = String.Empty; }
-				if (_translateFrom.TS != null) { tranlate.TS = TranslatorHelper.TranslateTimeStampFromBusiness(_translateFrom.TS); }
-				if (_translateFrom.CreatedBy != null) { tranlate.CreatedBy = _translateFrom.CreatedBy; } else { tranlate.CreatedBy = String.Empty; }
-				tranlate.CreatedDt = _translateFrom.CreatedDt;
-				if (_translateFrom.ModifiedBy != null) { tranlate.ModifiedBy = _translateFrom.ModifiedBy; } else { tranlate.ModifiedBy = String.Empty; }
-				tranlate.ModifiedDt = _translateFrom.ModifiedDt;
-				tranlate.ApplicationID = _translateFrom.ApplicationID;
-				tranlate.LogCategoryID = _translateFrom.LogCategoryID;
+				if (_translateFrom.Severity != null) { _translateTo.Severity = _translateFrom.Severity; } else { _translateTo.Severity = String.Empty; }
+				if (_translateFrom.Title != null) { _translateTo.Title = _translateFrom.Title; } else { _translateTo.Title = String.Empty; }
+				if (_translateFrom.MachineName != null) { _translateTo.MachineName = _translateFrom.MachineName; } else { _translateTo.MachineName = String.Empty; }
+				if (_translateFrom.AppDomainName != null) { _translateTo.AppDomainName = _translateFrom.AppDomainName; } else { _translateTo.AppDomainName = String.Empty; }
+				if (_translateFrom.Message != null) { _translateTo.Message = _translateFrom.Message; } else { _translateTo.Message = String.Empty; }
+				if (_translateFrom.TS != null) { _translateTo.TS = TranslatorHelper.TranslateTimeStampFromBusiness(_translateFrom.TS); }
+				if (_translateFrom.CreatedBy != null) { _translateTo.CreatedBy = _translateFrom.CreatedBy; } else { _translateTo.CreatedBy = String.Empty; }
+				_translateTo.CreatedDt = _translateFrom.CreatedDt;
+				if (_translateFrom.ModifiedBy != null) { _translateTo.ModifiedBy = _translateFrom.ModifiedBy; } else { _translateTo.ModifiedBy = String.Empty; }
+				_translateTo.ModifiedDt = _translateFrom.ModifiedDt;
+				_translateTo.ApplicationID = _translateFrom.ApplicationID;
+				_translateTo.LogCategoryID = _translateFrom.LogCategoryID;
 				ApplicationUITranslator applicationTranslator = new ApplicationUITranslator();
 				// A null Application from the business layer becomes an empty UI object, so views
 				// need no null check.
-				tranlate.Application = applicationTranslator.TranslateFromBusinessLayer(_translateFrom.Application);
+				_translateTo.Application = applicationTranslator.TranslateFromBusinessLayer(_translateFrom.Application);
 				LogCategoryUITranslator logCategoryTranslator = new LogCategoryUITranslator();
 				// A null LogCategory also becomes an empty UI object.
-				tranlate.LogCategory = logCategoryTranslator.TranslateFromBusinessLayer(_translateFrom.LogCategory);
+				_translateTo.LogCategory = logCategoryTranslator.TranslateFromBusinessLayer(_translateFrom.LogCategory);
 			}
 
-            return tranlate;
+            return _translateTo;
         }
 
     }

@@ -195,8 +195,8 @@ namespace BELVAVO.WebSecurity
             {
                 return false;
             }
-            var userNameFliped = mbrObj.FirstOrDefault().UserProfile.UserName;
-            if (userName.ToLower() != userNameFliped.ToLower())
+            var storedUserName = mbrObj.FirstOrDefault().UserProfile.UserName;
+            if (userName.ToLower() != storedUserName.ToLower())
             {
                 return false;
             }
@@ -976,16 +976,16 @@ namespace BELVAVO.WebSecurity
                 {
                     throw new ProviderException("User was not found");
                 }
-                var lkupLst = usrRcd.Membership_List.Where(p => p.PasswordAnswer.ToLower() == answer.ToLower()).ToList();
-                if (lkupLst.Count == 0)
+                var matchingAccounts = usrRcd.Membership_List.Where(p => p.PasswordAnswer.ToLower() == answer.ToLower()).ToList();
+                if (matchingAccounts.Count == 0)
                 {
                     throw new ProviderException("User was found but no account matched the answer provided");
                 }
-                if (lkupLst.Count > 1)
+                if (matchingAccounts.Count > 1)
                 {
                     throw new ProviderException("More than one account was encountered");
                 }
-                string encPw = lkupLst.FirstOrDefault().Password;
+                string encPw = matchingAccounts.FirstOrDefault().Password;
                 CryptoHelper ch = new CryptoHelper();
                 return ch.DecryptStringAES(encPw, answer, SaltString);
             }
@@ -1008,15 +1008,15 @@ namespace BELVAVO.WebSecurity
 
         public override MembershipUser GetUser(object providerUserKey, bool userIsOnline)
         {
-            Business.Entities.Search.Interfaces.IOAuthMembershipSearch_biz overrd = new Business.Entities.Search.OAuthMembershipSearch_biz();
-            overrd.Action = "Search";
-            overrd.PageNumber = 1;
-            overrd.PageSize = 10;
-            overrd.SortColumn = "OAuthMembershipID";
-            overrd.SortType = "asc";
-            overrd.Provider = providerUserKey.ToString();
+            Business.Entities.Search.Interfaces.IOAuthMembershipSearch_biz oauthSearch = new Business.Entities.Search.OAuthMembershipSearch_biz();
+            oauthSearch.Action = "Search";
+            oauthSearch.PageNumber = 1;
+            oauthSearch.PageSize = 10;
+            oauthSearch.SortColumn = "OAuthMembershipID";
+            oauthSearch.SortType = "asc";
+            oauthSearch.Provider = providerUserKey.ToString();
 
-            var objKey = bs.OAuthMembershipController_Search(overrd, true, true);
+            var objKey = bs.OAuthMembershipController_Search(oauthSearch, true, true);
             if (objKey.Count == 0)
             {
                 throw new ProviderException("OAuth provider was not found");
@@ -1131,8 +1131,8 @@ namespace BELVAVO.WebSecurity
             var usrRcd = GetUserByName(userName);
             usrRcd.Action = "Update";
             usrRcd.IsActive = true;   // users get unlocked by setting Active to true
-            var falu = bs.UserProfileController_Set(usrRcd);
-            var x = (from s in falu.ToList() select new { Key = s.Key, Value = s.Value });
+            var setResult = bs.UserProfileController_Set(usrRcd);
+            var x = (from s in setResult.ToList() select new { Key = s.Key, Value = s.Value });
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
             
             return Convert.ToBoolean(y);
@@ -1159,8 +1159,8 @@ namespace BELVAVO.WebSecurity
             mbr.IsConfirmed = user.IsApproved;
             mbr.LastLockoutDate = user.LastLockoutDate;
             mbr.LastLoginDate = user.LastLoginDate;
-            var falu = bs.MembershipController_Set(mbr);
-            var x = (from s in falu.ToList() select new { Key = s.Key, Value = s.Value });
+            var setResult = bs.MembershipController_Set(mbr);
+            var x = (from s in setResult.ToList() select new { Key = s.Key, Value = s.Value });
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
 
             if (y <= 0)
@@ -1272,8 +1272,8 @@ namespace BELVAVO.WebSecurity
             {
                 return null;
             }
-            var krecord = GetApplicationByName(appName);
-            return krecord;
+            var application = GetApplicationByName(appName);
+            return application;
         }
 
         private Business.Entities.Interfaces.IApplication_biz GetApplicationByName(string appName)

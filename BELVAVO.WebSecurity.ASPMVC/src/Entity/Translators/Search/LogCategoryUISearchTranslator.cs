@@ -17,26 +17,26 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
         /// <param name="_translateFrom">the interface object</param>
         public ILogCategorySearch_biz TranslateToBusinessLayer(ILogCategorySearch_ui _translateFrom)
         {
-            ILogCategorySearch_biz tranlate = new LogCategorySearch_biz();
+            ILogCategorySearch_biz _translateTo = new LogCategorySearch_biz();
             // A null search input gives a business search with no criteria set.
             if (_translateFrom != null)
             {
                 //base properties-------------------
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
                 //----------------------------------
                 // Copied as is, with no blanking, so a null name stays null here, unlike the
                 // entity translators.
-                tranlate.LogCategoryName = _translateFrom.LogCategoryName;
+                _translateTo.LogCategoryName = _translateFrom.LogCategoryName;
             }
 
-            return tranlate;
+            return _translateTo;
         }
 
     }

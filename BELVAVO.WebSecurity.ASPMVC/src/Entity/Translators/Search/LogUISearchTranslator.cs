@@ -17,29 +17,29 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
         /// <param name="_translateFrom">the interface object</param>
         public ILogSearch_biz TranslateToBusinessLayer(ILogSearch_ui _translateFrom)
         {
-            ILogSearch_biz tranlate = new LogSearch_biz();
+            ILogSearch_biz _translateTo = new LogSearch_biz();
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
                 //base properties-------------------
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
                 //----------------------------------
                 // These four filters are copied as is; a null stays null, unlike the entity
                 // translators, which blank text.
-                tranlate.Title = _translateFrom.Title;
-                tranlate.MachineName = _translateFrom.MachineName;
-                tranlate.AppDomainName = _translateFrom.AppDomainName;
-                tranlate.Message = _translateFrom.Message;
+                _translateTo.Title = _translateFrom.Title;
+                _translateTo.MachineName = _translateFrom.MachineName;
+                _translateTo.AppDomainName = _translateFrom.AppDomainName;
+                _translateTo.Message = _translateFrom.Message;
             }
 
-            return tranlate;
+            return _translateTo;
         }
 
     }

@@ -18,43 +18,43 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
         /// <param name="_translateFrom">the interface object</param>
         public IMembershipSearch_biz TranslateToBusinessLayer(IMembershipSearch_ui _translateFrom)
         {
-            IMembershipSearch_biz tranlate = new MembershipSearch_biz();
+            IMembershipSearch_biz _translateTo = new MembershipSearch_biz();
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
                 //base properties-------------------
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
                 //----------------------------------
-                tranlate.ConfirmationToken = _translateFrom.ConfirmationToken;
-                tranlate.Beg_LastPasswordFailureDate = _translateFrom.Beg_LastPasswordFailureDate;
-                tranlate.End_LastPasswordFailureDate = _translateFrom.End_LastPasswordFailureDate;
+                _translateTo.ConfirmationToken = _translateFrom.ConfirmationToken;
+                _translateTo.Beg_LastPasswordFailureDate = _translateFrom.Beg_LastPasswordFailureDate;
+                _translateTo.End_LastPasswordFailureDate = _translateFrom.End_LastPasswordFailureDate;
                 // Zero counts as "not given", so the lower bound becomes -999999; a real lower
                 // bound of 0 is also replaced, which gives the same effect since counts are not
                 // negative.
-                if (_translateFrom.Beg_PasswordFailuresSinceLastSuccess != 0) { tranlate.Beg_PasswordFailuresSinceLastSuccess = _translateFrom.Beg_PasswordFailuresSinceLastSuccess; }  else { tranlate.Beg_PasswordFailuresSinceLastSuccess = -999999; } 
+                if (_translateFrom.Beg_PasswordFailuresSinceLastSuccess != 0) { _translateTo.Beg_PasswordFailuresSinceLastSuccess = _translateFrom.Beg_PasswordFailuresSinceLastSuccess; }  else { _translateTo.Beg_PasswordFailuresSinceLastSuccess = -999999; } 
                 // Zero counts as "not given", so the upper bound becomes 999999. For example, 0
                 // and 0 from the screen become -999999 to 999999 and match every count.
-                if (_translateFrom.End_PasswordFailuresSinceLastSuccess != 0) { tranlate.End_PasswordFailuresSinceLastSuccess = _translateFrom.End_PasswordFailuresSinceLastSuccess; } else { tranlate.End_PasswordFailuresSinceLastSuccess = 999999; } 
+                if (_translateFrom.End_PasswordFailuresSinceLastSuccess != 0) { _translateTo.End_PasswordFailuresSinceLastSuccess = _translateFrom.End_PasswordFailuresSinceLastSuccess; } else { _translateTo.End_PasswordFailuresSinceLastSuccess = 999999; } 
                 // The other filters pass through unchanged; null text stays null.
-                tranlate.Password = _translateFrom.Password;
-                tranlate.Beg_PasswordChangedDate = _translateFrom.Beg_PasswordChangedDate;
-                tranlate.End_PasswordChangedDate = _translateFrom.End_PasswordChangedDate;
-                tranlate.PasswordSalt = _translateFrom.PasswordSalt;
-                tranlate.PasswordVerificationToken = _translateFrom.PasswordVerificationToken;
-                tranlate.Beg_PasswordVerificationTokenExpirationDate = _translateFrom.Beg_PasswordVerificationTokenExpirationDate;
-                tranlate.End_PasswordVerificationTokenExpirationDate = _translateFrom.End_PasswordVerificationTokenExpirationDate;
-                tranlate.EmailAccount = _translateFrom.EmailAccount;
-                tranlate.PasswordAnswer = _translateFrom.PasswordAnswer;
+                _translateTo.Password = _translateFrom.Password;
+                _translateTo.Beg_PasswordChangedDate = _translateFrom.Beg_PasswordChangedDate;
+                _translateTo.End_PasswordChangedDate = _translateFrom.End_PasswordChangedDate;
+                _translateTo.PasswordSalt = _translateFrom.PasswordSalt;
+                _translateTo.PasswordVerificationToken = _translateFrom.PasswordVerificationToken;
+                _translateTo.Beg_PasswordVerificationTokenExpirationDate = _translateFrom.Beg_PasswordVerificationTokenExpirationDate;
+                _translateTo.End_PasswordVerificationTokenExpirationDate = _translateFrom.End_PasswordVerificationTokenExpirationDate;
+                _translateTo.EmailAccount = _translateFrom.EmailAccount;
+                _translateTo.PasswordAnswer = _translateFrom.PasswordAnswer;
             }
 
-            return tranlate;
+            return _translateTo;
         }
 
     }

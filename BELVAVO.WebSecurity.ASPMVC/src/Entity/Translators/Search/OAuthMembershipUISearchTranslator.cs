@@ -17,25 +17,25 @@ namespace BELVAVO.WebSecurity.ASPMVC.Entity.Translators.Search
         /// <param name="_translateFrom">the interface object</param>
         public IOAuthMembershipSearch_biz TranslateToBusinessLayer(IOAuthMembershipSearch_ui _translateFrom)
         {
-            IOAuthMembershipSearch_biz tranlate = new OAuthMembershipSearch_biz();
+            IOAuthMembershipSearch_biz _translateTo = new OAuthMembershipSearch_biz();
             // A null search input gives a business search with no criteria.
             if (_translateFrom != null)
             {
                 //base properties-------------------
-                tranlate.Action = _translateFrom.Action;
-                tranlate.Caller = _translateFrom.Caller;
-                tranlate.Role = _translateFrom.Role;
-                tranlate.PageSize = _translateFrom.PageSize;
-                tranlate.PageNumber = _translateFrom.PageNumber;
-                tranlate.SortColumn = _translateFrom.SortColumn;
-                tranlate.SortType = _translateFrom.SortType;
-                tranlate.TotalRows = _translateFrom.TotalRows;
+                _translateTo.Action = _translateFrom.Action;
+                _translateTo.Caller = _translateFrom.Caller;
+                _translateTo.Role = _translateFrom.Role;
+                _translateTo.PageSize = _translateFrom.PageSize;
+                _translateTo.PageNumber = _translateFrom.PageNumber;
+                _translateTo.SortColumn = _translateFrom.SortColumn;
+                _translateTo.SortType = _translateFrom.SortType;
+                _translateTo.TotalRows = _translateFrom.TotalRows;
                 //----------------------------------
                 // Copied as is; a null provider stays null.
-                tranlate.Provider = _translateFrom.Provider;
+                _translateTo.Provider = _translateFrom.Provider;
             }
 
-            return tranlate;
+            return _translateTo;
         }
 
     }
