@@ -27,7 +27,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationProfileData_biz _parts = new ApplicationProfileData_biz();
             IApplicationProfileDataController controller = new ApplicationProfileDataController();
 
-            List<IApplicationProfileData_biz> entitys = new List<IApplicationProfileData_biz>();
+            List<IApplicationProfileData_biz> results = new List<IApplicationProfileData_biz>();
             List<IApplicationProfileData> entities = new List<IApplicationProfileData>();
 
             // Unrecognised or null Action values match no case and return an empty list; a new
@@ -38,21 +38,21 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 // callers should check that item rather than the count.
                 case "GetOne":
                     _parts = ApplicationProfileDataTranslator.TranslateFromDataLayer(controller.ApplicationProfileData_GetOne(ApplicationProfileDataTranslator.TranslateToDataLayer(_param)));
-                    entitys.Add(_parts);
+                    results.Add(_parts);
                     break;
                 case "GetAll":
                     entities = controller.ApplicationProfileData_GetAll(ApplicationProfileDataTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // The Action name has to equal this string exactly; the parent key is expected to
                 // travel inside the translated parameter.
                 case "Application_ApplicationProfileData_ByParent":
                     entities = controller.Application_ApplicationProfileData_ByParent(ApplicationProfileDataTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
-            return entitys;
+            return results;
         }
 
         public List<IApplicationProfileData_biz> BuildParts(IApplicationProfileDataSearch_biz _param)
@@ -60,16 +60,16 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationProfileData_biz _parts = new ApplicationProfileData_biz();
             IApplicationProfileDataController controller = new ApplicationProfileDataController();
 
-            List<IApplicationProfileData_biz> entitys = new List<IApplicationProfileData_biz>();
+            List<IApplicationProfileData_biz> results = new List<IApplicationProfileData_biz>();
             List<IApplicationProfileData> entities = new List<IApplicationProfileData>();
 
 
             // The search object is translated separately from the single-record path and bypasses
             // the Action switch; an empty result gives an empty list.
             entities = controller.ApplicationProfileData_Search(ApplicationProfileDataTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
+            results = entities.Select(p => ApplicationProfileDataTranslator.TranslateFromDataLayer(p)).ToList();
 
-            return entitys;
+            return results;
         }
 
         #endregion Builders

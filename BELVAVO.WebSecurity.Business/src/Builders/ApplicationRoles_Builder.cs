@@ -27,7 +27,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationRoles_biz _parts = new ApplicationRoles_biz();
             IApplicationRolesController controller = new ApplicationRolesController();
 
-            List<IApplicationRoles_biz> entitys = new List<IApplicationRoles_biz>();
+            List<IApplicationRoles_biz> results = new List<IApplicationRoles_biz>();
             List<IApplicationRoles> entities = new List<IApplicationRoles>();
 
             // Only the listed Action strings are handled; any other value returns an empty list
@@ -38,21 +38,21 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 // entry for this action.
                 case "GetOne":
                     _parts = ApplicationRolesTranslator.TranslateFromDataLayer(controller.ApplicationRoles_GetOne(ApplicationRolesTranslator.TranslateToDataLayer(_param)));
-                    entitys.Add(_parts);
+                    results.Add(_parts);
                     break;
                 case "GetAll":
                     entities = controller.ApplicationRoles_GetAll(ApplicationRolesTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Selects roles under one application; the parent key comes from the translated
                 // parameter, and the string must match exactly.
                 case "Application_ApplicationRoles_ByParent":
                     entities = controller.Application_ApplicationRoles_ByParent(ApplicationRolesTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
-            return entitys;
+            return results;
         }
 
         public List<IApplicationRoles_biz> BuildParts(IApplicationRolesSearch_biz _param)
@@ -60,16 +60,16 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationRoles_biz _parts = new ApplicationRoles_biz();
             IApplicationRolesController controller = new ApplicationRolesController();
 
-            List<IApplicationRoles_biz> entitys = new List<IApplicationRoles_biz>();
+            List<IApplicationRoles_biz> results = new List<IApplicationRoles_biz>();
             List<IApplicationRoles> entities = new List<IApplicationRoles>();
 
 
             // Search bypasses the Action switch and returns every record the controller matches,
             // translated one by one.
             entities = controller.ApplicationRoles_Search(ApplicationRolesTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
+            results = entities.Select(p => ApplicationRolesTranslator.TranslateFromDataLayer(p)).ToList();
 
-            return entitys;
+            return results;
         }
 
         #endregion Builders

@@ -27,7 +27,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationUser_biz _parts = new ApplicationUser_biz();
             IApplicationUserController controller = new ApplicationUserController();
 
-            List<IApplicationUser_biz> entitys = new List<IApplicationUser_biz>();
+            List<IApplicationUser_biz> results = new List<IApplicationUser_biz>();
             List<IApplicationUser> entities = new List<IApplicationUser>();
 
             // Action strings are compared exactly; a value matching no case returns an empty list
@@ -38,27 +38,27 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 // recognised, not that the user is missing.
                 case "GetOne":
                     _parts = ApplicationUserTranslator.TranslateFromDataLayer(controller.ApplicationUser_GetOne(ApplicationUserTranslator.TranslateToDataLayer(_param)));
-                    entitys.Add(_parts);
+                    results.Add(_parts);
                     break;
                 case "GetAll":
                     entities = controller.ApplicationUser_GetAll(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Lists the assignments under one user profile; the profile key has to be carried
                 // in the translated parameter.
                 case "UserProfile_ApplicationUser_ByParent":
                     entities = controller.UserProfile_ApplicationUser_ByParent(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
                 // Lists the assignments under one application; same shape as the profile lookup
                 // but keyed by the parent application.
                 case "Application_ApplicationUser_ByParent":
                     entities = controller.Application_ApplicationUser_ByParent(ApplicationUserTranslator.TranslateToDataLayer(_param));
-                    entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
-            return entitys;
+            return results;
         }
 
         public List<IApplicationUser_biz> BuildParts(IApplicationUserSearch_biz _param)
@@ -66,16 +66,16 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplicationUser_biz _parts = new ApplicationUser_biz();
             IApplicationUserController controller = new ApplicationUserController();
 
-            List<IApplicationUser_biz> entitys = new List<IApplicationUser_biz>();
+            List<IApplicationUser_biz> results = new List<IApplicationUser_biz>();
             List<IApplicationUser> entities = new List<IApplicationUser>();
 
 
             // Search criteria go through their own translator and skip the Action switch; no
             // matches give an empty list.
             entities = controller.ApplicationUser_Search(ApplicationUserTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
+            results = entities.Select(p => ApplicationUserTranslator.TranslateFromDataLayer(p)).ToList();
 
-            return entitys;
+            return results;
         }
 
         #endregion Builders

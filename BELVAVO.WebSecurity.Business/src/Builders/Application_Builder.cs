@@ -27,7 +27,7 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplication_biz _parts = new Application_biz();
             IApplicationController controller = new ApplicationController();
 
-            List<IApplication_biz> entitys = new List<IApplication_biz>();
+            List<IApplication_biz> results = new List<IApplication_biz>();
             List<IApplication> entities = new List<IApplication>();
 
             // The Action string picks the query and matches case-sensitively; any other value,
@@ -38,17 +38,17 @@ namespace BELVAVO.WebSecurity.Business.Builders
                 // element is whatever the translator makes of that result.
                 case "GetOne":
                     _parts = ApplicationTranslator.TranslateFromDataLayer(controller.Application_GetOne(ApplicationTranslator.TranslateToDataLayer(_param)));
-                    entitys.Add(_parts);
+                    results.Add(_parts);
                     break;
                 case "GetAll":
                     entities = controller.Application_GetAll(ApplicationTranslator.TranslateToDataLayer(_param));
                     // Cast only restates the element type for ToList; an empty controller result
                     // gives an empty list.
-                    entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
+                    results = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
                     break;
 
             }
-            return entitys;
+            return results;
         }
 
         public List<IApplication_biz> BuildParts(IApplicationSearch_biz _param)
@@ -56,16 +56,16 @@ namespace BELVAVO.WebSecurity.Business.Builders
             IApplication_biz _parts = new Application_biz();
             IApplicationController controller = new ApplicationController();
 
-            List<IApplication_biz> entitys = new List<IApplication_biz>();
+            List<IApplication_biz> results = new List<IApplication_biz>();
             List<IApplication> entities = new List<IApplication>();
 
 
             // Search criteria take their own translation path, so no Action value is read here;
             // every match is returned.
             entities = controller.Application_Search(ApplicationTranslator.TranslateSearchToDataLayer(_param));
-            entitys = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
+            results = entities.Select(p => ApplicationTranslator.TranslateFromDataLayer(p)).ToList();
 
-            return entitys;
+            return results;
         }
 
         #endregion Builders

@@ -60,14 +60,14 @@ namespace BELVAVO.WebSecurity.Business.Directors
 			IApplication_biz result	= new Application_biz();
 			if (BuildUp)
 			{
-				var _o		= new Application_biz();
-				_o.Action	= "GetOne";
-				_o.ApplicationID	= _param.ApplicationID;
+				var criteria		= new Application_biz();
+				criteria.Action	= "GetOne";
+				criteria.ApplicationID	= _param.ApplicationID;
 
-				var _b		= new Application_Builder();
+				var builder		= new Application_Builder();
 				// First() throws if no application matches the ApplicationID, so a dangling
 				// reference fails the whole Construct call.
-				result		= _b.BuildParts(_o).First();
+				result		= builder.BuildParts(criteria).First();
 			}
 
 			return result;

@@ -59,14 +59,14 @@ c.UsersInRoles_List = BuildUsersInRolesList(c, false, BuildDown);
 			IApplication_biz result	= new Application_biz();
 			if (BuildUp)
 			{
-				var _o		= new Application_biz();
-				_o.Action	= "GetOne";
-				_o.ApplicationID	= _param.ApplicationID;
+				var criteria		= new Application_biz();
+				criteria.Action	= "GetOne";
+				criteria.ApplicationID	= _param.ApplicationID;
 
-				var _b		= new Application_Builder();
+				var builder		= new Application_Builder();
 				// First() throws if no application matches, so a role whose application is missing
 				// stops the whole Construct call.
-				result		= _b.BuildParts(_o).First();
+				result		= builder.BuildParts(criteria).First();
 			}
 
 			return result;
@@ -80,16 +80,16 @@ private List<IUsersInRoles_biz> BuildUsersInRolesList(IApplicationRoles_biz _par
 			List<IUsersInRoles_biz> result = new List<IUsersInRoles_biz>();			
 			if (BuildDown)
 			{
-				var _o	= new UsersInRoles_biz();
-				_o.Action	= "ApplicationRoles_UsersInRoles_ByParent";
-				_o.PageNumber		= 1;
-				_o.PageSize		= 100;
-				_o.SortType		= "asc";
-				_o.SortColumn		= "UsersInRoleID";
-				_o.ApplicationRoleId	= _param.ApplicationRoleId;
+				var criteria	= new UsersInRoles_biz();
+				criteria.Action	= "ApplicationRoles_UsersInRoles_ByParent";
+				criteria.PageNumber		= 1;
+				criteria.PageSize		= 100;
+				criteria.SortType		= "asc";
+				criteria.SortColumn		= "UsersInRoleID";
+				criteria.ApplicationRoleId	= _param.ApplicationRoleId;
 				
-				var _b		= new UsersInRoles_Builder();
-				result	= _b.BuildParts(_o);
+				var builder		= new UsersInRoles_Builder();
+				result	= builder.BuildParts(criteria);
 			}
 
 			return result;

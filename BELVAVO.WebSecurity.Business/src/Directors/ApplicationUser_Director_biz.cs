@@ -59,14 +59,14 @@ c.Application = BuildApplication(c, BuildUp, false);
 			IUserProfile_biz result	= new UserProfile_biz();
 			if (BuildUp)
 			{
-				var _o		= new UserProfile_biz();
-				_o.Action	= "GetOne";
-				_o.UserId	= _param.UserId;
+				var criteria		= new UserProfile_biz();
+				criteria.Action	= "GetOne";
+				criteria.UserId	= _param.UserId;
 
-				var _b		= new UserProfile_Builder();
+				var builder		= new UserProfile_Builder();
 				// First() throws if no profile matches UserId, so the whole Construct call fails
 				// in that case.
-				result		= _b.BuildParts(_o).First();
+				result		= builder.BuildParts(criteria).First();
 			}
 
 			return result;
@@ -79,13 +79,13 @@ private IApplication_biz BuildApplication(IApplicationUser_biz _param, bool Buil
 			IApplication_biz result	= new Application_biz();
 			if (BuildUp)
 			{
-				var _o		= new Application_biz();
-				_o.Action	= "GetOne";
-				_o.ApplicationID	= _param.ApplicationID;
+				var criteria		= new Application_biz();
+				criteria.Action	= "GetOne";
+				criteria.ApplicationID	= _param.ApplicationID;
 
-				var _b		= new Application_Builder();
+				var builder		= new Application_Builder();
 				// First() throws if no application matches ApplicationID.
-				result		= _b.BuildParts(_o).First();
+				result		= builder.BuildParts(criteria).First();
 			}
 
 			return result;

@@ -64,18 +64,18 @@ c.ApplicationProfileData_List = BuildApplicationProfileDataList(c, false, BuildD
 			List<IApplicationRoles_biz> result = new List<IApplicationRoles_biz>();			
 			if (BuildDown)
 			{
-				var _o	= new ApplicationRoles_biz();
-				_o.Action	= "Application_ApplicationRoles_ByParent";
+				var criteria	= new ApplicationRoles_biz();
+				criteria.Action	= "Application_ApplicationRoles_ByParent";
 				// Only the first page of 100 rows is loaded, so an application with more than 100
 				// roles gets a truncated list.
-				_o.PageNumber		= 1;
-				_o.PageSize		= 100;
-				_o.SortType		= "asc";
-				_o.SortColumn		= "ApplicationRoleId";
-				_o.ApplicationID	= _param.ApplicationID;
+				criteria.PageNumber		= 1;
+				criteria.PageSize		= 100;
+				criteria.SortType		= "asc";
+				criteria.SortColumn		= "ApplicationRoleId";
+				criteria.ApplicationID	= _param.ApplicationID;
 				
-				var _b		= new ApplicationRoles_Builder();
-				result	= _b.BuildParts(_o);
+				var builder		= new ApplicationRoles_Builder();
+				result	= builder.BuildParts(criteria);
 			}
 
 			return result;
@@ -88,17 +88,17 @@ c.ApplicationProfileData_List = BuildApplicationProfileDataList(c, false, BuildD
 			List<IApplicationUser_biz> result = new List<IApplicationUser_biz>();			
 			if (BuildDown)
 			{
-				var _o	= new ApplicationUser_biz();
-				_o.Action	= "Application_ApplicationUser_ByParent";
+				var criteria	= new ApplicationUser_biz();
+				criteria.Action	= "Application_ApplicationUser_ByParent";
 				// Only the first 100 users are loaded; any beyond that are left out.
-				_o.PageNumber		= 1;
-				_o.PageSize		= 100;
-				_o.SortType		= "asc";
-				_o.SortColumn		= "ApplicationUserID";
-				_o.ApplicationID	= _param.ApplicationID;
+				criteria.PageNumber		= 1;
+				criteria.PageSize		= 100;
+				criteria.SortType		= "asc";
+				criteria.SortColumn		= "ApplicationUserID";
+				criteria.ApplicationID	= _param.ApplicationID;
 				
-				var _b		= new ApplicationUser_Builder();
-				result	= _b.BuildParts(_o);
+				var builder		= new ApplicationUser_Builder();
+				result	= builder.BuildParts(criteria);
 			}
 
 			return result;
@@ -111,17 +111,17 @@ c.ApplicationProfileData_List = BuildApplicationProfileDataList(c, false, BuildD
 			List<IApplicationProfileData_biz> result = new List<IApplicationProfileData_biz>();			
 			if (BuildDown)
 			{
-				var _o	= new ApplicationProfileData_biz();
-				_o.Action	= "Application_ApplicationProfileData_ByParent";
+				var criteria	= new ApplicationProfileData_biz();
+				criteria.Action	= "Application_ApplicationProfileData_ByParent";
 				// Only the first 100 profile data rows are loaded; any beyond that are left out.
-				_o.PageNumber		= 1;
-				_o.PageSize		= 100;
-				_o.SortType		= "asc";
-				_o.SortColumn		= "ApplicationProfileDataID";
-				_o.ApplicationID	= _param.ApplicationID;
+				criteria.PageNumber		= 1;
+				criteria.PageSize		= 100;
+				criteria.SortType		= "asc";
+				criteria.SortColumn		= "ApplicationProfileDataID";
+				criteria.ApplicationID	= _param.ApplicationID;
 				
-				var _b		= new ApplicationProfileData_Builder();
-				result	= _b.BuildParts(_o);
+				var builder		= new ApplicationProfileData_Builder();
+				result	= builder.BuildParts(criteria);
 			}
 
 			return result;

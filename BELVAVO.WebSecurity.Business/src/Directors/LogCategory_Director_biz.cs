@@ -55,18 +55,18 @@ namespace BELVAVO.WebSecurity.Business.Directors
 			List<ILog_biz> result = new List<ILog_biz>();			
 			if (BuildDown)
 			{
-				var _o	= new Log_biz();
-				_o.Action	= "LogCategory_Log_ByParent";
-				_o.PageNumber		= 1;
+				var criteria	= new Log_biz();
+				criteria.Action	= "LogCategory_Log_ByParent";
+				criteria.PageNumber		= 1;
 				// Only the first page of 100 logs, sorted by LogID ascending, is attached; a
 				// category with more logs gets a truncated list.
-				_o.PageSize		= 100;
-				_o.SortType		= "asc";
-				_o.SortColumn		= "LogID";
-				_o.LogCategoryID	= _param.LogCategoryID;
+				criteria.PageSize		= 100;
+				criteria.SortType		= "asc";
+				criteria.SortColumn		= "LogID";
+				criteria.LogCategoryID	= _param.LogCategoryID;
 				
-				var _b		= new Log_Builder();
-				result	= _b.BuildParts(_o);
+				var builder		= new Log_Builder();
+				result	= builder.BuildParts(criteria);
 			}
 
 			return result;
