@@ -104,6 +104,21 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.Null(find("user"));
         }
 
+        // The role name is taken in the seeded and eleven new applications; the one asked for has the newest row.
+        [Fact]
+        public void ApplicationRolesNonQuery_RefusesARoleNameTakenInTheApplication()
+        {
+            for (int i = 0; i < 11; i++)
+                bs.ApplicationRolesController_Set(new ApplicationRoles_biz { Action = "Add", ApplicationID = NewApplication(), RoleName = "admin" });
+            var e = Record.Exception(() => new ApplicationRolesViewModel(false).Set(new ApplicationRoles_ui { Action = "Add", ApplicationID = applications.Last(), RoleName = "admin" }));
+            foreach (var saved in bs.ApplicationRolesController_GetAll().Where(r => applications.Contains(r.ApplicationID)))
+            {
+                saved.Action = "Remove";
+                bs.ApplicationRolesController_Set(saved);
+            }
+            Assert.Equal("The Application Role already exists.", e?.Message);
+        }
+
         [Fact]
         public void ApplicationUsersNonQuery_AddUpdateRemove()
         {

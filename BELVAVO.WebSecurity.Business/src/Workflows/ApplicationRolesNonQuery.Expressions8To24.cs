@@ -254,7 +254,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
                         Action = "Search", 
                         RoleName = Param.RoleName, 
                         PageNumber = 1, 
-                        PageSize = 10, 
+                        PageSize = int.MaxValue, 
                         SortColumn = "ApplicationRoleID", 
                         SortType = "asc"});
 				global::System.Linq.Expressions.Expression __Expr23 = (global::System.Linq.Expressions.Expression)exprTree;
@@ -268,7 +268,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
                         Action = "Search", 
                         RoleName = Param.RoleName, 
                         PageNumber = 1, 
-                        PageSize = 10, 
+                        PageSize = int.MaxValue, 
                         SortColumn = "ApplicationRoleID", 
                         SortType = "asc"};
              }

@@ -105,7 +105,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
                     Expression.Bind(typeof(EntityBase).GetMethod("set_PageSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                     {
                         typeof(int)
-                    }, null), Expression.Constant(10, typeof(int))),
+                    }, null), Expression.Constant(int.MaxValue, typeof(int))),
                     Expression.Bind(typeof(EntityBase).GetMethod("set_SortColumn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
                     {
                         typeof(string)
@@ -123,14 +123,11 @@ namespace BELVAVO.WebSecurity.Business.Workflows
             {
                 ApplicationRolesSearch_biz applicationRolesSearch_biz = new ApplicationRolesSearch_biz();
                 ((EntityBase)applicationRolesSearch_biz).Action = "Search";
-                // The search is narrowed by role name only, not by application, and only page 1 of
-                // 10 rows, sorted by ApplicationRoleID ascending, is requested. The application
-                // check in __Expr54Get can only see rows that this page returns. For example, if
-                // twelve applications share the name, the two with the highest ApplicationRoleID
-                // are not in this page.
+                // The search is narrowed by role name only, not by application, so one page holds
+                // every row of that name; the application check in __Expr54Get sees them all.
                 applicationRolesSearch_biz.RoleName = Param.RoleName;
                 ((EntityBase)applicationRolesSearch_biz).PageNumber = 1;
-                ((EntityBase)applicationRolesSearch_biz).PageSize = 10;
+                ((EntityBase)applicationRolesSearch_biz).PageSize = int.MaxValue;
                 ((EntityBase)applicationRolesSearch_biz).SortColumn = "ApplicationRoleID";
                 ((EntityBase)applicationRolesSearch_biz).SortType = "asc";
                 return applicationRolesSearch_biz;

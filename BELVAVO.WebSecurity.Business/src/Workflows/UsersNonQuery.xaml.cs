@@ -181,7 +181,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
                 return true;
             }
             if (((isReference == false) 
-                        && (expressionText == "new ApplicationRolesSearch_biz() { Action = \"Search\", RoleName = Param.RoleName, PageNumber = 1, PageSize = 10, SortColumn = \"ApplicationRoleID\", SortType = \"asc\" }") 
+                        && (expressionText == "new ApplicationRolesSearch_biz() { Action = \"Search\", RoleName = Param.RoleName, PageNumber = 1, PageSize = int.MaxValue, SortColumn = \"ApplicationRoleID\", SortType = \"asc\" }") 
                         && ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly.Validate(locations, true, 0)))
             {
                 expressionId = 23;
@@ -384,7 +384,7 @@ namespace BELVAVO.WebSecurity.Business.Workflows
                 return true;
             }
             if (((isReference == false) 
-                        && (expressionText == "new ApplicationRolesSearch_biz() { Action = \"Search\", RoleName = Param.RoleName, PageNumber = 1, PageSize = 10, SortColumn = \"ApplicationRoleID\", SortType = \"asc\" }") 
+                        && (expressionText == "new ApplicationRolesSearch_biz() { Action = \"Search\", RoleName = Param.RoleName, PageNumber = 1, PageSize = int.MaxValue, SortColumn = \"ApplicationRoleID\", SortType = \"asc\" }") 
                         && ApplicationRolesNonQuery_TypedDataContext2_ForReadOnly.Validate(locations, true, 0)))
             {
                 expressionId = 52;
