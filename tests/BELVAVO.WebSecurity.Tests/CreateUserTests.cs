@@ -17,15 +17,21 @@ namespace BELVAVO.WebSecurity.Tests
 
         // As on the site, a signed-in user creates the user (the provider stamps the record with
         // Membership.GetUser(), which Mono answers from HttpContext.Current.User).
-        [Fact]
-        public void CreateUserAndAccount_NewName_UserIsInTheDatabase()
+        // Without values, or without an "isapproved" value, the account takes its defaults.
+        [Theory]
+        [InlineData("all")]
+        [InlineData("no isapproved")]
+        [InlineData("none")]
+        public void CreateUserAndAccount_NewName_UserIsInTheDatabase(string values)
         {
             string name = "cu" + Guid.NewGuid().ToString("N").Substring(0, 12);
             var provider = Provider;
+            IDictionary<string, object> given = values == "none" ? null : Values(name);
+            if (values == "no isapproved") given.Remove("isapproved");
             Session.SignIn("admin");
             try
             {
-                provider.CreateUserAndAccount(name, "Pass@123", false, Values(name));
+                provider.CreateUserAndAccount(name, "Pass@123", false, given);
             }
             finally
             {

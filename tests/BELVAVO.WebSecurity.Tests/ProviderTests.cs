@@ -59,19 +59,18 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.False(Membership.ValidateUser(name, Password));
         }
 
-        // Look-up and search: by name, key (the OAuth provider name), e-mail and in the full list.
+        // Look-up and search: by name, key (the user id), e-mail and in the full list.
         [Fact]
         public void GetUserAndSearches_FindTheUser()
         {
-            string name = NewUser(true), email = name + "@example.com", oauth = Unique("oa");
+            string name = NewUser(true), email = name + "@example.com";
             int id = (int)Membership.GetUser(name).ProviderUserKey;
-            new BusinessService().OAuthMembershipController_Set(new OAuthMembership_biz { Action = "Add", UserId = id, Provider = oauth, ProviderUserID = "1" });
 
             MembershipUser user = Membership.GetUser(name);
             Assert.Equal(email, user.Email);
             Assert.True(user.IsApproved);
             Assert.False(user.IsLockedOut);
-            Assert.Equal(name, Membership.GetUser((object)oauth).UserName);
+            Assert.Equal(name, Membership.GetUser((object)id).UserName);
             Assert.Equal(name, Membership.FindUsersByName(name).Cast<MembershipUser>().Single().UserName);
             Assert.Equal(name, Membership.FindUsersByEmail(email).Cast<MembershipUser>().Single().UserName);
             Assert.Equal(name, Membership.GetUserNameByEmail(email));
@@ -102,6 +101,18 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.True(Membership.ValidateUser(name, Password));
             Assert.True(Membership.DeleteUser(name));
             Assert.Null(Membership.GetUser(name));
+        }
+
+        // DeleteAccount removes the account and keeps the user; an unknown user has no account to remove.
+        [Fact]
+        public void DeleteAccount_RemovesTheAccountOnly()
+        {
+            var provider = (WebMatrix.WebData.ExtendedMembershipProvider)Membership.Provider;
+            string name = NewUser(true);
+            Assert.True(provider.DeleteAccount(name));
+            Assert.Equal(name, Membership.GetUser(name).UserName);
+            Assert.False(Membership.ValidateUser(name, Password));
+            Assert.False(provider.DeleteAccount(Unique("nobody")));
         }
 
         // Role membership: every role query sees a user added to a role, and none after removal.

@@ -172,12 +172,12 @@ namespace BELVAVO.WebSecurity
             mbr.ModifiedBy = (Membership.GetUser() == null) ? "System" : Membership.GetUser().UserName;
             mbr.ModifiedDt = DateTime.Now;
             var retvals = bs.MembershipController_Set(mbr);
-            if (retvals.Count == 0 )
+            if (retvals.Count != 0 )
             {
                 var x = (from s in retvals.ToList() select new { Key = s.Key, Value = s.Value });
                 var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
 
-                if (y == 1)
+                if (y != 1)
                 {
                     return false;
                 }
@@ -291,8 +291,8 @@ namespace BELVAVO.WebSecurity
                 }
             
             string _email = string.Empty;
-            string _passwordQuestionID = string.Empty;
-            string _passwordAnswer = string.Empty;
+            string _passwordQuestionID = "1";
+            string _passwordAnswer = "Default";
             string _isapproved = string.Empty;
             object _provideruserkey = null;
             bool _isApproved = false;
@@ -322,7 +322,7 @@ namespace BELVAVO.WebSecurity
                     _passwordAnswer = GetKVPByName(_values, "passwordanswer").Value.ToString();
                     if (string.IsNullOrEmpty(_passwordAnswer))
                     {
-                        _passwordAnswer = string.Empty;
+                        _passwordAnswer = "Default";
                     }
                 }
                 else
@@ -460,8 +460,13 @@ namespace BELVAVO.WebSecurity
         public override bool DeleteAccount(string _userName)
         {
             var usrRcd = GetUserByName(_userName);
-            usrRcd.Action = "Remove";
-            var rslt = bs.UserProfileController_Set(usrRcd);
+            var mbr = (usrRcd == null) ? null : usrRcd.Membership_List.FirstOrDefault();
+            if (mbr == null)
+            {
+                return false;
+            }
+            mbr.Action = "Remove";
+            var rslt = bs.MembershipController_Set(mbr);
             var x = (from s in rslt.ToList() select new { Key = s.Key, Value = s.Value });
             var y = (from z in x where z.Key == "Return_Value" select z.Value).FirstOrDefault();
             
@@ -1008,20 +1013,11 @@ namespace BELVAVO.WebSecurity
 
         public override MembershipUser GetUser(object providerUserKey, bool userIsOnline)
         {
-            Business.Entities.Search.Interfaces.IOAuthMembershipSearch_biz oauthSearch = new Business.Entities.Search.OAuthMembershipSearch_biz();
-            oauthSearch.Action = "Search";
-            oauthSearch.PageNumber = 1;
-            oauthSearch.PageSize = 10;
-            oauthSearch.SortColumn = "OAuthMembershipID";
-            oauthSearch.SortType = "asc";
-            oauthSearch.Provider = providerUserKey.ToString();
-
-            var objKey = bs.OAuthMembershipController_Search(oauthSearch, true, true);
-            if (objKey.Count == 0)
+            var usrRcd = GetUserByUserID(Convert.ToInt32(providerUserKey));
+            if (usrRcd == null)
             {
-                throw new ProviderException("OAuth provider was not found");
+                throw new ProviderException("User was not found");
             }
-            var usrRcd = GetUserByUserID(objKey.FirstOrDefault().UserId);
             MembershipUser u = CreateMembershipUser(usrRcd);
             return u;
         }
@@ -1333,14 +1329,14 @@ namespace BELVAVO.WebSecurity
 
         private KeyValuePair<string, object> GetKVPByName(IDictionary<string, object> dictParam, string SearchKey)
         {
-            foreach (KeyValuePair<string, object> item in dictParam)
+            foreach (KeyValuePair<string, object> item in dictParam ?? new Dictionary<string, object>())
             {
                 if (item.Key.ToLower().Contains(SearchKey.ToLower()))
                 {
                     return item;
                 }
             }
-            return new KeyValuePair<string, object>("Empty", 0);
+            return new KeyValuePair<string, object>("Empty", string.Empty);
         }
     }
 }
