@@ -103,16 +103,38 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.Null(Membership.GetUser(name));
         }
 
-        // DeleteAccount removes the account and keeps the user; an unknown user has no account to remove.
+        // DeleteAccount removes the account and keeps the user; an unknown user has nothing to remove, unlock or delete.
         [Fact]
         public void DeleteAccount_RemovesTheAccountOnly()
         {
-            var provider = (WebMatrix.WebData.ExtendedMembershipProvider)Membership.Provider;
-            string name = NewUser(true);
-            Assert.True(provider.DeleteAccount(name));
+            string name = NewUser(true), nobody = Unique("nobody");
+            Assert.True(Provider.DeleteAccount(name));
             Assert.Equal(name, Membership.GetUser(name).UserName);
             Assert.False(Membership.ValidateUser(name, Password));
-            Assert.False(provider.DeleteAccount(Unique("nobody")));
+            Assert.False(Provider.DeleteAccount(nobody));
+            Assert.False(Provider.UnlockUser(nobody));
+            Assert.False(Membership.DeleteUser(nobody));
+        }
+
+        // A new account is confirmed by its token alone, or by its user's name and the token.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ConfirmAccount_ConfirmsTheAccount(bool byName)
+        {
+            string name = Unique("pt");
+            Session.SignIn("admin");
+            try
+            {
+                string token = Provider.CreateUserAndAccount(name, Password, true, null);
+                Assert.False(Provider.IsConfirmed(name));
+                Assert.True(byName ? Provider.ConfirmAccount(name, token) : Provider.ConfirmAccount(token));
+            }
+            finally
+            {
+                Session.SignOut();
+            }
+            Assert.True(Provider.IsConfirmed(name));
         }
 
         // Role membership: every role query sees a user added to a role, and none after removal.
@@ -143,6 +165,8 @@ namespace BELVAVO.WebSecurity.Tests
             Assert.True(Roles.DeleteRole(role));
             Assert.False(Roles.RoleExists(role));
         }
+
+        private static WebMatrix.WebData.ExtendedMembershipProvider Provider => (WebMatrix.WebData.ExtendedMembershipProvider)Membership.Provider;
 
         private static string FirstOfPage(int pageIndex) => Membership.GetAllUsers(pageIndex, 1, out int total).Cast<MembershipUser>().Single().UserName;
 

@@ -201,6 +201,7 @@ namespace BELVAVO.WebSecurity
                 return false;
             }
             var mbr = mbrObj.FirstOrDefault();
+            mbr.Action = "Update";
             mbr.IsConfirmed = true;
             var retvals = bs.MembershipController_Set(mbr);
             var x = (from s in retvals.ToList() select new { Key = s.Key, Value = s.Value });
@@ -825,6 +826,10 @@ namespace BELVAVO.WebSecurity
         {
             int retVal = 0;
             var usrRcd = GetUserByName(_username);
+            if (usrRcd == null)
+            {
+                return false;
+            }
             using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required,
                         new System.Transactions.TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.Serializable }))
             {
@@ -1125,6 +1130,10 @@ namespace BELVAVO.WebSecurity
         public override bool UnlockUser(string userName)
         {
             var usrRcd = GetUserByName(userName);
+            if (usrRcd == null)
+            {
+                return false;
+            }
             usrRcd.Action = "Update";
             usrRcd.IsActive = true;   // users get unlocked by setting Active to true
             var setResult = bs.UserProfileController_Set(usrRcd);
